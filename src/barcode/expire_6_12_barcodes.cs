@@ -1,0 +1,122 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+
+using CrystalDecisions.Shared;
+
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.ReportSource;
+
+namespace Sales_Stocks.barcode
+{
+    /// <summary>
+    /// Summary description for expire_6_12_barcodes.
+    /// </summary>
+    public class expire_6_12_barcodes : ReportClass
+    {
+        /// <summary>
+        /// Typed wrapper over the embedded expiry barcode label layout, built from five standard
+        /// sections.
+        /// </summary>
+        public expire_6_12_barcodes()
+        {
+        }
+
+        public override string ResourceName
+        {
+            get { return "expire_6_12_barcodes.rpt"; }
+            set { }
+        }
+
+        public override bool NewGenerator
+        {
+            get { return true; }
+            set { }
+        }
+
+        public override string FullResourceName
+        {
+            // Must match the embedded resource name under the barcode folder exactly or loading
+            // fails.
+            get { return "Sales_Stocks.barcode.expire_6_12_barcodes.rpt"; }
+            set { }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section ReportHeaderSection1 {
+            // Indexes follow the layout's section order, so any section change in the .rpt must be
+            // mirrored here.
+            get { return ReportDefinition.Sections[0]; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section PageHeaderSection1 {
+            get { return ReportDefinition.Sections[1]; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section DetailSection1 {
+            get { return ReportDefinition.Sections[2]; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section ReportFooterSection1 {
+            get { return ReportDefinition.Sections[3]; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CrystalDecisions.CrystalReports.Engine.Section PageFooterSection1 {
+            // Page footer is placed after the report footer at index 4, which is the layout's own
+            // order.
+            get { return ReportDefinition.Sections[4]; }
+        }
+    }
+
+    [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
+    public class Cachedexpire_6_12_barcodes : Component, ICachedReport {
+        public Cachedexpire_6_12_barcodes() {
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool IsCacheable {
+            get { return true; }
+            set { }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual bool ShareDBLogonInfo {
+            // Each report keeps its own database logon.
+            get { return false; }
+            set { }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public virtual System.TimeSpan CacheTimeOut {
+            // Library default timeout; the empty setter ignores assignment.
+            get { return CachedReportConstants.DEFAULT_TIMEOUT; }
+            set { }
+        }
+
+        public virtual ReportDocument CreateReport() {
+            expire_6_12_barcodes rpt = new expire_6_12_barcodes();
+            // Carries the component Site over to the new report.
+            rpt.Site = this.Site;
+            return rpt;
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request) {
+            // A null key leaves the cache to use its default key.
+            string key = null;
+
+            return key;
+        }
+    }
+}

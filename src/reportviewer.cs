@@ -1,0 +1,6 @@
+namespace Sales_Stocks
+{
+	public partial class reportviewer
+	{
+	}
+}
