@@ -312,7 +312,7 @@ namespace Sales_Stocks
 
             // Each Is* check runs a filtered select and reports whether any row came back. The
             // call to Read does not change HasRows.
-            string q = "select * from orders where orderid=" + orderid + " and orderstatus="+((int)orders.orderstatus.Waitting);
+            string q = "select * from orders where orderid=" + orderid + " and orderstatus="+((int)OrderStatus.Waiting);
             cn.cmd1.CommandText = q;
             cn.rd = cn.cmd1.ExecuteReader();
 
@@ -353,7 +353,7 @@ namespace Sales_Stocks
 
             // True when the order is either in progress or done, as defined by the
             // orders.orderstatus enum.
-            string q = "select * from orders where orderid=" + orderid + " and orderstatus in (" + (int)orders.orderstatus.Inprogress + "," + (int)orders.orderstatus.Done + ")";
+            string q = "select * from orders where orderid=" + orderid + " and orderstatus in (" + (int)OrderStatus.In_Progress + "," + (int)OrderStatus.Ready + ")";
             cn.cmd1.CommandText = q;
             cn.rd = cn.cmd1.ExecuteReader();
 
@@ -371,7 +371,7 @@ namespace Sales_Stocks
             bool x = false;
             cn.cmd1.Parameters.Clear();
 
-            string q = "select * from orders where orderid=" + orderid + " and orderstatus = (" + (int)orders.orderstatus.ReadyToDelivery + ")";
+            string q = "select * from orders where orderid=" + orderid + " and orderstatus = (" + (int)OrderStatus.For_Delivery + ")";
             cn.cmd1.CommandText = q;
             cn.rd = cn.cmd1.ExecuteReader();
 
@@ -389,7 +389,7 @@ namespace Sales_Stocks
             bool x = false;
             cn.cmd1.Parameters.Clear();
 
-            string q = "select * from orders where orderid=" + orderid + " and orderstatus = (" + (int)orders.orderstatus.reservedreceived + ")";
+            string q = "select * from orders where orderid=" + orderid + " and orderstatus = (" + (int)OrderStatus.WaitingCustomer + ")";
             cn.cmd1.CommandText = q;
             cn.rd = cn.cmd1.ExecuteReader();
 
@@ -823,7 +823,7 @@ namespace Sales_Stocks
 
             q += " orders.substracted, orders.debit FROM (employees inner JOIN orders ON employees.empid = orders.EmpID) INNER JOIN ";
 
-            q += " orderstatus ON orders.orderstatus = orderstatus.statuscode inner join ordertypes ON orders.OrderType = ordertypes.ordertypeid left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid WHERE (orders.custid = " + (int)custid + ") and orderstatus in(" + (int)orders.orderstatus.Waitting + "," + (int)orders.orderstatus.Inprogress + "," + (int)orders.orderstatus.Done + "," + (int)orders.orderstatus.ReadyToDelivery + "," + (int)orders.orderstatus.Reserved +"," + (int)orders.orderstatus.reservedreceived + "," + (int)orders.orderstatus.UnderEdit + ")  ORDER BY orders.OrderID ";
+            q += " orderstatus ON orders.orderstatus = orderstatus.statuscode inner join ordertypes ON orders.OrderType = ordertypes.ordertypeid left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid WHERE (orders.custid = " + (int)custid + ") and orderstatus in(" + (int)OrderStatus.Waiting + "," + (int)OrderStatus.In_Progress + "," + (int)OrderStatus.Ready + "," + (int)OrderStatus.For_Delivery + "," + (int)OrderStatus.Reserved +"," + (int)OrderStatus.WaitingCustomer + "," + (int)OrderStatus.UnderEditing + ")  ORDER BY orders.OrderID ";
 
 
 
@@ -871,7 +871,7 @@ namespace Sales_Stocks
 
             // Unlike GetCustActiveOrders, this list leaves out reservedreceived, and it has no
             // money columns.
-            q += " orderstatus ON orders.orderstatus = orderstatus.statuscode inner join ordertypes ON orders.OrderType = ordertypes.ordertypeid left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid WHERE (orders.custid = " + (int)custid + ") and orderstatus in(" + (int)orders.orderstatus.Waitting + "," + (int)orders.orderstatus.Inprogress + "," + (int)orders.orderstatus.Done + "," + (int)orders.orderstatus.ReadyToDelivery + "," + (int)orders.orderstatus.Reserved +"," + (int)orders.orderstatus.UnderEdit + ")  ORDER BY orders.OrderID ";
+            q += " orderstatus ON orders.orderstatus = orderstatus.statuscode inner join ordertypes ON orders.OrderType = ordertypes.ordertypeid left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid WHERE (orders.custid = " + (int)custid + ") and orderstatus in(" + (int)OrderStatus.Waiting + "," + (int)OrderStatus.In_Progress + "," + (int)OrderStatus.Ready + "," + (int)OrderStatus.For_Delivery + "," + (int)OrderStatus.Reserved +"," + (int)OrderStatus.UnderEditing + ")  ORDER BY orders.OrderID ";
 
 
 
@@ -1665,7 +1665,7 @@ namespace Sales_Stocks
             // qualifies.
             string q = "select OrderID from (SELECT orders.OrderID,(select deliverytimem from areas where areacode=area) +60 as areadeliverytime,worthdate";
 
-            q += " FROM orders left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid WHERE  orderstatus=" + 7 + " and orders.OrderType=  " + (int)Sales_Stocks.orders.ordertype.Delivery;
+            q += " FROM orders left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid WHERE  orderstatus=" + 7 + " and orders.OrderType=  " + (int)OrderType.delivery;
 
 
             // DATEDIFF(minute, now, worthdate) is negative once the due time has passed, so
@@ -1747,7 +1747,7 @@ namespace Sales_Stocks
             // 20:00 becomes waiting from 19:00, or at once if it is already past due.
             string q = "select OrderID from (SELECT orders.OrderID, 60 as prepareTime,worthdate";
 
-            q += " FROM orders  WHERE  orderstatus=" + 7 + " and orders.OrderType=  " + (int)Sales_Stocks.orders.ordertype.Resturant ;
+            q += " FROM orders  WHERE  orderstatus=" + 7 + " and orders.OrderType=  " + (int)OrderType.resturant ;
 
 
             q += " ) c where DATEDIFF(minute,GETDATE(),worthdate)<=   prepareTime ";
@@ -1823,7 +1823,7 @@ namespace Sales_Stocks
             // An order counts as stale once eight or more minutes have passed since that log row.
             // This applies to delivery orders only. An order with no matching log row has a null
             // edittime, so DATEDIFF yields null and the order is never picked.
-            q += " FROM orders  WHERE  orderstatus=" + 8 + " and orders.OrderType=" + (int)Sales_Stocks.orders.ordertype.Delivery + " )c where DATEDIFF(minute,edittime,GETDATE())>=  8";
+            q += " FROM orders  WHERE  orderstatus=" + 8 + " and orders.OrderType=" + (int)OrderType.delivery + " )c where DATEDIFF(minute,edittime,GETDATE())>=  8";
 
             cn.cmd1.CommandText = q;
 

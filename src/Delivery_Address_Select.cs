@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Linq;
-using Sales_Stocks.Classes;
 namespace Sales_Stocks
 {
     public class Delivery_Address_Select : Form

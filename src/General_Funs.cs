@@ -4,10 +4,6 @@ using System.Data.OleDb;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Management;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using QRCoder;
-using BarcodeLib;
 using System.Net.Mail;
 
 
@@ -1115,21 +1111,6 @@ public struct Machine_File
 
     public SaleBill_Item[] SaleBill_Item;
     public CustProcess CustProcess;
-}
-
-public struct CustProcess
-{
-
-    public int orderid;
-    public DateTime edate;
-    public double substracted;
-    public double added;
-    public double billsum;
-
-    public int CustID;
-    public int bankid;
-    public string notes;
-
 }
 
 public struct Maintan_Process

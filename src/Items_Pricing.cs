@@ -1007,7 +1007,7 @@ namespace Sales_Stocks
             int branchID = 0; int.TryParse(branchid.Text, out branchID);
             // The filters not used here are passed as 0: department here, department and group in
             // GetALL, group in GetDepart.
-            this.itemSuppsGV.DataSource = supplierModuleloyees.items_data(branchID, netprice_Select.Checked, 0, gid, stockID).Tables[0];
+            this.itemSuppsGV.DataSource = supplierModuleloyees.items_data(branchID, netprice_Select.Checked, 0, gid, stockID, false, false, 0).Tables[0];
 
         }
         private void button1_Click(object sender, System.EventArgs e)
@@ -1034,7 +1034,7 @@ namespace Sales_Stocks
             Pricing supplierModuleloyees = new Pricing();
             int departID = 0; int.TryParse(gdepartid.Text.ToString(), out departID);
             int branchID = 0; int.TryParse(branchid.Text, out branchID);
-            this.itemSuppsGV.DataSource = supplierModuleloyees.items_data(branchID, netprice_Select.Checked, departID, 0, stockID).Tables[0];
+            this.itemSuppsGV.DataSource = supplierModuleloyees.items_data(branchID, netprice_Select.Checked, departID, 0, stockID, false, false, 0).Tables[0];
 
 
         }
@@ -1127,7 +1127,7 @@ namespace Sales_Stocks
             int.TryParse(stockid.Text.ToString(), out stockID);
             Pricing supplierModuleloyees = new Pricing();
             int branchID = 0; int.TryParse(branchid.Text, out branchID);
-            this.itemSuppsGV.DataSource = supplierModuleloyees.items_data(branchID, netprice_Select.Checked, 0, 0, stockID).Tables[0];
+            this.itemSuppsGV.DataSource = supplierModuleloyees.items_data(branchID, netprice_Select.Checked, 0, 0, stockID, false, false, 0).Tables[0];
         }
         private void searchitems_Enter(object sender, System.EventArgs e)
         {

@@ -5,9 +5,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using QRCoder;
 using Sales_Stocks.Reports.stocks;
-using Sales_Stocks.Reports.saleBill;
 
 #endregion
 
@@ -877,7 +875,7 @@ namespace Sales_Stocks
             cn.da.Fill(data, "title");
             rpt.Database.Tables["title"].SetDataSource(
                 (data.Tables["title"]));
-            var rptw = new reportviewer(rpt);
+            var rptw = new reportviewer(rpt, false);
             rptw.Show();
 
         }

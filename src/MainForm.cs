@@ -1,4 +1,3 @@
-using Sales_Stocks.ClassTranslate;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,7 +8,6 @@ using System.Resources;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using TryDBconnection.Forms_Try;
 
 namespace Sales_Stocks
 {

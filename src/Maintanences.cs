@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Sales_Stocks.Reports.rent;
 

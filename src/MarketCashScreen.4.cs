@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;
-using System.Windows.Interop;
 
 namespace Sales_Stocks
 {

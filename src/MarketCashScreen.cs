@@ -15,7 +15,7 @@ namespace Sales_Stocks
         /// comparison.
         /// </summary>
         itemunit[] units = new itemunit[0];
-        item Selected_item = null;
+        item Selected_item = default(item);
         private order editorder;
 
         private System.Windows.Forms.GroupBox mainfarme;

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using System.Windows.Forms;
 
 namespace Sales_Stocks

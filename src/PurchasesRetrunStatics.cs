@@ -5,8 +5,7 @@ namespace Sales_Stocks {
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
-    using wholesale;
-    using Versions;
+    using static Versions;
 
     /// <summary>
     /// Purchase-returns statistics form. Each name combo (branch, gdepart, gGroup, supp_name,

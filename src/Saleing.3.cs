@@ -2,11 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
-using Versions;
-using GeneralClasses;
+using static Sales_Stocks.Versions;
 namespace Sales_Stocks
 {
     public partial class Saleing : Form

@@ -58,7 +58,7 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
 
-            string sql = "select max(billno) from  orders where processid <>" + ((int)Customer_processes.all_sale_returning).ToString();
+            string sql = "select max(billno) from  orders where processid <>" + ((int)processes.CashierBill).ToString();
             cn.cmd1.CommandText = sql;
             sql = cn.cmd1.ExecuteScalar().ToString();
             int billno = 0;
@@ -76,7 +76,7 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
 
-            string sql = "select max(orderid) from orders  where stationid=@stationid and processid <>" + ((int)Customer_processes.all_sale_returning).ToString();
+            string sql = "select max(orderid) from orders  where stationid=@stationid and processid <>" + ((int)processes.CashierBill).ToString();
             cn.cmd1.CommandText = sql;
 
             cn.pa_int();
@@ -99,7 +99,7 @@ namespace Sales_Stocks
         public int ValidBillNo(int orderid, int billno)
         {
             cn.cmd1.Parameters.Clear();
-            string sql = "select * from orders where billno=@billno   and orderid <>@orderid and processid <>" + ((int)Customer_processes.all_sale_returning).ToString();
+            string sql = "select * from orders where billno=@billno   and orderid <>@orderid and processid <>" + ((int)processes.CashierBill).ToString();
 
             cn.pa_int();
             cn.pa.ParameterName = "@billno";
@@ -166,7 +166,7 @@ namespace Sales_Stocks
             if (billno != 0)
                 orderid = orderno(billno);
             cn.cmd1.Parameters.Clear();
-            string sql = @"select * from orders where bill_order_NoTxt=@bill_order_NoTxt and orderid<>@orderid and processid <>" + ((int)Customer_processes.all_sale_returning).ToString();
+            string sql = @"select * from orders where bill_order_NoTxt=@bill_order_NoTxt and orderid<>@orderid and processid <>" + ((int)processes.CashierBill).ToString();
 
             cn.pa_int();
             cn.pa.ParameterName = "@bill_order_NoTxt";
@@ -210,7 +210,7 @@ namespace Sales_Stocks
             // Every mode except Cown_printer_mode goes to the report printer, and printbill does
             // nothing for mode none. The receipt printer gets the in-memory bill and items instead
             // of reading them back.
-            if (printMode != (int)printbillmode.Cown_printer_mode)
+            if (printMode != (int)Print_Papers.sheek_reciept)
                 printbill(bill.orderid, bill.Custid, printMode);
             else
             {
@@ -255,7 +255,7 @@ namespace Sales_Stocks
         public int orderno(int billno)
         {
             cn.cmd1.Parameters.Clear();
-            cn.cmd1.CommandText = "select orderid from  orders where billno=@billno and processid <>" + ((int)Customer_processes.all_sale_returning).ToString();
+            cn.cmd1.CommandText = "select orderid from  orders where billno=@billno and processid <>" + ((int)processes.CashierBill).ToString();
             cn.pa_int();
             cn.pa.ParameterName = "@billno";
             cn.pa.Value = billno;
@@ -312,7 +312,7 @@ namespace Sales_Stocks
         void AddBill(ref CustProcess bill, SaleBill_Item[] billitems)
         {
             #region
-            if (bill.processid != (int)Customer_processes.sale_order)
+            if (bill.processid != (int)processes.RentedMachineDelivery)
                 bill.Processno = NewBillNO();
             else
                 bill.Processno = 0;
@@ -451,7 +451,7 @@ namespace Sales_Stocks
             // The new orderid is recovered as this station's highest id, which must run after the
             // insert and before anything else from this station inserts.
             bill.orderid = MaxOrderkNo();
-            if (bill.processid != (int)Customer_processes.sale_order)
+            if (bill.processid != (int)processes.RentedMachineDelivery)
                 bill.Processno = ValidBillNo(bill.orderid, bill.Processno);
             else
                 bill.Processno = bill.orderid;
@@ -605,7 +605,7 @@ namespace Sales_Stocks
         {
             #region
             // Sale orders are kept at billno 0, matching AddBill.
-            if (bill.processid == (int)Customer_processes.sale_order)
+            if (bill.processid == (int)processes.RentedMachineDelivery)
                 bill.Processno = 0;
             else
                 bill.orderid = orderno(bill.Processno);
@@ -877,7 +877,7 @@ namespace Sales_Stocks
             // The cash column is derived as credit=debit, which is the reverse of how AddBill and
             // EditBill write credit for a cash bill. A bill total of 0 on a credit bill also reads
             // back as cash.
-            string sql = "select *,case when credit=debit then 'true' else 'false' end as cash from  orders where processid<>" + ((int)Customer_processes.all_sale_returning).ToString() + " and billno=@billno";
+            string sql = "select *,case when credit=debit then 'true' else 'false' end as cash from  orders where processid<>" + ((int)processes.CashierBill).ToString() + " and billno=@billno";
             cn.pa_int();
             cn.pa.ParameterName = "@billno";
             cn.pa.Value = billno;
@@ -991,7 +991,7 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Clear();
 
 
-            string sql = "select * from  orders where processid<>" + ((int)Customer_processes.all_sale_returning).ToString() + " and billno=@billno";
+            string sql = "select * from  orders where processid<>" + ((int)processes.CashierBill).ToString() + " and billno=@billno";
             cn.pa_int();
             cn.pa.ParameterName = "@billno";
             cn.pa.Value = billno;
@@ -1018,7 +1018,7 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Clear();
 
 
-            string sql = "select * from  orders where reversebillno=@billno and processid <>" + ((int)Customer_processes.all_sale_returning).ToString();
+            string sql = "select * from  orders where reversebillno=@billno and processid <>" + ((int)processes.CashierBill).ToString();
             cn.pa_int();
             cn.pa.ParameterName = "@billno";
             cn.pa.Value = billno;
@@ -1056,7 +1056,7 @@ namespace Sales_Stocks
                     return false;
             }
 
-            string sql = "select * from  orders where checkbillno=@billno and processid <>" + ((int)Customer_processes.all_sale_returning).ToString();
+            string sql = "select * from  orders where checkbillno=@billno and processid <>" + ((int)processes.CashierBill).ToString();
             cn.pa_int();
             cn.pa.ParameterName = "@billno";
             cn.pa.Value = billno;
@@ -1206,7 +1206,7 @@ orderDetail.compoundid = compoundsdata.compoundid INNER JOIN  items ON compounds
             #region 
 
             #region element
-            if (printMode == (int)printbillmode.none)
+            if (printMode == (int)Print_Papers.none)
             {
 
             }
@@ -1282,7 +1282,7 @@ orderDetail.compoundid = compoundsdata.compoundid INNER JOIN  items ON compounds
                 else
                 {
                     #region backgroundpaper
-                    if (printMode == (int)printbillmode.a5_mode)
+                    if (printMode == (int)Print_Papers.a5)
                     {
                         cry = new Reports.bill_reports.A5_bill();
                         // Expiring stock replaces the A5 layout with one showing expiry, unless
@@ -1290,7 +1290,7 @@ orderDetail.compoundid = compoundsdata.compoundid INNER JOIN  items ON compounds
                         if (Sale_Stock.Expiring_Items && !GeneralSetting.Settings.unPrint_expiredateInCusts)
                             cry = new Reports.bill_reports.bill_a5_expire();
                     }
-                    else if (printMode == (int)printbillmode.outer_a5_mode)
+                    else if (printMode == (int)Print_Papers.a42copy)
                     {
                         #region outeroforder
                         if (!Sale_Stock.NoUnits)
@@ -1539,7 +1539,7 @@ orderDetail.compoundid = compoundsdata.compoundid INNER JOIN  items ON compounds
             ReportClass cry = new Reports.bill_reports.stock_bill();
             // && binds tighter than ||, so the default-paper setting applies even when no mode is
             // passed.
-            if (printMode.Length != 0 && printMode[0] == (int)printbillmode.a5_Stock_mode || GeneralSetting.Settings.default_sale_bill_paper == (int)printbillmode.a5_Stock_mode)
+            if (printMode.Length != 0 && printMode[0] == (int)Print_Papers.a5 || GeneralSetting.Settings.default_sale_bill_paper == (int)Print_Papers.a5)
                 cry = new Reports.bill_reports.stock_bill_a5();
             #region orderdetailss
             DataSet ar = new DataSet();
@@ -1609,7 +1609,7 @@ orderDetail.compoundid = compoundsdata.compoundid INNER JOIN  items ON compounds
             cn.cmd1.Parameters.Clear();
 
             // Sales and their returns show the bill number; any other process shows the orderid.
-            sql = "SELECT customers.custname AS agent, processes.process,processes.proessid, case when orders.processid in (" + ((int)Customer_processes.sales).ToString() + "," + ((int)Customer_processes.All_sales_return).ToString()
+            sql = "SELECT customers.custname AS agent, processes.process,processes.proessid, case when orders.processid in (" + ((int)processes.SaleBill).ToString() + "," + ((int)processes.cashbill).ToString()
                 + ") then  orders.billno else orderid end AS numb, orders.substracted, orders.added, ";
             // The delivery note never shows balances, so both are fixed at 0.
             sql += @" orders.debit AS billsum, orders.edate, orders.notes  ,0 AS precredit, 0 AS predebit";

@@ -15,10 +15,10 @@ namespace Sales_Stocks
         public Stock_Evalution()
         {
             InitializeComponent();
-            Sale_Stock.Branch[] branches;
-            ChartOfAccounts.barnchs branch = new ChartOfAccounts.barnchs();
+            Branch[] branches;
+            barnchs branch = new barnchs();
             branches = branch.GetAllBranchs();
-            foreach (Sale_Stock.Branch b in branches)
+            foreach (Branch b in branches)
             {
                 sbranch.Items.Add(b.Branchtname);
                 sbranchid.Items.Add(b.Branchid);
@@ -54,7 +54,7 @@ namespace Sales_Stocks
             // sbranchid_SelectedIndexChanged and loads that branch's stocks, so this must follow
             // the loop that fills the list. It runs even when the branch picker is hidden, so the
             // report still gets a branch id.
-            sbranchid.Text = Chic3.Stationdata.BranchID.ToString();
+            sbranchid.Text = Stationdata.BranchID.ToString();
             if (Sale_Stock.NoBillStocks)
             {
                 allStocks.Visible = false;
@@ -504,8 +504,8 @@ namespace Sales_Stocks
                 // Only the station's own branch gets its default stock preselected. Setting Text
                 // selects the matching id, and the index handlers then select the stock name. If
                 // no id matches, nothing is selected.
-                if (branchID == Chic3.Stationdata.BranchID)
-                    stockid.Text = Chic3.Stationdata.DStokID.ToString();
+                if (branchID == Stationdata.BranchID)
+                    stockid.Text = Stationdata.DStokID.ToString();
 
             }
         }

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using BarcodeLib;
-using MdiTabStrip;
 
 namespace Sales_Stocks
 {

@@ -626,7 +626,7 @@ namespace Sales_Stocks
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(ds, "title");
             defaultrpt.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
-            reportviewer rpt = new reportviewer(defaultrpt);
+            reportviewer rpt = new reportviewer(defaultrpt, false);
             rpt.Show();
         }
     }

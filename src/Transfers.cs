@@ -4,14 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Sales_Stocks.Reports.stocks;
-using Sales_Stocks.Reports.sales;
-using Sales_Stocks.Reports.Purchases;
-using Sales_Stocks.Reports.payments;
-using Sales_Stocks.Reports.Customers;
-using Sales_Stocks.Reports.suppliers;
-using Sales_Stocks.Reports.Employees;
-using Sales_Stocks.Reports.expenses;
-using Sales_Stocks.Reports.returns;
 
 namespace Sales_Stocks
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using Lip;
 using Sales_Stocks.Reports;
 
 namespace Sales_Stocks

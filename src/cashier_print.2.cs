@@ -7,8 +7,6 @@ using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Management;
 using System.Resources;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 namespace Sales_Stocks
 {
     public partial class cashier_print : System.Windows.Forms.Form

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using System.Data.SqlClient;
-using Printing;
 using System.Drawing.Printing;
-using Utilities;
 
 namespace Sales_Stocks
 {

@@ -1,22 +1,15 @@
 using System.Windows.Forms;
-using MDIApp;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System;
-using CrystalDecisions.CrystalReports;
 using System.Drawing;
 using System.Data.OleDb;
 using System.Runtime.Remoting.Messaging;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
 using System.IO;
-using Sales_Stocks.My;
-using Sales_Stocks.Versions;
-using CrystalDecisions.ReportSource;
-using QRCoder;
-using BarcodeLib;
+using static Sales_Stocks.Versions;
 using System.Security;
-using MdiTabStrip;
 using Microsoft.Win32;
 using System.Data.Sql;
 

@@ -204,7 +204,7 @@ namespace Sales_Stocks
                     }
                     catch (Exception ex)
                     {
-                        System.Windows.MessageBox.Show("البرنامج غير قادر استمرار الاتصال بسرفر البيانات\nسيتم ايقاف البرنامج\n" + ex.Message, "خطا فى الاتصال بالسرفر");
+                        MessageBox.Show("البرنامج غير قادر استمرار الاتصال بسرفر البيانات\nسيتم ايقاف البرنامج\n" + ex.Message, "خطا فى الاتصال بالسرفر");
                         MainForm.hideForm_Close();
                         return;
                     }

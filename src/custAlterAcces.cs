@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 namespace Sales_Stocks
 {
     /// <summary>
@@ -271,7 +270,7 @@ namespace Sales_Stocks
             // The allowed process ids come from the users.processes enum values and are written
             // into the SQL text. Only the order id is a parameter.
             cn.cmd1.CommandText = "select orderid from orders where orderid=@orderid"
-                + " and processid in (" + (int)users.processes.sales_returns + "," + (int)users.processes.sales_notes
+                + " and processid in (" + (int)processes.csutsub + "," + (int)processes.custadd
                 + ") ";
             cn.pa_int();
             cn.pa.ParameterName = "@orderid";

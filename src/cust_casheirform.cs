@@ -14,7 +14,7 @@ namespace Sales_Stocks
        
         private item[] items_ = null;
         private item[] group_item = null;
-        private item Selected_item = null;
+        private item Selected_item = default(item);
         private group[] groups_ = null;
         private bool cashsale = false;
         private ContextMenu cm = new ContextMenu();

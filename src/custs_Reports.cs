@@ -6,9 +6,6 @@ using System.Data.SqlClient;
 #region Using_Sections
 using System.Drawing.Drawing2D;
 using Microsoft.VisualBasic;
-using MdiTabStrip;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Windows.Forms;
 #endregion
 namespace Sales_Stocks
 {

@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Data.SqlClient;
 using System.Data;
 using System.IO.Ports;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace Sales_Stocks
 {

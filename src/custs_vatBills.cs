@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BarcodeLib;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Data.SqlClient;
-using MdiTabStrip;
 namespace Sales_Stocks
 {
     public partial class custs_vatBills : Form

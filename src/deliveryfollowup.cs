@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Data.OleDb;
 using System.Data;
-using System.Windows;
 namespace Sales_Stocks
 {
     /// <summary>
@@ -73,7 +72,7 @@ namespace Sales_Stocks
                     strsql2 = strsql2 + " and orders.shiftsn=" + shiftserial;
             }
             else
-                strsql2 = strsql2 + " and ( orders.orderstatus=" + (int)users.status.forDelivering+ " or (credit+bank2debit<>debit and ordertype="+3+")) ";
+                strsql2 = strsql2 + " and ( orders.orderstatus=" + (int)OrderStatus.For_Delivery+ " or (credit+bank2debit<>debit and ordertype="+3+")) ";
              
 
             strsql2 += " ORDER BY orders.OrderID ";
@@ -279,11 +278,11 @@ namespace Sales_Stocks
             strsql2 += " left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid left JOIN areas on areas.areacode=area ";
             strsql2 += " WHERE (orders.branchid = " + branchid + ") ";
             strsql2 += "and (";
-            if (ready) strsql2 += " orderstatus =" + (int)users.status.ready;
+            if (ready) strsql2 += " orderstatus =" + (int)OrderStatus.Ready;
             // " or " is added only when both conditions are present.
             if (inprogress & ready) strsql2 += " or ";
                 
-            if (inprogress)strsql2 +=   " orderstatus =" + (int)users.status.production;
+            if (inprogress)strsql2 +=   " orderstatus =" + (int)OrderStatus.In_Progress;
             strsql2 += ") ORDER BY billno ";
             cn.cmd1.CommandText = strsql2;
             cn.da.SelectCommand = cn.cmd1;
@@ -299,7 +298,7 @@ namespace Sales_Stocks
         {
             bool isfordelivery = false;
             cn.cmd1.Parameters.Clear();
-            string strsql = "select * from orders where orderid=" + orderid + " and orderstatus in (" + (int)users.status.ready + "," + (int)users.status.production + ")";
+            string strsql = "select * from orders where orderid=" + orderid + " and orderstatus in (" + (int)OrderStatus.Ready + "," + (int)OrderStatus.In_Progress + ")";
             cn.cmd1.CommandText = strsql;
             // The reader is closed before returning because a connection allows only one open
             // reader, and the next command on cn would fail otherwise.
@@ -319,7 +318,7 @@ namespace Sales_Stocks
         public void SendForDelivery(int orderid, int deliveryerid, string deliverman)
         {
             cn.cmd1.Parameters.Clear();
-            string strsql = "update orders set  OutTime=GETDATE(), orderstatus=" + (int)users.status.forDelivering + " ,deliverierid=" + deliveryerid;
+            string strsql = "update orders set  OutTime=GETDATE(), orderstatus=" + (int)OrderStatus.For_Delivery + " ,deliverierid=" + deliveryerid;
 
             strsql = strsql + " where orderid=" + orderid;
             cn.cmd1.CommandText = strsql;
@@ -449,7 +448,7 @@ namespace Sales_Stocks
             strsql2 += " orders.substracted, orders.debit , employees.empname   FROM orders inner JOIN employees  ON employees.empid = orders.deliverierid ";
             strsql2 += "  INNER JOIN ordertypes ON orders.OrderType = ordertypes.ordertypeid inner join Delivery_customers on delivery_customers.custid=orders.custid";
             strsql2 += " left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid left JOIN areas on areas.areacode=area ";
-            strsql2 += " WHERE (orders.branchid = " + branchid + ") and orderstatus =" + (int)users.status.forDelivering + "  ORDER BY orders.billno ";
+            strsql2 += " WHERE (orders.branchid = " + branchid + ") and orderstatus =" + (int)OrderStatus.For_Delivery + "  ORDER BY orders.billno ";
             cn.cmd1.CommandText = strsql2;
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(ds);
@@ -469,7 +468,7 @@ namespace Sales_Stocks
             string strsql2 = "SELECT orders.OrderID,billno,worthdate ,   custname,tel1,tel2,tel3,sectionname ,tablename , ";
             strsql2 += " orders.debit - (orders.added+orders.servicecost) + orders.substracted AS cost  FROM   orders INNER JOIN tables ON orders.tableno = tables.tableid  ";
             strsql2 += "  inner join sections on sections.sectionid=tables.sectionid inner join Delivery_customers on delivery_customers.custid=orders.custid";
-            strsql2 += "  WHERE (orders.branchid = " + branchid + ") and ordertype=" + 3 + " and orderstatus =" + (int)users.status.pending + "  ORDER BY orders.OrderID ";
+            strsql2 += "  WHERE (orders.branchid = " + branchid + ") and ordertype=" + 3 + " and orderstatus =" + (int)OrderStatus.WaitingCustomer + "  ORDER BY orders.OrderID ";
             cn.cmd1.CommandText = strsql2;
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(ds);
@@ -480,7 +479,7 @@ namespace Sales_Stocks
         {
             bool isindelivery = false;
             cn.cmd1.Parameters.Clear();
-            string strsql = "select * from orders where orderid=" + orderid + " and orderstatus=" + (int)users.status.forDelivering;
+            string strsql = "select * from orders where orderid=" + orderid + " and orderstatus=" + (int)OrderStatus.For_Delivery;
             cn.cmd1.CommandText = strsql;
             cn.rd = cn.cmd1.ExecuteReader();
             // HasRows does not depend on Read. The Read call only advances the reader.
@@ -496,7 +495,7 @@ namespace Sales_Stocks
         {
             bool isindelivery = false;
             cn.cmd1.Parameters.Clear();
-            string strsql = "select * from orders where orderid=" + orderid + " and orderstatus=" + (int)users.status.pending;
+            string strsql = "select * from orders where orderid=" + orderid + " and orderstatus=" + (int)OrderStatus.WaitingCustomer;
             cn.cmd1.CommandText = strsql;
             cn.rd = cn.cmd1.ExecuteReader();
             cn.rd.Read();
@@ -515,7 +514,7 @@ namespace Sales_Stocks
         public void FinishDelivery(int orderid, int bankid, bool paid)
         {
             cn.cmd1.Parameters.Clear();
-            string strsql = "update orders set  orderstatus=" + (int)users.status.delivered;
+            string strsql = "update orders set  orderstatus=" + (int)OrderStatus.Delivered;
             if (!paid)
             {
                 // Only @ShiftSN is a parameter, so it is the only entry in the collection for this

@@ -4,7 +4,6 @@ using System.Drawing.Drawing2D;
 using System.IO.Ports;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using Asterisk.NET.Manager;
 using System.Management;
 using System.Collections.Generic;
 using System.ComponentModel;

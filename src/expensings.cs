@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.Shared;
 namespace Sales_Stocks
 {
     /// <summary>
@@ -279,7 +278,7 @@ namespace Sales_Stocks
             cn.pa.Value = tit ?? ""; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = s; cn.da.SelectCommand = cn.cmd1; cn.da.Fill(dsInvoice, "title");
             rpt.Database.Tables["title"].SetDataSource(dsInvoice.Tables["title"]);
-            reportviewer p = new reportviewer(rpt);
+            reportviewer p = new reportviewer(rpt, false);
             p.Show();
         }
         /// <summary>
@@ -420,7 +419,7 @@ namespace Sales_Stocks
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(dsInvoice, "title");
             rpt.Database.Tables["title"].SetDataSource(dsInvoice.Tables["title"]);
-            reportviewer p = new reportviewer(rpt); p.Show();
+            reportviewer p = new reportviewer(rpt, false); p.Show();
         }
         /// <summary>
         /// rptType 2 groups by person, 0 groups by department and item, and any other value groups
@@ -535,7 +534,7 @@ namespace Sales_Stocks
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(dsInvoice1, "title");
             rpt.Database.Tables["title"].SetDataSource(dsInvoice1.Tables["title"]);
-            reportviewer p = new reportviewer(rpt); p.Show();
+            reportviewer p = new reportviewer(rpt, false); p.Show();
             }
             // The total applies only the item, department and period filters. Parameters are
             // cleared and the dates re-added because the print branch cleared them.

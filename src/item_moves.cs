@@ -7,7 +7,6 @@ using Sales_Stocks.Reports.Summary_reports;
 using CrystalDecisions.CrystalReports.Engine;
 using Sales_Stocks.ItemsReports;
 using System.Windows.Forms;
-using Sales_Stocks.GeneralSetting;
 
 namespace Sales_Stocks
 {
@@ -1390,7 +1389,7 @@ itemode + " and processid=1 order by suppliersaccounts.orderid desc";
             cn.da.Fill(ds, "title");
             report.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
 
-            reportviewer r = new reportviewer(report);
+            reportviewer r = new reportviewer(report, false);
             r.Show();
         }
 
@@ -1631,7 +1630,7 @@ itemode + " and processid=1 order by suppliersaccounts.orderid desc";
             cn.da.Fill(ds, "title");
             rep.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
 
-            reportviewer r = new reportviewer(rep);
+            reportviewer r = new reportviewer(rep, false);
             r.Show();
         }
 
@@ -1667,7 +1666,7 @@ itemode + " and processid=1 order by suppliersaccounts.orderid desc";
             srcstr1 += " GROUP BY items.itemcode, items.itemname,price,hprice,tprice,custprice,minprice,quantity,items.groupcode, units.unitname) xxx";
              srcstr1 += " order by itemname ";
             DataSet ds = new DataSet();
-            itemsdata rep = new itemsdata();
+            ItemsReports.itemsdata rep = new ItemsReports.itemsdata();
             string s = "";
             cn.cmd1.Parameters.Clear();
             cn.cmd1.CommandText = srcstr1;
@@ -1715,7 +1714,7 @@ itemode + " and processid=1 order by suppliersaccounts.orderid desc";
             cn.da.Fill(ds, "title");
             rep.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
 
-            reportviewer r = new reportviewer(rep);
+            reportviewer r = new reportviewer(rep, false);
             r.Show();
         }
 
@@ -1827,7 +1826,7 @@ shifts = ss ;
         {
             cn.cmd1.Parameters.Clear();
             DataSet purch = new DataSet();
-            consumed_items rep = new consumed_items();
+            ItemsReports.consumed_items rep = new ItemsReports.consumed_items();
             string srcstr = "";
             string ss = "";
             if (branch != "")
@@ -1935,7 +1934,7 @@ shifts = ss ;
             cn.da.Fill(purch, "title");
             rep.Database.Tables["title"].SetDataSource(purch.Tables["title"]);
 
-            reportviewer r = new reportviewer(rep);
+            reportviewer r = new reportviewer(rep, false);
             r.Show();
         }
 
@@ -1983,7 +1982,7 @@ shifts = ss ;
         {
             cn.cmd1.Parameters.Clear();
             DataSet purch = new DataSet();
-            consumed_items rep = new consumed_items();
+            ItemsReports.consumed_items rep = new ItemsReports.consumed_items();
             string srcstr = "";
             string ss = "";
             if (branch != "")
@@ -2035,7 +2034,7 @@ shifts = ss ;
             cn.da.Fill(purch, "title");
             rep.Database.Tables["title"].SetDataSource(purch.Tables["title"]);
 
-            reportviewer r = new reportviewer(rep);
+            reportviewer r = new reportviewer(rep, false);
             r.Show();
         }
 
@@ -2084,7 +2083,7 @@ shifts = ss ;
         {
             cn.cmd1.Parameters.Clear();
             DataSet purch = new DataSet();
-            consumed_items rep = new consumed_items();
+            ItemsReports.consumed_items rep = new ItemsReports.consumed_items();
             string srcstr = "";
             string ss = "";
             if (branch != "")
@@ -2136,7 +2135,7 @@ shifts = ss ;
             cn.da.Fill(purch, "title");
             rep.Database.Tables["title"].SetDataSource(purch.Tables["title"]);
 
-            reportviewer r = new reportviewer(rep);
+            reportviewer r = new reportviewer(rep, false);
             r.Show();
         }
 
@@ -2315,7 +2314,7 @@ shifts = ss ;
             credit_report.Database.Tables["agentbills"].SetDataSource(ds.Tables["agentbills"]);
 
 
-            reportviewer agents_credit_report = new reportviewer(credit_report);     
+            reportviewer agents_credit_report = new reportviewer(credit_report, false);     
             agents_credit_report.Show();        
         }
 

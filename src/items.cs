@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using System.Data;
 
 namespace Sales_Stocks

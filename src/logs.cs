@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Data;
 using System.Linq;
-using Newtonsoft.Json;
 
 namespace Sales_Stocks
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Data.SqlClient;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Data;
 
 namespace Sales_Stocks

@@ -66,7 +66,7 @@ namespace Sales_Stocks
         {
             //processid=5 فى حالة عمل فواتير مع تلك العمود وجود سيكون العداد لفواتير البيع فقط
             cn.cmd1.Parameters.Clear();
-            string s = "select max(billno) from  orders where processid=" + ((int)Variables.Processes.Sale).ToString() + " and branchid=" + Stationdata.BranchID.ToString();
+            string s = "select max(billno) from  orders where processid=" + ((int)processes.CashierBill).ToString() + " and branchid=" + Stationdata.BranchID.ToString();
             if (GeneralSetting.Settings.Separted_count_Manual)
             {
                 // In manual mode, counting only covers rows after the newest billno=0 row that
@@ -89,7 +89,7 @@ namespace Sales_Stocks
                 s += " and ( shiftsn=" + logs.ShiftSN.ToString();
                 if (GeneralSetting.Settings.Separted_count_OrderType)
                 {
-                    if (ordertype == (int)Variables.OrderTypes.resturant || ordertype == (int)Variables.OrderTypes.delivery)
+                    if (ordertype == (int)OrderType.resturant || ordertype == (int)OrderType.delivery)
                         s += " or shiftsn=0 ";
                 }
                 else
@@ -146,7 +146,7 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Clear();
             // Only unnumbered orders (billno -1) in the waiting, customer-waiting or
             // delivery-preparing states are moved. Finished orders keep their ids.
-            s = "select OrderID from orders  where billno=-1 and orderStatus in (" + ((int)Variables.OrderStatus.Waiting).ToString() + "," + ((int)Variables.OrderStatus.Customer_Waiting).ToString() + "," + ((int)Variables.OrderStatus.deliveryPreparing).ToString() + ")  and branchid=" + Stationdata.BranchID.ToString();
+            s = "select OrderID from orders  where billno=-1 and orderStatus in (" + ((int)OrderStatus.Waiting).ToString() + "," + ((int)OrderStatus.WaitingCustomer).ToString() + "," + ((int)OrderStatus.In_Progress).ToString() + ")  and branchid=" + Stationdata.BranchID.ToString();
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             while (cn.rd.Read())
@@ -238,7 +238,7 @@ namespace Sales_Stocks
 
 
             cn.cmd1.Parameters.Clear();
-            string s = "select max(orderid) from orders where stationid=@stationid and processid=" + ((int)Variables.Processes.Sale).ToString();
+            string s = "select max(orderid) from orders where stationid=@stationid and processid=" + ((int)processes.CashierBill).ToString();
             cn.cmd1.CommandText = s;
             cn.pa_int();
             cn.pa.ParameterName = "@stationid";
@@ -264,7 +264,7 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Clear();
             // The order itself is excluded by orderid, so a number that only this order holds
             // counts as free.
-            string s = "select count(*) from orders where billno=@billno   and orderid<>@orderid and processid=" + ((int)Variables.Processes.Sale).ToString();
+            string s = "select count(*) from orders where billno=@billno   and orderid<>@orderid and processid=" + ((int)processes.CashierBill).ToString();
             s += " and branchid=" + Stationdata.BranchID.ToString();
             if (GeneralSetting.Settings.Separted_count_Manual)
             {
@@ -429,7 +429,7 @@ namespace Sales_Stocks
             // Closing station and close date are set when the order is written, for retail, refund
             // and corporate orders and for delivery orders already paid. Restaurant and other
             // delivery orders are closed later, for example by FinishResturantOrder.
-            if (!(bill.OrderType != (int)Variables.OrderTypes.retail && bill.OrderType != (int)Variables.OrderTypes.refund && bill.OrderType != (int)Variables.OrderTypes.corperate) || (bill.OrderType == (int)Variables.OrderTypes.delivery && bill.paid))
+            if (!(bill.OrderType != (int)OrderType.takeaway && bill.OrderType != (int)OrderType.MarketRetrun && bill.OrderType != (int)OrderType.hosting) || (bill.OrderType == (int)OrderType.delivery && bill.paid))
             {
 
                 extrafield_name = ",StationCloseID,CloseDate";
@@ -468,7 +468,7 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int();
             cn.pa.ParameterName = "@pid";
-            cn.pa.Value = ((int)Variables.Processes.Sale);
+            cn.pa.Value = ((int)processes.CashierBill);
             cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_float();
             cn.pa.ParameterName = "@substracted";
@@ -564,7 +564,7 @@ namespace Sales_Stocks
             // orderDetail.
             SaveOrderSequence(orderid);
 
-            if (bill.OrderType == (int)Variables.OrderTypes.delivery)
+            if (bill.OrderType == (int)OrderType.delivery)
             {
                 cn.cmd1.Parameters.Clear();
                 // Delivery orders get a first log entry with the preparing text, which the
@@ -1014,7 +1014,7 @@ namespace Sales_Stocks
         public bool checkabusytable(int x)
         {
             cn.cmd1.Parameters.Clear();
-            string s = "select orderid from orders where tableno=@tableno and credit+bank2debit=0 and debit <> 0 and ordertype=@i and orderstatus in(0," + ((int)Variables.OrderStatus.Reserved).ToString() + ")";
+            string s = "select orderid from orders where tableno=@tableno and credit+bank2debit=0 and debit <> 0 and ordertype=@i and orderstatus in(0," + ((int)OrderStatus.Reserved).ToString() + ")";
 
             cn.pa_int();
             cn.pa.ParameterName = "@tableno";
@@ -1046,10 +1046,10 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
             tableorderAccs[] st = new tableorderAccs[0];
-            string s = "select tables.tableid,tables.tablename, orders.OrderID,case when orderstatus=" + ((int)Variables.OrderStatus.Reserved).ToString() + " then 'true' else 'false' end as reserved from tables left join orders on orders.tableno=tables.tableid ";
+            string s = "select tables.tableid,tables.tablename, orders.OrderID,case when orderstatus=" + ((int)OrderStatus.Reserved).ToString() + " then 'true' else 'false' end as reserved from tables left join orders on orders.tableno=tables.tableid ";
             // Open means paid amount differs from debit, so a check with a zero total still counts
             // as open.
-            s += " and  (orders.credit+orders.bank2debit <> orders.debit) AND (orders.OrderType = " + 3.ToString() + ") and orders.orderstatus in(0," + ((int)Variables.OrderStatus.Reserved).ToString() + ") where tables.sectionid=" + x.ToString() + " order by tablename";
+            s += " and  (orders.credit+orders.bank2debit <> orders.debit) AND (orders.OrderType = " + 3.ToString() + ") and orders.orderstatus in(0," + ((int)OrderStatus.Reserved).ToString() + ") where tables.sectionid=" + x.ToString() + " order by tablename";
 
 
             cn.cmd1.CommandText = s;
@@ -1078,8 +1078,8 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
             tableorderAccs[] st = new tableorderAccs[0];
-            string s = "select tables.tableid,tables.tablename, sequenceid,orders.OrderID,miterid,case when orderstatus=" + ((int)Variables.OrderStatus.Reserved).ToString() + " then 'true' else 'false' end as reserved from tables left join orders on orders.tableno=tables.tableid ";
-            s = s + " and  (orders.credit+orders.bank2debit <> orders.debit) AND (orders.OrderType = @ot) and orders.orderstatus in(0," + ((int)Variables.OrderStatus.Reserved).ToString() + ") where tables.tableid=@x order by tablename";
+            string s = "select tables.tableid,tables.tablename, sequenceid,orders.OrderID,miterid,case when orderstatus=" + ((int)OrderStatus.Reserved).ToString() + " then 'true' else 'false' end as reserved from tables left join orders on orders.tableno=tables.tableid ";
+            s = s + " and  (orders.credit+orders.bank2debit <> orders.debit) AND (orders.OrderType = @ot) and orders.orderstatus in(0," + ((int)OrderStatus.Reserved).ToString() + ") where tables.tableid=@x order by tablename";
             cn.pa_int();
             cn.pa.Value = 3;
             cn.pa.ParameterName = "@ot";
@@ -1156,7 +1156,7 @@ namespace Sales_Stocks
         public int GetTableOrderId(int x)//if not found returns 0
         {
             cn.cmd1.Parameters.Clear();
-            string s = "select orderid from orders where tableno=@tableno and credit+bank2debit=0 and debit<>0 and ordertype=@i and orderstatus in (0," + ((int)Variables.OrderStatus.Reserved).ToString() + ")";
+            string s = "select orderid from orders where tableno=@tableno and credit+bank2debit=0 and debit<>0 and ordertype=@i and orderstatus in (0," + ((int)OrderStatus.Reserved).ToString() + ")";
 
             cn.pa_int();
             cn.pa.ParameterName = "@tableno";
@@ -1307,7 +1307,7 @@ namespace Sales_Stocks
                 // Once the order exists, its shift must exist in shiftslog too. Reading "closed"
                 // with no row found throws, and so does a missing order with shift 0.
                 shiftsn = int.Parse(cn.rd["shiftsn"].ToString());
-                if (int.Parse(cn.rd["OrderType"].ToString()) == (int)Variables.OrderTypes.resturant)
+                if (int.Parse(cn.rd["OrderType"].ToString()) == (int)OrderType.resturant)
                 {
                     if (double.Parse(cn.rd["credit"].ToString()) + double.Parse(cn.rd["bank2debit"].ToString()) != double.Parse(cn.rd["debit"].ToString()))
                     {
@@ -1406,21 +1406,21 @@ namespace Sales_Stocks
             if (available)
             {
                 ordrtype = int.Parse(cn.rd["OrderType"].ToString());
-                if (ordrtype == (int)Variables.OrderTypes.resturant)
+                if (ordrtype == (int)OrderType.resturant)
                 {
                     if (double.Parse(cn.rd["credit"].ToString()) + double.Parse(cn.rd["bank2debit"].ToString()) != double.Parse(cn.rd["debit"].ToString()))
                     {
                         available = false;
                     }
                 }
-                else if (ordrtype == (int)Variables.OrderTypes.delivery)
+                else if (ordrtype == (int)OrderType.delivery)
                 {
                     int orderstatus = int.Parse(cn.rd["Orderstatus"].ToString());
-                    if (orderstatus == (int)Variables.OrderStatus.ondelivery ||
-                        orderstatus == (int)Variables.OrderStatus.deliveryPreparing ||
-                        orderstatus == (int)Variables.OrderStatus.deliveryReady ||
-                        orderstatus == (int)Variables.OrderStatus.readyFordelivery ||
-                        orderstatus == (int)Variables.OrderStatus.Reserved)
+                    if (orderstatus == (int)OrderStatus.For_Delivery ||
+                        orderstatus == (int)OrderStatus.In_Progress ||
+                        orderstatus == (int)OrderStatus.Ready ||
+                        orderstatus == (int)OrderStatus.For_Delivery ||
+                        orderstatus == (int)OrderStatus.Reserved)
                     {
 
                     }
@@ -1531,7 +1531,7 @@ namespace Sales_Stocks
 
             cn.rd.Close();
 
-            if (o.OrderType == (int)Variables.OrderTypes.resturant)
+            if (o.OrderType == (int)OrderType.resturant)
             {
                 sections sec = new sections();
                 tables tbls = new tables();
@@ -1637,7 +1637,7 @@ namespace Sales_Stocks
             // is saved.
             if (Versions.ProgramVersion.MarketCashInsteadOfCashier)
             {
-                if (o.OrderType == (int)Variables.OrderTypes.refund)
+                if (o.OrderType == (int)OrderType.MarketRetrun)
                 {
                     if (o.check_notes.Trim().Length > 0)
                         o.check_notes += "\n";
@@ -1827,7 +1827,7 @@ namespace Sales_Stocks
             int ordersnumbers = 0;
 
             cn.cmd1.Parameters.Clear();
-            string s = "select orderid from orders where processid=" + ((int)Variables.Processes.Sale).ToString();
+            string s = "select orderid from orders where processid=" + ((int)processes.CashierBill).ToString();
             // With shiftsn of 0 or less and currentShift false, a lone ")" is still added, so
             // callers must pass a shift or the current-shift flag.
             if (shiftsn > 0)

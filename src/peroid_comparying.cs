@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using BarcodeLib;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 namespace Sales_Stocks

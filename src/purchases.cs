@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 using System.Threading;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace Sales_Stocks
 {

@@ -4,11 +4,8 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using CrystalDecisions.Windows.Forms;
 using Sales_Stocks.Reports.statics_reports;
 using CrystalDecisions.CrystalReports.Engine;
-using sales_stock_managment.reports_cls;
-using Sales_Stocks.Reports.new_report.codes;
 
 namespace Sales_Stocks
 {

@@ -494,7 +494,7 @@ namespace Sales_Stocks
                     cqs =
                         "SELECT ROUND(SUM(orderDetail.outquantity * orderDetail.price ),2) AS cost";
                     cqs += " FROM orderDetail INNER JOIN orders ON orders.OrderID = orderDetail.orderid INNER JOIN stocks ON orderDetail.stockid = stocks.stockid INNER JOIN";
-                    cqs += " units ON orderDetail.unitid = units.unitid   WHERE (orders.billno > 0)  and ordertype=" + ((int)Sales_Stock.orderTypes.PhoneCells).ToString() + "  and (shiftsn  " + ShiftSerial + "  )";
+                    cqs += " units ON orderDetail.unitid = units.unitid   WHERE (orders.billno > 0)  and ordertype=" + ((int)OrderType.hosting).ToString() + "  and (shiftsn  " + ShiftSerial + "  )";
                     if (branchid != 0)
                         cqs += " and orders.branchid=" + branchid.ToString();
                     cn.cmd1.CommandText = cqs;
@@ -517,7 +517,7 @@ namespace Sales_Stocks
                 cqs = "select sum(debit+substracted-added-servicecost+discountforpoints-Total_VAT) from orders where (OrderType<>@oo)  and ordertype <>0 and (shiftsn " + ShiftSerial + ")  ";
                 cn.pa_int();
                 cn.pa.ParameterName = "@oo";
-                cn.pa.Value = (int)Sales_Stock.orderTypes.PhoneCells;
+                cn.pa.Value = (int)OrderType.hosting;
                 cn.cmd1.Parameters.Add(cn.pa);
             }
             else if (t == 0)// 0 مبيعات
@@ -526,7 +526,7 @@ namespace Sales_Stocks
                 cqs = "select sum(debit+substracted-added-servicecost+discountforpoints-Total_VAT) from orders where (OrderType<>@oo) and ordertype <>0 and(shiftsn  " + ShiftSerial + "  )  ";
                 cn.pa_int();
                 cn.pa.ParameterName = "@oo";
-                cn.pa.Value = (int)Sales_Stock.orderTypes.PhoneCells;
+                cn.pa.Value = (int)OrderType.hosting;
                 cn.cmd1.Parameters.Add(cn.pa);
             }
             else
@@ -697,7 +697,7 @@ namespace Sales_Stocks
             {
                 cqs += " and orders.branchid=" + branchid.ToString();
             }
-            cqs += " and (orders.ordertype <>" + ((int)Sales_Stock.orderTypes.PhoneCells).ToString() + ")";
+            cqs += " and (orders.ordertype <>" + ((int)OrderType.hosting).ToString() + ")";
             cqs +=
                      " group by  banks.bankname " +
                      "union all " +
@@ -711,7 +711,7 @@ namespace Sales_Stocks
             {
                 cqs += " and orders.branchid=" + branchid.ToString();
             }
-            cqs += " and (orders.ordertype <>" + ((int)Sales_Stock.orderTypes.PhoneCells).ToString() + ")";
+            cqs += " and (orders.ordertype <>" + ((int)OrderType.hosting).ToString() + ")";
             cqs +=
                      " group by  banks.bankname" +
                      ")xx " +
@@ -810,7 +810,7 @@ namespace Sales_Stocks
                 {
                     cqs += " and orders.branchid=" + branchid.ToString();
                 }
-                cqs += " and (orders.ordertype <>" + ((int)Sales_Stock.orderTypes.PhoneCells).ToString() + ")";
+                cqs += " and (orders.ordertype <>" + ((int)OrderType.hosting).ToString() + ")";
                 cqs += " group by  ordertypes.ordertype";
                 cn.cmd1.CommandText = cqs;
                 cn.rd = cn.cmd1.ExecuteReader();
@@ -878,7 +878,7 @@ namespace Sales_Stocks
                 }
                 cn.pa_int();
                 cn.pa.ParameterName = "@oo";
-                cn.pa.Value = (int)Sales_Stock.orderTypes.DepartSales;
+                cn.pa.Value = (int)OrderType.resturant;
                 cn.cmd1.Parameters.Add(cn.pa);
                 cn.cmd1.CommandText = cqs;
                 cn.rd = cn.cmd1.ExecuteReader();

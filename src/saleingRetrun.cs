@@ -8,9 +8,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO.Ports;
 using System.Windows.Forms;
-using Sales_Stocks.Classes;
-using Sales_Stocks.Classes.Lists;
-using Sales_Stocks.Classes.Serial_Ports;
 
 #endregion
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using CrystalDecisions.Shared;
 using System.Data.SqlClient;
 
 namespace Sales_Stocks

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Sales_Stocks.Reports.statics_reports;
-using Sales_Stocks.Reports.cashierReports;
 
 namespace Sales_Stocks
 {
@@ -186,8 +185,8 @@ namespace Sales_Stocks
                 cmd = "select areas.areaname as ee,grouping(areaname) as total, round( sum(debit),2)  as tot,count(*) as cc from orders left join delivery_address on orders.deliveryaddressid=delivery_address.addresscode inner join areas on delivery_address.area=areas.areacode " + c + "group by areas.areaname with cube";
             else if (datatype == 5)
                 cmd = "select branchname  as ee,grouping(branchname) as total,round( sum(debit * case when (orders.ordertype=0) then -1 else 1 end),2) as tot,count(*) as cc from orders inner join branchs on orders.branchid=branchs.branchid " + c + " group by branchname with cube ";
-            else if (datatype == 6) { if (c == "") c = " where "; else c += " and "; cmd = "select branchname  as ee,grouping(branchname) as total,0 as tot,count(*) as cc  from orders inner join branchs on orders.branchid=branchs.branchid " + c + "  orderstatus= " + (int)Order_Status.Cancelled_Order + " group by branchname with cube  "; }
-            else if (datatype == 7) { if (c == "") c = " where "; else c += " and "; cmd = "select branchname  as ee,grouping(branchname) as total,0 as tot,count(*) as cc  from orders inner join branchs on orders.branchid=branchs.branchid " + c + "  orderstatus= " + (int)Order_Status.Bac_Order + " group by branchname with cube "; }
+            else if (datatype == 6) { if (c == "") c = " where "; else c += " and "; cmd = "select branchname  as ee,grouping(branchname) as total,0 as tot,count(*) as cc  from orders inner join branchs on orders.branchid=branchs.branchid " + c + "  orderstatus= " + (int)OrderStatus.Cancelled + " group by branchname with cube  "; }
+            else if (datatype == 7) { if (c == "") c = " where "; else c += " and "; cmd = "select branchname  as ee,grouping(branchname) as total,0 as tot,count(*) as cc  from orders inner join branchs on orders.branchid=branchs.branchid " + c + "  orderstatus= " + (int)OrderStatus.Refused + " group by branchname with cube "; }
             else if (datatype == 8)
                 cmd = "select areas.areaname as ee,grouping(areaname) as total, round( sum(servicecost),2)  as tot,count(*) as cc from orders left join delivery_address on orders.deliveryaddressid=delivery_address.addresscode inner join areas on delivery_address.area=areas.areacode " + c + "group by areas.areaname with cube";
 
@@ -233,8 +232,8 @@ namespace Sales_Stocks
             else if (datatype == 3) { cmd = "select ordertypes.ordertype as ee, round( sum(debit * case when (orders.ordertype=0) then -1 else 1 end),2)  as tot,count(*) as cc from orders  inner join ordertypes on orders.ordertype=ordertypes.ordertypeid  " + c + " group by ordertypes.ordertype order by " + ordering[Ordering]; title += " \n مقارنة حركة المبيعات حسب نوع الاوردرات"; }
             else if (datatype == 4) { cmd = "select areas.areaname as ee, round( sum(debit),2)  as tot,count(*) as cc from orders left join delivery_address on orders.deliveryaddressid=delivery_address.addresscode inner join areas on delivery_address.area=areas.areacode " + c + "group by areas.areaname order by " + ordering[Ordering]; title += " \n مقارنة حركة المبيعات فى مناطق الخدمة"; }
             else if (datatype == 5) { cmd = "select branchname as ee,round( sum(debit * case when (orders.ordertype=0) then -1 else 1 end),2) as tot,count(*) as cc from orders inner join branchs on orders.branchid=branchs.branchid " + c + " group by branchname order by " + ordering[Ordering]; title += " \n مقارنة حركة المبيعات فى الفروع"; }
-            else if (datatype == 6) { if (c == "") c = " where "; else c += " and "; cmd = "select branchname  as ee,0 as tot,count(*) as cc from orders inner join branchs on orders.branchid=branchs.branchid " + c + "  orderstatus= " + (int)Order_Status.Cancelled_Order + " group by branchname order by " + ordering[Ordering]; title += " \n تقرير الاوردرات الملغاة"; }
-            else if (datatype == 7) { if (c == "") c = " where "; else c += " and "; cmd = "select branchname  as ee,0 as tot,count(*) as cc from orders inner join branchs on orders.branchid=branchs.branchid " + c + "  orderstatus= " + (int)Order_Status.Bac_Order + " group by branchname order by " + ordering[Ordering]; title += " \n تقرير الاوردرات المرتجعة"; }
+            else if (datatype == 6) { if (c == "") c = " where "; else c += " and "; cmd = "select branchname  as ee,0 as tot,count(*) as cc from orders inner join branchs on orders.branchid=branchs.branchid " + c + "  orderstatus= " + (int)OrderStatus.Cancelled + " group by branchname order by " + ordering[Ordering]; title += " \n تقرير الاوردرات الملغاة"; }
+            else if (datatype == 7) { if (c == "") c = " where "; else c += " and "; cmd = "select branchname  as ee,0 as tot,count(*) as cc from orders inner join branchs on orders.branchid=branchs.branchid " + c + "  orderstatus= " + (int)OrderStatus.Refused + " group by branchname order by " + ordering[Ordering]; title += " \n تقرير الاوردرات المرتجعة"; }
             else if (datatype == 8) { cmd = "select areas.areaname as ee, round( sum(servicecost),2)  as tot,count(*) as cc from orders left join delivery_address on orders.deliveryaddressid=delivery_address.addresscode inner join areas on delivery_address.area=areas.areacode " + c + "group by areas.areaname order by " + ordering[Ordering]; title += " \n قيمة خدمة الديلفرى فى مناطق الخدمة"; }
             // Ordering must be 0 to 2 because it indexes both ordering and ordering2.
             title += " \n " + ordering2[Ordering];
@@ -507,7 +506,7 @@ namespace Sales_Stocks
             title += " \n ";
             title += "تقارير الادوردرات";
             // Any status other than the cancelled one is titled as "returned".
-            if (orderstatus == (int)Order_Status.Cancelled_Order)
+            if (orderstatus == (int)OrderStatus.Cancelled)
                 title += " الملغاة ";
             else title+= " المرتجعة ";
             title += " \n ";
@@ -980,7 +979,7 @@ namespace Sales_Stocks
             cmd += " units AS units_1 ON items.dunitid = units_1.unitid LEFT OUTER JOIN expires ON orderDetail.expirecode = expires.expirecode";
             // hostcost repeats the cost sum with ordertype limited to Buffet, using the same date,
             // customer and item filters.
-            cmd += " WHERE (orders.billno > 0)  and ordertype=" + (int)Order_Type.Buffet + " " + c + c2;
+            cmd += " WHERE (orders.billno > 0)  and ordertype=" + (int)OrderType.hosting + " " + c + c2;
             cn.cmd1.CommandText = cmd;
             cn.rd = cn.cmd1.ExecuteReader();
             cn.rd.Read();
@@ -1049,7 +1048,7 @@ namespace Sales_Stocks
             // Without a specific employee, every employee whose jobid equals emptype is included.
             if (!DefinedEmp)
             {
-                if (emptype == (int)EmpType.Miter)
+                if (emptype == (int)jobs.miter)
                     c += " and miterid in (Select empid from employees where jobid=" + emptype + ")";
                 else
                     c += " and orders.empid in (Select empid from employees where jobid=" + emptype + ")";
@@ -1057,7 +1056,7 @@ namespace Sales_Stocks
             else
             {
 
-                if (emptype == (int)EmpType.Miter)
+                if (emptype == (int)jobs.miter)
                     c += " and miterid=" + empid;
                 else c += " and orders.empid=" + empid;
   
@@ -1089,7 +1088,7 @@ namespace Sales_Stocks
                 // employees is joined on the same column that was chosen for the filter, so
                 // empname names the counted employee.
                 cmd2 += ",empname FROM orders inner join employees on employees.empid=orders.";
-                if(emptype ==(int) EmpType.Miter)
+                if(emptype ==(int) jobs.miter)
                     cmd2 += "miterid";
                 else
                     cmd2 += "empid";
@@ -1113,7 +1112,7 @@ namespace Sales_Stocks
   
                 cmd2 += " count(*) AS countall";
                 cmd2 += ",empname FROM orders inner join employees on employees.empid=orders.";
-                if (emptype == (int)EmpType.Miter)
+                if (emptype == (int)jobs.miter)
                     cmd2 += "miterid ";
                 else
                     cmd2 += "empid ";
@@ -1160,7 +1159,7 @@ namespace Sales_Stocks
             {
                 // employees.Jobs is indexed by emptype to name the job in the title.
                 titleText += "كل ال" + employees.Jobs[emptype];
-                if (emptype == (int)EmpType.Miter)
+                if (emptype == (int)jobs.miter)
                     c += " and miterid in (Select empid from employees where jobid=" + emptype + ")";
                 else
                     c += " and orders.empid in (Select empid from employees where jobid=" + emptype + ")";
@@ -1169,7 +1168,7 @@ namespace Sales_Stocks
             {
                 titleText += employees.Jobs[emptype];
 
-                if (emptype == (int)EmpType.Miter)
+                if (emptype == (int)jobs.miter)
                     c += " and miterid=" + empid;
                 else c += " and orders.empid=" + empid;
 
@@ -1196,7 +1195,7 @@ namespace Sales_Stocks
 
                 cmd2 += " count(*) AS countall";
                 cmd2 += ",empname FROM orders inner join employees on employees.empid=orders.";
-                if (emptype == (int)EmpType.Miter)
+                if (emptype == (int)jobs.miter)
                     cmd2 += "miterid";
                 else
                     cmd2 += "empid";
@@ -1220,7 +1219,7 @@ namespace Sales_Stocks
 
                 cmd2 += " count(*) AS countall";
                 cmd2 += ",empname FROM orders inner join employees on employees.empid=orders.";
-                if (emptype == (int)EmpType.Miter)
+                if (emptype == (int)jobs.miter)
                     cmd2 += "miterid ";
                 else
                     cmd2 += "empid ";

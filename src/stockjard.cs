@@ -1,7 +1,6 @@
 namespace Sales_Stocks
 {
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
     using System;
     using System.Collections.Generic;
     using System.Data;

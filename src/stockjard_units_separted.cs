@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.ReportSource;
 namespace Sales_Stocks
 {
     class stockjard_units_separted
@@ -242,7 +239,7 @@ namespace Sales_Stocks
 
 
 
-                rr = new reportviewer(r);
+                rr = new reportviewer(r, false);
                 rr.Show();
         }
 
@@ -414,7 +411,7 @@ namespace Sales_Stocks
 
 
 
-            rr = new reportviewer(r);
+            rr = new reportviewer(r, false);
                 rr.Show();
         }
 
@@ -615,7 +612,7 @@ namespace Sales_Stocks
 
 
 
-                rr = new reportviewer(r);
+                rr = new reportviewer(r, false);
                 rr.Show();
         }
 
@@ -795,7 +792,7 @@ namespace Sales_Stocks
 
 
 
-            rr = new reportviewer(r);
+            rr = new reportviewer(r, false);
                 rr.Show();
         }
     }

@@ -56,7 +56,7 @@ namespace Sales_Stocks
         public int orderno(int orderid)
         {
             cn.cmd1.Parameters.Clear();
-            cn.cmd1.CommandText = "select orderid from suppliersaccounts where orderid=@orderid and processid in ("+ ((int)SuppProcess.Process.AlterSupp).ToString() + ","+ ((int)SuppProcess.Process.Debitnote).ToString() + ") ";
+            cn.cmd1.CommandText = "select orderid from suppliersaccounts where orderid=@orderid and processid in ("+ ((int)processes.suppadd).ToString() + ","+ ((int)processes.suppsub).ToString() + ") ";
             cn.pa_int();
             cn.pa.ParameterName = "@orderid";
             cn.pa.Value = orderid;
@@ -98,7 +98,7 @@ namespace Sales_Stocks
                 supp_receipt_print prin = new supp_receipt_print();
                 // The receipt amount comes from the debit column for debit notes and from credit
                 // for every other type, matching how GetAlter fills billsum.
-                if (Alter.processid == (int)SuppProcess.Process.Debitnote)
+                if (Alter.processid == (int)processes.suppsub)
                     Alter.billsum = Alter.debit;
                 else
                     Alter.billsum = Alter.credit;
@@ -270,7 +270,7 @@ namespace Sales_Stocks
             alter.suppid = int.Parse(cn.rd["supplierid"].ToString());
             alter.processid = int.Parse(cn.rd["processid"].ToString());
             alter.notes = cn.rd["notes"].ToString();
-            if (alter.processid == (int)SuppProcess.Process.Debitnote)
+            if (alter.processid == (int)processes.suppsub)
             {
                 alter.billsum = double.Parse(cn.rd["debit"].ToString());
             }
@@ -291,7 +291,7 @@ namespace Sales_Stocks
         public void printAlter(SuppProcess i)
         {
             string t = "";
-            if (i.processid == (int)SuppProcess.Process.Debitnote)
+            if (i.processid == (int)processes.suppsub)
             {
                 t = "debit";
             }

@@ -102,7 +102,7 @@ namespace Sales_Stocks
                 supp_receipt_print prin = new supp_receipt_print();
                 // Credit notes read their amount from debit and every other type from credit, the
                 // reverse of the adjustment class.
-                if (Check.processid == (int)SuppProcess.Process.Creaditnote)
+                if (Check.processid == (int)processes.suppcashout)
                     Check.billsum = Check.debit;
                 else
                     Check.billsum = Check.credit;
@@ -323,7 +323,7 @@ namespace Sales_Stocks
             check.bankid = int.Parse(cn.rd["bankid"].ToString());
             check.processid = int.Parse(cn.rd["processid"].ToString());
             check.notes = cn.rd["notes"].ToString();
-            if (check.processid == (int)SuppProcess.Process.Creaditnote)
+            if (check.processid == (int)processes.suppcashout)
             {
                 check.billsum = double.Parse(cn.rd["debit"].ToString());
             }
@@ -340,7 +340,7 @@ namespace Sales_Stocks
         public void printreceipt(SuppProcess i)
         {
             string t = "";
-            if (i.processid == (int)SuppProcess.Process.Creaditnote)
+            if (i.processid == (int)processes.suppcashout)
             {
                 t = "debit";
             }

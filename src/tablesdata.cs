@@ -1,13 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MdiTabStrip;
 using System.Drawing.Drawing2D;
 using Sales_Stocks;
 
-using CrystalDecisions;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 
 namespace Sales_Stocks
 {

@@ -4,12 +4,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using UniformInterfaces;
-using Sales_Stocks.UtilityClasses;
-using Sales_Stocks.cashier_dialogs;
-using Sales_Stocks.DTO;
-using Sales_Stocks.BLL;
-using Sales_Stocks.DAL;
 
 namespace Sales_Stocks
 {
@@ -877,11 +871,11 @@ namespace Sales_Stocks
         }
         bool checkstock_newbill()
         {
-            DTO.SaleBill_Item[] bill = sum_bill();
+            SaleBill_Item[] bill = sum_bill();
 
             items it = new items();
 
-            foreach (DTO.SaleBill_Item B in bill)
+            foreach (SaleBill_Item B in bill)
             {
                 // With Saudia_Allaria_units_compoundsBill, compound items are not stock-checked.
                 if (Versions.ProgramVersion.Saudia_Allaria_units_compoundsBill && it.GetItem(B.compoundid).compound) continue;
@@ -903,11 +897,11 @@ namespace Sales_Stocks
             }
             return true;
         }
-        DTO.SaleBill_Item[] sum_bill()
+        SaleBill_Item[] sum_bill()
         {
             int rw = Bill_Items_GV.RowCount;
-            DTO.SaleBill_Item[] bill = new DTO.SaleBill_Item[0];
-            UniformInterfaces.units u = new UniformInterfaces.units();
+            SaleBill_Item[] bill = new SaleBill_Item[0];
+            units u = new units();
             for (int i = 0; i < rw; i++)
             {
                 int size = bill.Length;
@@ -954,11 +948,11 @@ namespace Sales_Stocks
         bool checkstockedit()
         {
             Sales sl = new Sales();
-            DTO.SaleBill_Item[] bill = sl.Sumedbill(sl.billNo(editordernumber));
+            SaleBill_Item[] bill = sl.Sumedbill(sl.billNo(editordernumber));
 
             items it = new items();
 
-            foreach (DTO.SaleBill_Item B in bill)
+            foreach (SaleBill_Item B in bill)
             {
                 if (Versions.ProgramVersion.Saudia_Allaria_units_compoundsBill && it.GetItem(B.compoundid).compound) continue;
                 double itemq = 0;
@@ -995,7 +989,7 @@ namespace Sales_Stocks
         {
             int rw = Bill_Items_GV.RowCount;
             double sum = 0;
-            UniformInterfaces.units u = new UniformInterfaces.units();
+            units u = new units();
             for (int i = 0; i < rw; i++)
             {
                 if (itemcode == int.Parse(Bill_Items_GV.Rows[i].Cells["itemcode_col"].Value.ToString()))
@@ -1051,7 +1045,7 @@ namespace Sales_Stocks
                 or.check_notes = this.check_note.Text.ToString();
 
                 orders o = new orders();
-                DTO.SaleBill_Item[] bill = ODs(or.substracted, or.added);
+                SaleBill_Item[] bill = ODs(or.substracted, or.added);
 
                 Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
@@ -1301,7 +1295,7 @@ namespace Sales_Stocks
         /// Builds the saved lines from the grid in row order. recalc_netprice first refreshes every
         /// netprice cell. Each line is marked Edited, and expiring is always false here.
         /// </summary>
-        DTO.SaleBill_Item[] ODs(double Bsum, double Bservm)
+        SaleBill_Item[] ODs(double Bsum, double Bservm)
         {
             recalc_netprice(Bsum, Bservm);
             int rw = this.Bill_Items_GV.RowCount;
@@ -1962,7 +1956,7 @@ namespace Sales_Stocks
             or.check_notes = this.check_note.Text.ToString();
             // With both arguments 0 and no service cost, the net price ratio is 1 whenever
             // bill_sum is not zero. The loop below then zeroes every line anyway.
-            DTO.SaleBill_Item[] bill = ODs(0, 0);
+            SaleBill_Item[] bill = ODs(0, 0);
 
             for (int x = 0; x < bill.Length; x++)
             {

@@ -1,36 +1,12 @@
 using System;
 using System.Windows.Forms;
-using BarcodeLib;
-using Sales_Stocks.CallCenter2020;
-using CrystalDecisions.CrystalReports.Engine;
-using Asterisk.NET;
-using Asterisk.NET.Manager;
-using Asterisk.NET.Manager.Action;
 using Asterisk.NET.Manager.Event;
-using System.Windows.Controls;
-using QRCoder;
 using System.Data.SqlClient;
-using Sales_Stocks.bar_code_folder;
 using System.Management;
 using System.Security.Cryptography;
 using System.Diagnostics.CodeAnalysis;
-using CrystalDecisions.Windows.Forms;
-using Sales_Stocks.CashReceive;
-using CrystalDecisions.Shared;
-using CrystalDecisions.ReportSource;
 using Sales_Stocks.CallCenter;
-using Sales_Stocks.Master_data;
-using Sales_Stocks.Master_data.add_item_and_config;
-using static Sales_Stocks.Class.jsonDatabase_orders;
-using Newtonsoft.Json;
-using static Sales_Stocks.Class.store;
-using static Sales_Stocks.Class.jsonDatabase_items;
-using static Sales_Stocks.Sales.Sales_orders_only;
-using Sales_Stocks.CashReceive.customer;
 using System.Security.Policy;
-using Dorberel_4._5.Inventory_Management;
-using Dorberel_4._5.Deliveries;
-using static Sales_Stocks.Class.jsonDatabase_customers;
 
 namespace Sales_Stocks.CallCenter
 {

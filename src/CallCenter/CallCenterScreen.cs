@@ -4,17 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Data;
-using Sales_Stocks.Delevery_Men;
-using Sales_Stocks.agents;
-using Sales_Stocks.Delivery_Men;
-using Sales_Stocks.classes;
-using Sales_Stocks.Supplier;
-using Sales_Stocks.FormPrinting;
-using Newtonsoft.Json;
-using Asterisk.NET;
 using Asterisk.NET.Manager;
-using Asterisk.NET.Manager.Action;
-using Asterisk.NET.Manager.Event;
 
 namespace Sales_Stocks.CallCenter
 {

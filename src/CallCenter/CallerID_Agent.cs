@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Net.Sockets;
-using Newtonsoft.Json.Linq;
 namespace Sales_Stocks.CallCenter
 {
     /// <summary>

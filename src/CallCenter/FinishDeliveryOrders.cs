@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using Sales_Stocks.Classes;
-using Sales_Stocks.Help;
 
 namespace Sales_Stocks.CallCenter
 {

@@ -1,4 +1,4 @@
-using Sales_Stocks.Versions;
+using static Sales_Stocks.Versions;
 
 namespace Sales_Stocks.CallCenter
 {

@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using Sales_Stocks.classes;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using System.Drawing;
-using Sales_Stocks.classes.DAL;
-using Sales_Stocks.Versions;
+using static Sales_Stocks.Versions;
 
 namespace Sales_Stocks.CallCenter
 {

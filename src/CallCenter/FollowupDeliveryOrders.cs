@@ -247,7 +247,7 @@ namespace Sales_Stocks.CallCenter
                 df.SendForDelivery(orderid, deliveryid_s, deliveryName.Text);
                 this.Cursor = Cursors.Default;
                 // The local copy is updated because the printouts below take od, not a fresh read.
-                od.OrderStatus = (int)CallCenter_CreditBill.Status.for_delivery;
+                od.OrderStatus = (int)OrderStatus.For_Delivery;
                 od.DeliverierID = deliveryid_s;
 
                 cashier_print cash_p = new cashier_print();
@@ -256,8 +256,8 @@ namespace Sales_Stocks.CallCenter
                     // The items must be read from the grid before clear() empties it further down.
                     SaleBill_Item[] Is = ODs();
                     if (Versions.ProgramVersion.MarketCashInsteadOfCashier)
-                        cash_p.print((int)cashier_print.PrintWhat.Print_delivery_order_out, false, od, Is);
-                    else cash_p.print((int)cashier_print.PrintWhat.Print_delivery_order_out, false, od, Is);
+                        cash_p.print((int)CashierPrintMode.deliveryFinal, false, od, Is);
+                    else cash_p.print((int)CashierPrintMode.deliveryFinal, false, od, Is);
                 }
 
                 if (GeneralSetting.Settings.printDeliveryTicketForDeliveryMan)
@@ -345,7 +345,7 @@ namespace Sales_Stocks.CallCenter
             deliveryName.Items.Clear();
             deliveryid.Items.Clear();
             Sales_Stocks.employees em = new Sales_Stocks.employees();
-            Sales_Stocks.employee[] F = em.getempsByType(Stationdata.BranchID, (int)Sales_Stocks.employees.employees_type.deliVeryMen_type);
+            Sales_Stocks.employee[] F = em.getempsByType(Stationdata.BranchID, (int)jobs.delivery);
             foreach (Sales_Stocks.employee e in F)
             {
                 Boolean ok = true;

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Management;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using CrystalDecisions.Windows.Forms;
-using CrystalDecisions.Shared;
 using System.Drawing.Drawing2D;
 namespace Sales_Stocks.CallCenter
 {
@@ -144,7 +142,7 @@ namespace Sales_Stocks.CallCenter
             sales_shifts s = new sales_shifts();
             Bill_Items_GV.DataSource = s.GetOrderItems(order).Tables[0];
             orders o = new orders();
-            CallCenter.order co = o.GetOrder(order);
+            Sales_Stocks.order co = o.GetOrder(order);
             custcode.Text = co.DeliveryCustID.ToString();
             addresscode.Text = co.DeliveryAddressID.ToString();
 

@@ -1,7 +1,4 @@
 using System.ComponentModel;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.ReportSource;
-using CrystalDecisions.Shared;
 namespace Sales_Stocks.CashierReports
 {
   /// <summary>

@@ -1,0 +1,36 @@
+// Stands in for the missing report class Sales_Stocks.ItemsReports.SignlePriceList2col (a ReportClass over the layout SignlePriceList2col.rpt, which
+// is not in the repository), in the shape of the generated report classes beside it.
+namespace Sales_Stocks.ItemsReports {
+    
+    public class SignlePriceList2col : CrystalDecisions.CrystalReports.Engine.ReportClass {
+        
+        public SignlePriceList2col() {
+        }
+        
+        public override string ResourceName {
+            get {
+                return "SignlePriceList2col.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+        
+        public override bool NewGenerator {
+            get {
+                return true;
+            }
+            set {
+            }
+        }
+        
+        public override string FullResourceName {
+            get {
+                return "Sales_Stocks.ItemsReports.SignlePriceList2col.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+// Stands in for the missing report class Sales_Stocks.ItemsReports.stockevalution_repItemcode (a ReportClass over the layout stockevalution_repItemcode.rpt, which
+// is not in the repository), in the shape of the generated report classes beside it.
+namespace Sales_Stocks.ItemsReports {
+    
+    public class stockevalution_repItemcode : CrystalDecisions.CrystalReports.Engine.ReportClass {
+        
+        public stockevalution_repItemcode() {
+        }
+        
+        public override string ResourceName {
+            get {
+                return "stockevalution_repItemcode.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+        
+        public override bool NewGenerator {
+            get {
+                return true;
+            }
+            set {
+            }
+        }
+        
+        public override string FullResourceName {
+            get {
+                return "Sales_Stocks.ItemsReports.stockevalution_repItemcode.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+    }
+}

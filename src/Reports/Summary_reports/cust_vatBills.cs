@@ -1,0 +1,36 @@
+// Stands in for the missing report class Sales_Stocks.Reports.Summary_reports.cust_vatBills (a ReportClass over the layout cust_vatBills.rpt, which
+// is not in the repository), in the shape of the generated report classes beside it.
+namespace Sales_Stocks.Reports.Summary_reports {
+    
+    public class cust_vatBills : CrystalDecisions.CrystalReports.Engine.ReportClass {
+        
+        public cust_vatBills() {
+        }
+        
+        public override string ResourceName {
+            get {
+                return "cust_vatBills.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+        
+        public override bool NewGenerator {
+            get {
+                return true;
+            }
+            set {
+            }
+        }
+        
+        public override string FullResourceName {
+            get {
+                return "Sales_Stocks.Reports.Summary_reports.cust_vatBills.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+    }
+}

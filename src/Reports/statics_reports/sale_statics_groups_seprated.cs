@@ -1,0 +1,36 @@
+// Stands in for the missing report class Sales_Stocks.Reports.statics_reports.sale_statics_groups_seprated (a ReportClass over the layout sale_statics_groups_seprated.rpt, which
+// is not in the repository), in the shape of the generated report classes beside it.
+namespace Sales_Stocks.Reports.statics_reports {
+    
+    public class sale_statics_groups_seprated : CrystalDecisions.CrystalReports.Engine.ReportClass {
+        
+        public sale_statics_groups_seprated() {
+        }
+        
+        public override string ResourceName {
+            get {
+                return "sale_statics_groups_seprated.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+        
+        public override bool NewGenerator {
+            get {
+                return true;
+            }
+            set {
+            }
+        }
+        
+        public override string FullResourceName {
+            get {
+                return "Sales_Stocks.Reports.statics_reports.sale_statics_groups_seprated.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+    }
+}

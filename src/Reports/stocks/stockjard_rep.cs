@@ -1,0 +1,36 @@
+// Stands in for the missing report class Sales_Stocks.Reports.stocks.stockjard_rep (a ReportClass over the layout stockjard_rep.rpt, which
+// is not in the repository), in the shape of the generated report classes beside it.
+namespace Sales_Stocks.Reports.stocks {
+    
+    public class stockjard_rep : CrystalDecisions.CrystalReports.Engine.ReportClass {
+        
+        public stockjard_rep() {
+        }
+        
+        public override string ResourceName {
+            get {
+                return "stockjard_rep.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+        
+        public override bool NewGenerator {
+            get {
+                return true;
+            }
+            set {
+            }
+        }
+        
+        public override string FullResourceName {
+            get {
+                return "Sales_Stocks.Reports.stocks.stockjard_rep.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+// Stands in for the missing report class Sales_Stocks.barcode.bar_5_24_print (a ReportClass over the layout bar_5_24_print.rpt, which
+// is not in the repository), in the shape of the generated report classes beside it.
+namespace Sales_Stocks.barcode {
+    
+    public class bar_5_24_print : CrystalDecisions.CrystalReports.Engine.ReportClass {
+        
+        public bar_5_24_print() {
+        }
+        
+        public override string ResourceName {
+            get {
+                return "bar_5_24_print.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+        
+        public override bool NewGenerator {
+            get {
+                return true;
+            }
+            set {
+            }
+        }
+        
+        public override string FullResourceName {
+            get {
+                return "Sales_Stocks.barcode.bar_5_24_print.rpt";
+            }
+            set {
+                // Do nothing
+            }
+        }
+    }
+}
