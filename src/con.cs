@@ -155,7 +155,7 @@ namespace Sales_Stocks
                 ldf = "Integrated Security=false;User ID=" +
                         userID + ";Password=" + Password;
             string con = "Data Source=" + sc + ";Initial Catalog=" + d + ";" + ldf;
-            con += " encrypt = true;trustServerCertificate=true;";
+            con += "; encrypt = true;trustServerCertificate=true;";
             constr = con;
             return constr;
         }
