@@ -10,7 +10,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Text;
 
 namespace Sales_Stocks.Tests
@@ -19,7 +18,7 @@ namespace Sales_Stocks.Tests
     {
         public const string Database = "Sales_Stocks";
 
-        readonly Process server;
+        readonly System.Diagnostics.Process server;
         readonly StringBuilder log = new StringBuilder();
 
         public int Port { get; private set; }
@@ -51,9 +50,9 @@ namespace Sales_Stocks.Tests
             UseDatabase(ServerName, Database);
         }
 
-        Process Start(string exe, string schema, string data)
+        System.Diagnostics.Process Start(string exe, string schema, string data)
         {
-            using (Process create = Mono(exe, "--data \"" + DataFolder + "\" --create " + Database + " \"" + schema + "\" \"" + data + "\""))
+            using (System.Diagnostics.Process create = Mono(exe, "--data \"" + DataFolder + "\" --create " + Database + " \"" + schema + "\" \"" + data + "\""))
             {
                 string err = create.StandardError.ReadToEnd();
                 create.StandardOutput.ReadToEnd();
@@ -62,7 +61,7 @@ namespace Sales_Stocks.Tests
                     throw new InvalidOperationException("the SQL Server stand-in could not create the database:\n" + err);
             }
 
-            Process p = Mono(exe, "--data \"" + DataFolder + "\" --port 0");
+            System.Diagnostics.Process p = Mono(exe, "--data \"" + DataFolder + "\" --port 0");
             p.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (log) log.AppendLine(e.Data); };
             p.BeginErrorReadLine();
             string line = p.StandardOutput.ReadLine();
@@ -104,13 +103,11 @@ namespace Sales_Stocks.Tests
                 add.Invoke(c, new object[] { "DefinedDatabase", database });
             }
 
-            // con caches its connection string in a static field at first use. The string con
-            // rebuilds after a failed open (reGetConectionString) is the one it works with: the
-            // first one runs "encrypt = true" into the password (no ';' before it, src/con.cs).
+            // con caches its connection string in a static field at first use: clear it and let con
+            // build it again (Encrypt=true, so the stand-in runs TLS).
             BindingFlags any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
-            object shell = FormatterServices.GetUninitializedObject(typeof(con));
-            GC.SuppressFinalize(shell);
-            typeof(con).GetMethod("reGetConectionString", any).Invoke(shell, null);
+            typeof(con).GetField("constr", any).SetValue(null, null);
+            typeof(con).GetMethod("GetConectionString", any).Invoke(null, null);
 
             SqlConnection shared = (SqlConnection)typeof(con).GetField("cnS", any).GetValue(null);
             if (shared.State != System.Data.ConnectionState.Closed)
@@ -161,7 +158,7 @@ namespace Sales_Stocks.Tests
             }
         }
 
-        static Process Mono(string exe, string arguments)
+        static System.Diagnostics.Process Mono(string exe, string arguments)
         {
             ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + exe + "\" " + arguments);
             psi.UseShellExecute = false;
@@ -169,7 +166,7 @@ namespace Sales_Stocks.Tests
             psi.RedirectStandardError = true;
             psi.StandardOutputEncoding = Encoding.UTF8;
             psi.StandardErrorEncoding = Encoding.UTF8;
-            return Process.Start(psi);
+            return System.Diagnostics.Process.Start(psi);
         }
 
         /// <summary>The folder holding Sales_Stocks.sln, found upwards from the test assembly.</summary>

@@ -1,0 +1,25 @@
+// Sets what Program.Main and MainForm_Load would have set before a screen opens: the edition
+// (Versions.ProgramVersion, from a licence text), the station of this machine and the signed-in
+// administrator of database/data.sql, then the branch's settings.
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Sales_Stocks.Tests
+{
+    public static class Session
+    {
+        public const string Edition = "Cashier_System=true;CustSystem=true;Suppliers=true;Expenses=true;units_system=true;" +
+            "stocks_count=2;banks_count=2;Branchs=1;Licenced_PCs=1;custs_count=100;kitchens=1;restuerant_tables_count=10;" +
+            "cashier_printers_count=1;delivery=true;callCenter=true;Mndobin=true;VAT=true;barcode=true;Expire_date=true";
+
+        public static void SignIn(string licence = Edition)
+        {
+            new Versions(licence);
+            Stationdata sd = new Stationdata();
+            Stationdata.StationID = sd.GetStationID("STATION-1");
+            Assert.True(new users().checkuser("admin", "admin"));
+            GeneralSetting.Settings = new GeneralSetting().GetSets(Stationdata.BranchID);
+        }
+    }
+}
