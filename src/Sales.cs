@@ -48,7 +48,7 @@ namespace Sales_Stocks
             return count;
         }
         /// <summary>
-        /// Next bill number is the highest billno among rows that are not of the all_sale_returning
+        /// Next bill number is the highest billno among rows that are not of the CashierBill
         /// process, plus one. An empty table gives a DBNull max, which ToString turns into an empty
         /// string; TryParse leaves 0, so the first bill is 1. This is a read followed later by an
         /// insert, so two stations can get the same number, and ValidBillNo resolves that after the
@@ -68,7 +68,7 @@ namespace Sales_Stocks
         }
 
         /// <summary>
-        /// Highest orderid written by this station, excluding all_sale_returning rows. AddBill
+        /// Highest orderid written by this station, excluding CashierBill rows. AddBill
         /// calls this right after its insert to recover the new row's id, so it assumes no other
         /// insert from the same station happens in between.
         /// </summary>
@@ -92,7 +92,7 @@ namespace Sales_Stocks
         }
         /// <summary>
         /// Makes sure billno is not used by any other order, where other means a different orderid
-        /// and a process other than all_sale_returning. On a clash the order is given a fresh
+        /// and a process other than CashierBill. On a clash the order is given a fresh
         /// NewBillNO and the check runs again, until a free number is found. Returns the number the
         /// order finally carries.
         /// </summary>

@@ -267,7 +267,7 @@ namespace Sales_Stocks
         public int orderno(int orderid)
         {
             cn.cmd1.Parameters.Clear();
-            // The allowed process ids come from the users.processes enum values and are written
+            // The allowed process ids come from the processes enum values (custadd, csutsub) and are written
             // into the SQL text. Only the order id is a parameter.
             cn.cmd1.CommandText = "select orderid from orders where orderid=@orderid"
                 + " and processid in (" + (int)processes.csutsub + "," + (int)processes.custadd

@@ -422,7 +422,10 @@ namespace Sales_Stocks
             }
             s += ") b where round(debit - p,2) > 0 order by custname, edate";
             cn.cmd1.CommandText = s;
-            DataTable bills = Fill(null).Tables[0];
+            DataSet billsSet = Fill(null);
+            DataTable bills = billsSet.Tables[0];
+            // the callers put the table in a DataSet of their own
+            billsSet.Tables.Remove(bills);
 
             // what each customer owes in all and in bills (all bills, whatever their due date)
             cn.cmd1.Parameters.Clear();

@@ -1029,7 +1029,7 @@ namespace Sales_Stocks
 
 
         /// <summary>
-        /// emptype selects which order column identifies the employee: miterid for EmpType.Miter,
+        /// emptype selects which order column identifies the employee: miterid for jobs.miter,
         /// and orders.empid for all other types.
         /// </summary>
         public DataSet GetEmpsSaleStatic(bool DefinedEmp, int branchid, int departid, int groupid, string itemscodes, DateTime str, DateTime end, bool peroid, int empid, int emptype, bool unitsdetais)

@@ -1,6 +1,6 @@
 // Stand-in for the missing stores DAL class `stocks` (not in the first commit). It reads the
-// read-only `stocks` table (stockid, stockname, branchid) into the existing `struct stock`
-// (General_Funs.cs), in the style of banks.cs / kitchens.cs. Only the members the forms call.
+// `stocks` table (stockid, stockname, branchid) into the existing `struct stock`
+// (General_Funs.cs), in the style of banks.cs / kitchens.cs. Only the members the forms call; stocksdata also adds, edits and deletes stores.
 using System;
 
 namespace Sales_Stocks
@@ -65,6 +65,66 @@ namespace Sales_Stocks
         public int GetstockBranchID(int stockid)
         {
             return Getstock(stockid).branchid;
+        }
+
+        // true when no other store has this name (the store's own id is left out, so an edit
+        // keeps its name; a new store has id 0)
+        public bool AStock(stock x)
+        {
+            cn.cmd1.Parameters.Clear();
+            cn.cmd1.CommandText = "select count(*) from stocks where stockname=@stockname and stockid<>@stockid";
+            cn.pa_Varchar();
+            cn.pa.ParameterName = "@stockname"; cn.pa.Value = x.stockname;
+            cn.cmd1.Parameters.Add(cn.pa);
+            cn.pa_int();
+            cn.pa.ParameterName = "@stockid"; cn.pa.Value = x.stockid;
+            cn.cmd1.Parameters.Add(cn.pa);
+            return int.Parse(cn.cmd1.ExecuteScalar().ToString()) == 0;
+        }
+
+        // id 0 adds a store, any other id updates it (stocksdata)
+        public void SendStock(stock x)
+        {
+            cn.cmd1.Parameters.Clear();
+            if (x.stockid == 0)
+                cn.cmd1.CommandText = "insert into stocks (stockname,branchid) values(@stockname,@branchid)";
+            else
+                cn.cmd1.CommandText = "update stocks set stockname=@stockname,branchid=@branchid where stockid=@stockid";
+            cn.pa_Varchar();
+            cn.pa.ParameterName = "@stockname"; cn.pa.Value = x.stockname;
+            cn.cmd1.Parameters.Add(cn.pa);
+            cn.pa_int();
+            cn.pa.ParameterName = "@branchid"; cn.pa.Value = x.branchid;
+            cn.cmd1.Parameters.Add(cn.pa);
+            cn.pa_int();
+            cn.pa.ParameterName = "@stockid"; cn.pa.Value = x.stockid;
+            cn.cmd1.Parameters.Add(cn.pa);
+            cn.cmd1.ExecuteNonQuery();
+        }
+
+        // Deletes a store that nothing uses and returns true; a store that a station, a bill, a
+        // purchase, a count, a settlement or a transfer names stays, and the result is false.
+        public bool DeleteStock(int stockid)
+        {
+            string[] uses = { "stations where dstockid", "orderDetail where stockid", "ordersequences where stockid",
+                "purchases where stockid", "taswyaDetail where stockid", "jarddetail where stockid",
+                "transfer where instockid", "transfer where outstockid", "transfereDetail where instockid", "transfereDetail where outstockid" };
+            foreach (string use in uses)
+            {
+                cn.cmd1.Parameters.Clear();
+                cn.cmd1.CommandText = "select count(*) from " + use + "=@stockid";
+                cn.pa_int();
+                cn.pa.ParameterName = "@stockid"; cn.pa.Value = stockid;
+                cn.cmd1.Parameters.Add(cn.pa);
+                if (int.Parse(cn.cmd1.ExecuteScalar().ToString()) > 0) return false;
+            }
+            cn.cmd1.Parameters.Clear();
+            cn.cmd1.CommandText = "delete from stocks where stockid=@stockid";
+            cn.pa_int();
+            cn.pa.ParameterName = "@stockid"; cn.pa.Value = stockid;
+            cn.cmd1.Parameters.Add(cn.pa);
+            cn.cmd1.ExecuteNonQuery();
+            return true;
         }
 
         private stock[] ReadStocks()

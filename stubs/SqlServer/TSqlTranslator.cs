@@ -192,8 +192,80 @@ namespace SqlServerStandIn
             l = Literals(l);
             l = Concat(l);
             l = Functions(l);
+            l = NestedJoins(l);
             l = Query(l);
             return l;
+        }
+
+        // T-SQL lets the right side of a join be a join chain whose ON comes after it:
+        // A JOIN B JOIN C ON c1 ON c2 is A JOIN (B JOIN C ON c1) ON c2. SQLite wants each ON right
+        // after its join, so such a right side gets parentheses. FROM clauses without one stay as
+        // they are.
+        static readonly string[] FromEnds = { "where", "group", "order", "having", "union", "except", "intersect", "option" };
+
+        static List<Tok> NestedJoins(List<Tok> l)
+        {
+            for (int f = FindWord(l, "from", 0); f >= 0; f = FindWord(l, "from", f + 1))
+            {
+                int end = f + 1;
+                while (end < l.Count && !FromEnds.Any(w => IsW(l[end], w)) && l[end].Kind != K.Semi) end++;
+                var src = l.GetRange(f + 1, end - f - 1);
+                int p = 0;
+                bool nested = false;
+                var rebuilt = JoinSource(src, ref p, false, ref nested);
+                if (!nested || rebuilt == null || p != src.Count) continue;
+                l = l.Take(f + 1).Concat(rebuilt).Concat(l.Skip(end)).ToList();
+            }
+            return l;
+        }
+
+        static bool JoinStart(List<Tok> l, int p)
+        {
+            return IsW(l, p, "join") || ((IsW(l, p, "inner") || IsW(l, p, "left") || IsW(l, p, "right") || IsW(l, p, "full") || IsW(l, p, "cross"))
+                && (IsW(l, p + 1, "join") || IsW(l, p + 1, "outer")));
+        }
+
+        // A table source and the joins that follow it; inner (the right side of a join) stops at an
+        // ON that closes the join outside it. Returns null where the clause is not understood.
+        static List<Tok> JoinSource(List<Tok> l, ref int p, bool inner, ref bool nested)
+        {
+            var r = new List<Tok>();
+            // The first table (or parenthesised source) with its alias.
+            if (p >= l.Count) return null;
+            if (l[p].Kind == K.Group) r.Add(l[p++]);
+            else
+            {
+                if (l[p].Kind != K.Word && l[p].Kind != K.QIdent) return null;
+                r.Add(l[p++]);
+                while (p + 1 < l.Count && l[p].Kind == K.Dot) { r.Add(l[p++]); r.Add(l[p++]); }
+            }
+            if (IsW(l, p, "as")) r.Add(l[p++]);
+            if (p < l.Count && (l[p].Kind == K.Word || l[p].Kind == K.QIdent) && !JoinStart(l, p) && !IsW(l, p, "on")) r.Add(l[p++]);
+            while (p < l.Count && JoinStart(l, p))
+            {
+                bool cross = IsW(l, p, "cross");
+                while (p < l.Count && !IsW(l, p, "join")) r.Add(l[p++]);
+                if (p == l.Count) return null;
+                r.Add(l[p++]);
+                var right = JoinSource(l, ref p, true, ref nested);
+                if (right == null) return null;
+                if (right.Count > 0 && ContainsJoin(right)) { r.Add(Tok.Grp(right)); nested = true; }
+                else r.AddRange(right);
+                if (!cross)
+                {
+                    if (!IsW(l, p, "on")) return null;
+                    r.Add(l[p++]);
+                    while (p < l.Count && !JoinStart(l, p) && !IsW(l, p, "on")) r.Add(l[p++]);
+                }
+                if (inner && IsW(l, p, "on")) break;
+            }
+            return r;
+        }
+
+        static bool ContainsJoin(List<Tok> l)
+        {
+            foreach (var t in l) if (IsW(t, "join")) return true;
+            return false;
         }
 
         // dbo. and master.dbo. prefixes go away.

@@ -1,6 +1,8 @@
 // Sets what Program.Main and MainForm_Load would have set before a screen opens: the edition
 // (Versions.ProgramVersion, from a licence text), the station of this machine and the signed-in
 // administrator of database/data.sql, then the branch's settings.
+using System.Reflection;
+using System.Resources;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -16,6 +18,9 @@ namespace Sales_Stocks.Tests
         public static void SignIn(string licence = Edition)
         {
             new Versions(licence);
+            // MainForm's constructor sets the message tables MainForm.TextString reads.
+            typeof(MainForm).GetField("res_man", BindingFlags.NonPublic | BindingFlags.Static)
+                .SetValue(null, new ResourceManager("Sales_Stocks.Properties.ar", typeof(MainForm).Assembly));
             Stationdata sd = new Stationdata();
             Stationdata.StationID = sd.GetStationID("STATION-1");
             Assert.True(new users().checkuser("admin", "admin"));

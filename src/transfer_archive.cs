@@ -1,0 +1,188 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace Sales_Stocks
+{
+    /// <summary>
+    /// Archive of stock transfers (menu stocktransfer_archive): the transfers of a branch (sent
+    /// or received) in an optional period; the selected one shows its stores, lines and log, and
+    /// can be edited in the Transfer screen, printed or deleted.
+    /// </summary>
+    public partial class transfer_archive : Form
+    {
+        public transfer_archive()
+        {
+            InitializeComponent();
+            procs_GV.AutoGenerateColumns = false;
+            log_GV.AutoGenerateColumns = false;
+            if (Sale_Stock.NO_Control_Items)
+                expiredate_col.Visible = false;
+            else
+                expiredate_col.HeaderText = Sale_Stock.Control_string;
+            if (Sale_Stock.NoUnits)
+                unit_col.Visible = false;
+            if (GeneralSetting.Settings.HidePriceInStockTransfer)
+                price_col.Visible = false;
+            if (Versions.ProgramVersion.Branchs < 2)
+            {
+                branch.Visible = false;
+                branch_label.Visible = false;
+            }
+            bool editable = users.getGrant("stock_transfere_edit");
+            edit_btn.Enabled = editable;
+            del_btn.Enabled = editable;
+        }
+
+        private void procs_GV_SelectionChanged(object sender, EventArgs e)
+        {
+            int no = SelectedNo();
+            items_GV.Rows.Clear();
+            stocks_label.Text = "";
+            if (no == 0)
+            {
+                log_GV.DataSource = null;
+                return;
+            }
+            Transfers p = new Transfers();
+            Transfer_Process t;
+            foreach (Transfer_Item i in p.GetTransfer(no, out t))
+                items_GV.Rows.Add(i.item, i.unit, i.quantity, i.price, i.expiredate);
+            stocks_label.Text = Title(t) + (t.Recieved ? "  (تم الاستلام)" : "  (لم يستلم بعد)");
+            log_GV.DataSource = p.GetLog(no).Tables[0];
+        }
+
+        /// <summary>
+        /// The slip's title: the sending store, then the receiving store.
+        /// </summary>
+        static string Title(Transfer_Process t)
+        {
+            stocks st = new stocks();
+            return "من مخزن " + st.Getstock(t.outstockid).stockname + "\n" + "الى مخزن " + st.Getstock(t.instockid).stockname;
+        }
+
+        private void edit_btn_Click(object sender, EventArgs e)
+        {
+            int no = SelectedNo();
+            if (no == 0) return;
+            OpenEdit(new Transfer(no));
+        }
+
+        private void print_btn_Click(object sender, EventArgs e)
+        {
+            int no = SelectedNo();
+            if (no == 0) return;
+            Transfers p = new Transfers();
+            Transfer_Process t;
+            p.GetTransfer(no, out t);
+            p.print(no, Title(t));
+        }
+
+        private void del_btn_Click(object sender, EventArgs e)
+        {
+            int no = SelectedNo();
+            if (no == 0) return;
+            if (MessageBox.Show("هل تريد حذف التحويل رقم " + no + " ؟", "حذف", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            new Transfers().DelTransfer(no);
+            showaccs_Click(null, null);
+        }
+
+        /// <summary>
+        /// Opens the process's own screen in edit mode beside the archive (as a child of the same
+        /// main window) and refreshes the list when it closes.
+        /// </summary>
+        void OpenEdit(Form f)
+        {
+            if (MdiParent != null)
+            {
+                f.MdiParent = MdiParent;
+                f.ControlBox = false;
+                f.FormBorderStyle = FormBorderStyle.FixedSingle;
+            }
+            f.FormClosed += (s, a) => showaccs_Click(null, null);
+            f.Show();
+        }
+
+        private void transfer_archive_Load(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Maximized;
+            // The archive queries need one branch; the station's branch is selected first.
+            foreach (Branch n in new barnchs().GetAllBranchs())
+            {
+                branch.Items.Add(n.Branchtname);
+                branchid.Items.Add(n.Branchid);
+                if (n.Branchid == Stationdata.BranchID) branch.SelectedIndex = branch.Items.Count - 1;
+            }
+            if (branch.SelectedIndex == -1 && branch.Items.Count > 0) branch.SelectedIndex = 0;
+            inperoid.Checked = true;
+            inperoid.Checked = false;
+            showaccs_Click(null, null);
+        }
+
+        private void inperoid_CheckedChanged(object sender, EventArgs e)
+        {
+            strt_date.Enabled = inperoid.Checked;
+            end_date.Enabled = inperoid.Checked;
+        }
+
+        int BranchId()
+        {
+            if (branch.SelectedIndex == -1) return Stationdata.BranchID;
+            return int.Parse(branchid.Items[branch.SelectedIndex].ToString());
+        }
+
+        /// <summary>
+        /// The number of the selected process, or 0 when none is selected.
+        /// </summary>
+        int SelectedNo()
+        {
+            if (procs_GV.CurrentRow == null || procs_GV.CurrentRow.Index < 0) return 0;
+            int no = 0;
+            int.TryParse(Convert.ToString(procs_GV.CurrentRow.Cells["processno_col"].Value), out no);
+            return no;
+        }
+
+        private void showaccs_Click(object sender, EventArgs e)
+        {
+            if (strt_date.Value > end_date.Value)
+            {
+                DateTime x = end_date.Value; end_date.Value = strt_date.Value; strt_date.Value = x;
+            }
+            strt_date.Value = strt_date.Value.Date;
+            end_date.Value = end_date.Value.Date.AddDays(1).AddSeconds(-1);
+            items_GV.Rows.Clear();
+            log_GV.DataSource = null;
+            procs_GV.DataSource = new Transfers().GetTransferArchive_Peroid(BranchId(), strt_date.Value, end_date.Value, inperoid.Checked).Tables[0];
+            procs_GV_SelectionChanged(null, null);
+        }
+
+        private void clos_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void transfer_archive_Resize(object sender, EventArgs e)
+        {
+            title.Left = (Width - title.Width) / 2;
+            mii.Left = (Width - mii.Width) / 2;
+            Invalidate();
+        }
+
+        private void transfer_archive_Paint(object sender, PaintEventArgs e)
+        {
+            try
+            {
+                LinearGradientBrush b = new LinearGradientBrush(new Point(0, ClientSize.Height), new Point(0, 0), Color.Red, Color.Red);
+                ColorBlend cb = new ColorBlend();
+                cb.Colors = new Color[3] { Sale_Stock.color1_reports, Sale_Stock.color2_reports, Sale_Stock.color3_reports };
+                cb.Positions = new float[3] { 0, 0, 1 };
+                b.InterpolationColors = cb;
+                e.Graphics.FillRectangle(b, ClientRectangle);
+                b.Dispose();
+            }
+            catch { }
+        }
+    }
+}
