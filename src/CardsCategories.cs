@@ -1,8 +1,9 @@
 // Stand-in for the missing loyalty-card categories DAL class `CardsCategories` (not in the first
 // commit). No SQL in the program names the categories table, so it reads an assumed table
 // `CardsCategories (CardsCategoryid, CardsCategoryname, PointsPerUnit, notes, i)` whose columns
-// follow struct CardsCategory (CardsCategory.cs) and LoyalityCards.CardsCategoryid. Only the two
-// members the forms call, in the style of LoyalityCards.cs.
+// follow struct CardsCategory (CardsCategory.cs) and LoyalityCards.CardsCategoryid. Only the
+// members the forms call (the two reads, and save/delete for CardsCategoryFrm), in the style of
+// LoyalityCards.cs.
 using System;
 
 namespace Sales_Stocks
@@ -31,6 +32,38 @@ namespace Sales_Stocks
             CardsCategory[] c = ReadCategories();
             if (c.Length == 0) return new CardsCategory();
             return c[0];
+        }
+
+        /// <summary>
+        /// Id 0 adds a category, any other id updates it (used by CardsCategoryFrm).
+        /// </summary>
+        public void SendCardsCategory(CardsCategory x)
+        {
+            cn.cmd1.Parameters.Clear();
+            cn.cmd1.CommandText = x.CardsCategoryid == 0
+                ? "insert into CardsCategories (CardsCategoryname,PointsPerUnit,notes) values (@name,@points,@notes)"
+                : "update CardsCategories set CardsCategoryname=@name,PointsPerUnit=@points,notes=@notes where CardsCategoryid=@id";
+            cn.pa_Varchar(); cn.pa.ParameterName = "@name"; cn.pa.Value = x.CardsCategoryname; cn.cmd1.Parameters.Add(cn.pa);
+            cn.pa_float(); cn.pa.ParameterName = "@points"; cn.pa.Value = x.PointsPerUnit; cn.cmd1.Parameters.Add(cn.pa);
+            cn.pa_Varchar(); cn.pa.ParameterName = "@notes"; cn.pa.Value = x.notes ?? ""; cn.cmd1.Parameters.Add(cn.pa);
+            cn.pa_int(); cn.pa.ParameterName = "@id"; cn.pa.Value = x.CardsCategoryid; cn.cmd1.Parameters.Add(cn.pa);
+            cn.cmd1.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// A category given to loyalty cards is only hidden (i = 1, restored by hide = false);
+        /// an unused one is deleted.
+        /// </summary>
+        public void DeleteCardsCategory(int CardsCategoryid, bool hide)
+        {
+            cn.cmd1.Parameters.Clear();
+            cn.pa_int(); cn.pa.ParameterName = "@id"; cn.pa.Value = CardsCategoryid; cn.cmd1.Parameters.Add(cn.pa);
+            cn.pa_bool(); cn.pa.ParameterName = "@i"; cn.pa.Value = hide; cn.cmd1.Parameters.Add(cn.pa);
+            cn.cmd1.CommandText = "select count(*) from LoyalityCards where CardsCategoryID=@id";
+            bool used = Convert.ToInt32(cn.cmd1.ExecuteScalar()) > 0;
+            cn.cmd1.CommandText = used || !hide ? "update CardsCategories set i=@i where CardsCategoryid=@id"
+                : "delete from CardsCategories where CardsCategoryid=@id";
+            cn.cmd1.ExecuteNonQuery();
         }
 
         private CardsCategory[] ReadCategories()

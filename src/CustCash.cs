@@ -590,7 +590,7 @@ namespace Sales_Stocks
             {
                 if (custid != 0)
                 {
-                    CustSupp xx = new CustSupp(custid, false);
+                    CustSupp_data xx = new CustSupp_data(custid, false);
                     xx.Show();
                 }
                 else

@@ -88,6 +88,10 @@ namespace Sales_Stocks
                 if (!Versions.ProgramVersion.cust_groups)
                     cust_groupid.Text = "0";
             }
+            if (i != 0)
+            {
+                if (supplier) fillsupp(); else fillcust();
+            }
         }
 
         private void CustSupp_Load(object sender, EventArgs e)

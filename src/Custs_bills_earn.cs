@@ -294,7 +294,7 @@ namespace Sales_Stocks
 
                     int supp_id = 0;
                     int.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(), out supp_id);
-                    CustSupp cust_sup = new CustSupp(supp_id, false);
+                    CustSupp_data cust_sup = new CustSupp_data(supp_id, false);
                     cust_sup.Show();
                     }
 

@@ -354,7 +354,7 @@ namespace Sales_Stocks
                     // suppid holds the supplier codes, so its Text is the code of the selected
                     // supplier.
                     int custcode = int.Parse(suppid.Text.ToString());
-                    CustSupp custsup = new CustSupp(custcode, true);
+                    CustSupp_data custsup = new CustSupp_data(custcode, true);
                     custsup.Show();
                 }
                 else

@@ -2263,7 +2263,7 @@ namespace Sales_Stocks
 
         private void custdebits_touch_Click(object sender, EventArgs e)
         {
-            cust_debits cust = new cust_debits();
+            custs_debits cust = new custs_debits();
             showform(cust);
         }
 

@@ -175,7 +175,7 @@ namespace Sales_Stocks
                 // focus to the customer box.
                 if (custid != 0)
                 {
-                    CustSupp cc = new CustSupp(custid, false);
+                    CustSupp_data cc = new CustSupp_data(custid, false);
                     cc.Show();
                 }
                 else custname.Focus();

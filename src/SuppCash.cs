@@ -528,7 +528,7 @@ namespace Sales_Stocks
                     if ((suppid.SelectedIndex != -1))
                     {
                         int supid1 = int.Parse(suppid.Text.ToString());
-                        CustSupp cust = new CustSupp(supid1, true);
+                        CustSupp_data cust = new CustSupp_data(supid1, true);
                         cust.Show();
                     }
                     else

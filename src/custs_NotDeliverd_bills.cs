@@ -252,7 +252,7 @@ namespace Sales_Stocks
             {
                 int custid = 0;
                 int.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(), out custid);
-                CustSupp m = new CustSupp(custid,false);
+                CustSupp_data m = new CustSupp_data(custid,false);
                 m.Show();
             }
             else if (Purchasing_Qs_GV.Columns[e.ColumnIndex].Name.ToString() == "editBil")

@@ -251,7 +251,7 @@ namespace Sales_Stocks
                     int acustid = 0;
                     // custid_col is a hidden column bound to the custid field.
                     Int32.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(), out acustid);
-                    CustSupp f = new CustSupp(acustid, false);
+                    CustSupp_data f = new CustSupp_data(acustid, false);
                     f.Show();
                 }
             }

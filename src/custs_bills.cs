@@ -227,7 +227,7 @@ namespace Sales_Stocks
                 {
                     int custss = 0;
                     int.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(), out custss);
-                    CustSupp frm = new CustSupp(custss, false);
+                    CustSupp_data frm = new CustSupp_data(custss, false);
                     frm.Show();
                 }
             }

@@ -250,7 +250,7 @@ namespace Sales_Stocks
                 // custid_col is hidden and bound to customerid, and it supplies the id of the
                 // customer to open.
                 Int32.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(), out ccus_id);
-                CustSupp s = new CustSupp(ccus_id, false);
+                CustSupp_data s = new CustSupp_data(ccus_id, false);
                 s.Show();
             }
         }

@@ -231,7 +231,7 @@ namespace Sales_Stocks
                     int v = 0;
                     // custid_col is hidden but still holds the customer id for this row.
                     int.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(), out v);
-                    CustSupp show_d = new CustSupp(v, false);
+                    CustSupp_data show_d = new CustSupp_data(v, false);
                     show_d.Show();
                 }
             }

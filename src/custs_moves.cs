@@ -244,7 +244,7 @@ namespace Sales_Stocks
                     // The hidden custid_col column carries the customer id for the clicked row.
                     int.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(), out custid_g);
 
-                    CustSupp F_CustSupp = new CustSupp(custid_g, false);
+                    CustSupp_data F_CustSupp = new CustSupp_data(custid_g, false);
                     F_CustSupp.Show();
 
 

@@ -468,7 +468,7 @@ namespace Sales_Stocks
                 sql += " inner join taswyadetail  on taswyadetail.processno=taswya.processno ";
                 sql += " inner join stocks  on taswyadetail.stockid=stocks.stockid ";
                 sql += " where (stocks.branchid=" + branchid.ToString() + ")";
-                sql += " and   taswya.processid=" + processes.industry.ToString();
+                sql += " and   taswya.processid=" + ((int)processes.industry).ToString();
                 // The date range is applied only when peroid is true. @d1 and @d2 are added below
                 // under the same flag.
                 if (peroid)

@@ -50,7 +50,7 @@ namespace Sales_Stocks
             item itm = it.GetItem(itemcode);
             name.Text = itm.itemname;
             name.ReadOnly = true;
-            groupid.Text = itm.groupcode.ToString();
+            groupid.SelectedIndex = groupid.Items.IndexOf(itm.groupcode);
             group_name.Enabled = false;
             unit_name.Enabled = false;
             barcode.ReadOnly = true;

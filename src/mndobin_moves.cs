@@ -241,7 +241,7 @@ namespace Sales_Stocks
                     // Reads the id from the hidden column bound to "custid".
                     int.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(), out suppId);
 
-                    CustSupp itemc = new CustSupp(suppId, false);
+                    CustSupp_data itemc = new CustSupp_data(suppId, false);
                     itemc.Show();
                 }
             }

@@ -743,7 +743,7 @@ namespace Sales_Stocks
 			{
 				int cid1 = 0;
 				int.TryParse(this.Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(),out cid1);
-				CustSupp cst=new CustSupp(cid1,false);
+				CustSupp_data cst=new CustSupp_data(cid1,false);
                 cst.Show();
 
 			}

@@ -1149,7 +1149,7 @@ namespace Sales_Stocks
                 if (suppid.SelectedIndex != -1)
                 {
                     int supp = int.Parse(suppid.Text.ToString());
-                    CustSupp CS = new CustSupp(supp, true);
+                    CustSupp_data CS = new CustSupp_data(supp, true);
                     CS.Show();
                 }
                 else

@@ -1108,7 +1108,7 @@ namespace Sales_Stocks
                 if (suppid.SelectedIndex != -1)
                 {
                     int x = int.Parse(suppid.Text.ToString());
-                    CustSupp CS = new CustSupp(x, true);
+                    CustSupp_data CS = new CustSupp_data(x, true);
                     CS.Show();
                 }
                 else

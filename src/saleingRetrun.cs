@@ -1765,7 +1765,7 @@ namespace Sales_Stocks
                 if (custid != 0)
                 {
                     // open custsupp info form
-                    CustSupp cs = new CustSupp(custid, false);
+                    CustSupp_data cs = new CustSupp_data(custid, false);
                     cs.Show();
                 }
                 else

@@ -184,7 +184,7 @@ namespace Sales_Stocks
                     int.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(), out supp_iid);
 
                    
-                    CustSupp fr = new CustSupp(supp_iid, true);
+                    CustSupp_data fr = new CustSupp_data(supp_iid, true);
                     fr.Show();
 
                 }

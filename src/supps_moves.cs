@@ -58,7 +58,7 @@ else{search_custs.Enabled=false;supp_name.Enabled=false;supp_name.SelectedIndex=
 private void Purchasing_Qs_GV_CellClick(object sender,DataGridViewCellEventArgs e)
 {if(e.RowIndex==-1 || e.ColumnIndex<0) return;//end of if
 // The id comes from the hidden custid_col column, which is bound to suppid.
-if(Purchasing_Qs_GV.Columns[e.ColumnIndex].Name.ToString()=="show_dd"){int suppid=0;int.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(),out suppid);CustSupp supp_frm=new Sales_Stocks.CustSupp(suppid,true);supp_frm.Show();}//end of if
+if(Purchasing_Qs_GV.Columns[e.ColumnIndex].Name.ToString()=="show_dd"){int suppid=0;int.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(),out suppid);CustSupp_data supp_frm=new Sales_Stocks.CustSupp_data(suppid,true);supp_frm.Show();}//end of if
 }//end of Purchasing_Qs_GV_CellClick
 private void custs_bills_KeyDown(object sender,KeyEventArgs e)
 {

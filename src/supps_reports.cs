@@ -172,7 +172,7 @@ namespace Sales_Stocks
                 {
                     int supp_id = 0;
                     int.TryParse(Purchasing_Qs_GV.Rows[e.RowIndex].Cells["custid_col"].Value.ToString(), out supp_id);
-                    CustSupp rec = new CustSupp(supp_id, true);
+                    CustSupp_data rec = new CustSupp_data(supp_id, true);
                     rec.Show();
                 }
             }

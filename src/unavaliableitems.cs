@@ -36,10 +36,11 @@ namespace Sales_Stocks
         /// </summary>
         public void SetAvaliable(int itmcode, int branchid, bool avaliable)
         {
+            if (!avaliable && !IsAvaliable(itmcode, branchid)) return;
             cn.cmd1.Parameters.Clear();
             cn.cmd1.CommandText = avaliable
                 ? "delete from itemsavailablity where itemcode=@itemcode and branchid=@branchid"
-                : "insert into itemsavailablity (itemcode, branchid) select @itemcode, @branchid where not exists (select * from itemsavailablity where itemcode=@itemcode and branchid=@branchid)";
+                : "insert into itemsavailablity (itemcode, branchid) values (@itemcode, @branchid)";
             cn.pa_int();
             cn.pa.ParameterName = "@itemcode"; cn.pa.Value = itmcode;
             cn.cmd1.Parameters.Add(cn.pa);
