@@ -200,3 +200,5 @@ CREATE VIEW transoutstock AS SELECT 0 - transfereDetail.quantity * units.quantit
 GO
 CREATE VIEW expirecodes AS SELECT expirecode FROM purchases UNION ALL SELECT expirecode FROM orderDetail UNION ALL SELECT expirecode FROM taswyaDetail UNION ALL SELECT expirecode FROM transfereDetail UNION ALL SELECT expirecode FROM jarddetail UNION ALL SELECT expirecode FROM offerDetail
 GO
+CREATE TABLE ItemsPromotions (promotionid int IDENTITY(1,1) PRIMARY KEY, itemcode int NOT NULL DEFAULT (0), unitid int NOT NULL DEFAULT (0), price float NOT NULL DEFAULT (0), startdate datetime, enddate datetime, notes varchar(200))
+GO

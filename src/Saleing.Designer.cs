@@ -279,7 +279,6 @@ namespace Sales_Stocks
             this.add_cust.TabIndex = 4;
             this.add_cust.Click += new EventHandler(this.add_cust_Click);
             // clientName
-            this.clientName.MaxLength = 100;
             this.clientName.TextAlign = HorizontalAlignment.Center;
             this.clientName.Location = new Point(35, 114);
             this.clientName.Name = "clientName";
@@ -906,7 +905,7 @@ namespace Sales_Stocks
             this.label30.AutoSize = true;
             this.label30.BackColor = Color.Transparent;
             this.label30.ForeColor = Color.Maroon;
-            this.label30.Location = new Point(760, 5);
+            this.label30.Location = new Point(720, 5);
             this.label30.Name = "label30";
             this.label30.Text = "أخر فاتورة للعميل :";
             // label31

@@ -97,6 +97,8 @@ namespace Sales_Stocks
             items it = new items();
             if (!purchase)
             {
+                // The unit passed in is not one of the item's units: nothing to save.
+                if (editedunit.unitcode == 0) { MessageBox.Show("الوحدة غير موجودة لهذا الصنف"); return; }
                 editedunit.price = Num(price);
                 editedunit.hprice = Num(hprice);
                 editedunit.tprice = Num(tprice);

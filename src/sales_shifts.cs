@@ -656,5 +656,40 @@ namespace Sales_Stocks
 
 
 
+
+         /// <summary>
+         /// Cashier orders of the period taken by delivery men (emptype 1, DeliverierID), waiters
+         /// (2, miterid) or representatives (3, mndobid), for one person (empid) or all (0) and
+         /// one branch or all (0); for the Deliveries_Miters_Orders screen.
+         /// </summary>
+         public DataSet GetEmpOrders(int emptype, int empid, int branchid, DateTime d1, DateTime d2)
+         {
+             string fld = emptype == 1 ? "orders.DeliverierID" : emptype == 2 ? "orders.miterid" : "orders.mndobid";
+             string cmdstr = "SELECT orders.OrderID, orders.billno, orders.edate, ordertypes.ordertype, orders.debit, orders.servicecost, ";
+             cmdstr += emptype == 3 ? "mndobins.mndobname as empname" : "employees.empname";
+             cmdstr += ", CASE WHEN debit=(credit+BANK2DEBIT) THEN 'true' ELSE 'false' END as paid FROM orders INNER JOIN ordertypes ON orders.OrderType = ordertypes.ordertypeid ";
+             cmdstr += emptype == 3 ? " INNER JOIN mndobins ON mndobins.mndobid = orders.mndobid " : " INNER JOIN employees ON employees.empid = " + fld;
+             cmdstr += " WHERE orders.processid = @processid AND " + fld + " > 0 AND orders.edate BETWEEN @d1 AND @d2";
+             cn.cmd1.Parameters.Clear();
+             cn.pa_int(); cn.pa.ParameterName = "@processid"; cn.pa.Value = (int)processes.CashierBill; cn.cmd1.Parameters.Add(cn.pa);
+             cn.pa_date(); cn.pa.ParameterName = "@d1"; cn.pa.Value = d1; cn.cmd1.Parameters.Add(cn.pa);
+             cn.pa_date(); cn.pa.ParameterName = "@d2"; cn.pa.Value = d2; cn.cmd1.Parameters.Add(cn.pa);
+             if (empid > 0)
+             {
+                 cmdstr += " AND " + fld + " = @empid";
+                 cn.pa_int(); cn.pa.ParameterName = "@empid"; cn.pa.Value = empid; cn.cmd1.Parameters.Add(cn.pa);
+             }
+             if (branchid > 0)
+             {
+                 cmdstr += " AND orders.branchid = @branchid";
+                 cn.pa_int(); cn.pa.ParameterName = "@branchid"; cn.pa.Value = branchid; cn.cmd1.Parameters.Add(cn.pa);
+             }
+             cmdstr += " ORDER BY empname, orders.OrderID";
+             DataSet ds = new DataSet();
+             cn.cmd1.CommandText = cmdstr;
+             cn.da.SelectCommand = cn.cmd1;
+             cn.da.Fill(ds);
+             return ds;
+         }
     }
 }

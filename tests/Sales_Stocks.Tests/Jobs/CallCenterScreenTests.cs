@@ -4,9 +4,11 @@
 // from a registered customer's phone brings up that customer with the address, its area and the
 // area's delivery cost. Run against the SQL Server stand-in with the database of database/.
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -49,6 +51,8 @@ namespace Sales_Stocks.Tests
 
                 CallCenterScreen screen = new CallCenterScreen(true);
                 string popup = null, unexpected = null;
+                // windows other tests left open are not this test's
+                List<Form> before = Application.OpenForms.Cast<Form>().ToList();
                 using (System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer())
                 {
                     // Closes the "customer calling" popup as the agent would; any other window (a
@@ -58,7 +62,7 @@ namespace Sales_Stocks.Tests
                     {
                         foreach (Form f in Application.OpenForms)
                         {
-                            if (f == screen) continue;
+                            if (f == screen || before.Contains(f)) continue;
                             if (f is Popup_Customer)
                                 popup = ((Label)typeof(Popup_Customer).GetField("alert_Text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text;
                             else

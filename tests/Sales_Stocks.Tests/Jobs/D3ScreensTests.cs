@@ -21,6 +21,9 @@ namespace Sales_Stocks.Tests
         {
             this.db = db;
             Session.SignIn();
+            // made before any screen fills its lists
+            Piece();
+            Group();
         }
 
         object Scalar(string sql, params object[] values)
@@ -102,7 +105,8 @@ namespace Sales_Stocks.Tests
 
         static void Press(Form f, string handler, EventArgs e = null)
         {
-            f.GetType().GetMethod(handler, Any).Invoke(f, new object[] { null, e ?? EventArgs.Empty });
+            // DeclaredOnly: a handler named add_Click must not meet Control's Click event accessor
+            f.GetType().GetMethod(handler, Any | BindingFlags.DeclaredOnly).Invoke(f, new object[] { null, e ?? EventArgs.Empty });
         }
 
         static void Pick(Form f, string combo, object id)
