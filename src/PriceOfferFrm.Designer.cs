@@ -68,6 +68,7 @@ namespace Sales_Stocks
             this.new_btn = new System.Windows.Forms.Button();
             this.delete_btn = new System.Windows.Forms.Button();
             this.clos = new System.Windows.Forms.Button();
+            this.last_saved = new System.Windows.Forms.Label();
             this.head.SuspendLayout();
             this.foot.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Bill_Items_GV)).BeginInit();
@@ -456,6 +457,7 @@ namespace Sales_Stocks
             this.foot.Controls.Add(this.new_btn);
             this.foot.Controls.Add(this.delete_btn);
             this.foot.Controls.Add(this.clos);
+            this.foot.Controls.Add(this.last_saved);
             this.foot.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.foot.BackColor = System.Drawing.Color.Transparent;
             this.foot.Location = new System.Drawing.Point(10, 490);
@@ -599,6 +601,16 @@ namespace Sales_Stocks
             this.clos.Name = "clos";
             this.clos.Click += new System.EventHandler(this.clos_Click);
             // 
+            // last_saved
+            // 
+            this.last_saved.AutoSize = false;
+            this.last_saved.BackColor = System.Drawing.Color.Transparent;
+            this.last_saved.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.last_saved.Location = new System.Drawing.Point(10, 8);
+            this.last_saved.Size = new System.Drawing.Size(230, 20);
+            this.last_saved.Text = "";
+            this.last_saved.Name = "last_saved";
+            // 
             // PriceOfferFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -677,5 +689,6 @@ namespace Sales_Stocks
         private System.Windows.Forms.Button new_btn;
         private System.Windows.Forms.Button delete_btn;
         private System.Windows.Forms.Button clos;
+        private System.Windows.Forms.Label last_saved;
     }
 }

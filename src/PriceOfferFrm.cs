@@ -175,8 +175,9 @@ namespace Sales_Stocks
             bill.billsum = double.Parse(billsum.Text);
             bill.cash_sale_or_retrun = cash_pay.Checked;
             new PriceOffers().Send_bill(bill, Lines(), print_mode.SelectedIndex);
-            MessageBox.Show("تم الحفظ");
+            int saved = OrderID != 0 ? OrderID : new PriceOffers().MaxOrderkNo();
             nomode();
+            last_saved.Text = "تم حفظ عرض السعر رقم " + saved.ToString();
         }
 
         void LoadOffer(int id)
@@ -232,6 +233,7 @@ namespace Sales_Stocks
         void nomode()
         {
             OrderID = 0;
+            last_saved.ResetText();
             offerno.Text = new PriceOffers().NewBillNO().ToString();
             Bill_Items_GV.Rows.Clear();
             custname.SelectedIndex = 0;

@@ -378,6 +378,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal(850.0, Convert.ToDouble(Scalar("select debit from offers where orderid=@p0", id)), 6);
             Assert.Equal("شركة النور", Scalar("select checknote from offers where orderid=@p0", id));
             Assert.Equal(450.0, Convert.ToDouble(Scalar("select netprice from offerDetail where orderid=@p0", id)), 6);
+            Assert.Equal("تم حفظ عرض السعر رقم " + id, Get<Label>(f, "last_saved").Text);
             Assert.Equal("0", Get<TextBox>(f, "billsum").Text);              // a new offer follows
 
             PriceOfferFrm again = Show(new PriceOfferFrm(id));

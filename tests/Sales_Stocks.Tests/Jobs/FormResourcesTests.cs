@@ -1,6 +1,9 @@
 // The four screens whose designers take their captions and layout from a .resx (MainForm.resx,
 // casheirform.resx, table_move.resx, DeliveryChooseBankPaymentFrm.resx) are built as the program
 // builds them, and show the captions and the layout those resources give.
+using System;
+using System.Globalization;
+using System.Threading;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -25,10 +28,23 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void TheFourScreensBuildWithTheirCaptions()
         {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture, uiCulture = Thread.CurrentThread.CurrentUICulture;
             using (MainForm m = new MainForm())
             {
-                Assert.Equal("الفروع", Get<ToolStripMenuItem>(m, "branchs_data").Text);
-                Assert.Equal("شاشة الكاشير", Get<ToolStripMenuItem>(m, "cashierscreen").Text);
+                try
+                {
+                    Assert.Equal("الفروع", Get<ToolStripMenuItem>(m, "branchs_data").Text);
+                    Assert.Equal("شاشة الكاشير", Get<ToolStripMenuItem>(m, "cashierscreen").Text);
+                }
+                finally
+                {
+                    // the main window hooks itself to the program's static timers and sets the thread's culture:
+                    // undo both, so that the later tests don't run against this window
+                    MainForm.showFormAlert.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_1");
+                    MainForm.changeCashMode.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_2");
+                    Thread.CurrentThread.CurrentCulture = culture;
+                    Thread.CurrentThread.CurrentUICulture = uiCulture;
+                }
             }
 
             // the restaurant edition of Session needs a section with a table for the cashier screen

@@ -18,6 +18,9 @@ namespace Sales_Stocks.Tests
         public static void SignIn(string licence = Edition)
         {
             new Versions(licence);
+            // A new start has no window waiting for the main window's timers.
+            MainForm.showFormAlert.Enabled = false;
+            MainForm.changeCashMode.Enabled = false;
             // MainForm's constructor sets the message tables MainForm.TextString reads.
             typeof(MainForm).GetField("res_man", BindingFlags.NonPublic | BindingFlags.Static)
                 .SetValue(null, new ResourceManager("Sales_Stocks.Properties.ar", typeof(MainForm).Assembly));
