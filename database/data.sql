@@ -1080,3 +1080,9 @@ INSERT INTO userspermissions (empid, permisionid, [grant]) VALUES (1, 'units', 1
 GO
 INSERT INTO userspermissions (empid, permisionid, [grant]) VALUES (1, 'users_sets', 1)
 GO
+SET IDENTITY_INSERT cust_groups ON
+GO
+INSERT INTO cust_groups (cust_groupid, cust_groupname, notes, i) VALUES (0, 'بدون مجموعة', '', 0)
+GO
+SET IDENTITY_INSERT cust_groups OFF
+GO

@@ -1,4 +1,4 @@
-// Stand-in for the missing loyalty-card categories DAL class `CardsCategories` (not in the first
+// Written for the missing loyalty-card categories DAL class `CardsCategories` (not in the first
 // commit). No SQL in the program names the categories table, so it reads an assumed table
 // `CardsCategories (CardsCategoryid, CardsCategoryname, PointsPerUnit, notes, i)` whose columns
 // follow struct CardsCategory (CardsCategory.cs) and LoyalityCards.CardsCategoryid. Only the

@@ -1,4 +1,4 @@
-// Stands in for the missing embedded-assembly loader of Program.2.cs: the outside DLLs travel
+// Written for the missing embedded-assembly loader of Program.2.cs: the outside DLLs travel
 // inside the program as manifest resources; Load reads one and keeps the assembly, Get hands it
 // to AppDomain.AssemblyResolve. A resource that is not embedded is passed over.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stands in for the missing edition class: Program.2.cs hands it the decrypted licence text
+// Written for the missing edition class: Program.2.cs hands it the decrypted licence text
 // (new Versions(text)) and every screen reads the edition from Versions.ProgramVersion.
 // Licence text: name=value pairs, one per line or separated by ';', named after the fields below
 // (case-sensitive); bool as true/false, int as digits, HDD_Serials comma-separated. Unknown names

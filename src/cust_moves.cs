@@ -1,4 +1,4 @@
-// Stand-in for the missing DAL class `cust_moves` (not in the first commit): the customers'
+// Written for the missing DAL class `cust_moves` (not in the first commit): the customers'
 // summary screens (custs_moves, custs_bills, custs_debits, custs_esals, custs_Reports,
 // Custs_bills_earn, custs_NotDeliverd_bills). It reads the customer account rows of `orders`
 // (customerid, processid, debit, credit, ...) the way custaccs.cs, custcashes.cs and

@@ -1,4 +1,4 @@
-// Stand-in for the missing DAL class `purchasesRetrun_statics` (not in the first commit): item
+// Written for the missing DAL class `purchasesRetrun_statics` (not in the first commit): item
 // statistics of purchase returns for the PurchasesRetrunStatics form. It mirrors its siblings
 // purchases_statics.cs (same queries over suppliersaccounts/purchases) and salesRetrunstatics.cs
 // (returns are the headers with reverseno > 0): a purchase return stores its lines in purchases

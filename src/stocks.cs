@@ -1,4 +1,4 @@
-// Stand-in for the missing stores DAL class `stocks` (not in the first commit). It reads the
+// Written for the missing stores DAL class `stocks` (not in the first commit). It reads the
 // `stocks` table (stockid, stockname, branchid) into the existing `struct stock`
 // (General_Funs.cs), in the style of banks.cs / kitchens.cs. Only the members the forms call; stocksdata also adds, edits and deletes stores.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the missing DAL class `supp_moves` (not in the first commit): the suppliers'
+// Written for the missing DAL class `supp_moves` (not in the first commit): the suppliers'
 // summary screens (supps_moves, supps_credis, supps_reports) and the customers/suppliers data
 // print of MainForm. It mirrors cust_moves over `suppliersaccounts` (supplierid, processid,
 // debit, credit, ...) the way suppaccs.cs reads it: credit minus debit is what the program owes

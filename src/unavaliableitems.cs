@@ -1,4 +1,4 @@
-// Stand-in for the missing DAL class `unavaliableitems` (not in the first commit). It reads the
+// Written for the missing DAL class `unavaliableitems` (not in the first commit). It reads the
 // table the program already uses to mark items unavailable per branch, `itemsavailablity
 // (itemcode, branchid)`: a row there means the item is not available in that branch (items.cs
 // GetAllItemsData reads it the same way). Only the members the cashier and call-centre forms and

@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.CashierReports.detailed_income (a ReportClass over the layout detailed_income.rpt, which
+// Written for the missing report class Sales_Stocks.CashierReports.detailed_income (a ReportClass over the layout detailed_income.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.CashierReports {
     

@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.CashierReports.sheek_report (a ReportClass over the layout sheek_report.rpt, which
+// Written for the missing report class Sales_Stocks.CashierReports.sheek_report (a ReportClass over the layout sheek_report.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.CashierReports {
     

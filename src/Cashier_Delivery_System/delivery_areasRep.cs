@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.Cashier_Delivery_System.delivery_areasRep (a ReportClass over the layout delivery_areasRep.rpt, which
+// Written for the missing report class Sales_Stocks.Cashier_Delivery_System.delivery_areasRep (a ReportClass over the layout delivery_areasRep.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.Cashier_Delivery_System {
     

@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.ItemsReports.TwoPriceList2colNoUnits (a ReportClass over the layout TwoPriceList2colNoUnits.rpt, which
+// Written for the missing report class Sales_Stocks.ItemsReports.TwoPriceList2colNoUnits (a ReportClass over the layout TwoPriceList2colNoUnits.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.ItemsReports {
     

@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.ItemsReports.items_data_data (a ReportClass over the layout items_data_data.rpt, which
+// Written for the missing report class Sales_Stocks.ItemsReports.items_data_data (a ReportClass over the layout items_data_data.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.ItemsReports {
     

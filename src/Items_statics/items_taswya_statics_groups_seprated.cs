@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.Items_statics.items_taswya_statics_groups_seprated (a ReportClass over the layout items_taswya_statics_groups_seprated.rpt, which
+// Written for the missing report class Sales_Stocks.Items_statics.items_taswya_statics_groups_seprated (a ReportClass over the layout items_taswya_statics_groups_seprated.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.Items_statics {
     

@@ -1,4 +1,4 @@
-// Stands in for the missing activation dialog (activation.activation) that MainForm_Load shows in
+// Written for the missing activation dialog (activation.activation) that MainForm_Load shows in
 // licensed editions. It drives what src/activation holds: master gives this computer's number (the
 // disk serial) to send to the seller and the code computed from it; recorder keeps the entered code
 // in table pcs. Closing it without a valid code ends the program.

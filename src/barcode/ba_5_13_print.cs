@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.barcode.ba_5_13_print (a ReportClass over the layout ba_5_13_print.rpt, which
+// Written for the missing report class Sales_Stocks.barcode.ba_5_13_print (a ReportClass over the layout ba_5_13_print.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.barcode {
     

@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.barcode.bar_5_24_print (a ReportClass over the layout bar_5_24_print.rpt, which
+// Written for the missing report class Sales_Stocks.barcode.bar_5_24_print (a ReportClass over the layout bar_5_24_print.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.barcode {
     

@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.barcode.expire_6_17_barcodes (a ReportClass over the layout expire_6_17_barcodes.rpt, which
+// Written for the missing report class Sales_Stocks.barcode.expire_6_17_barcodes (a ReportClass over the layout expire_6_17_barcodes.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.barcode {
     

@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.mndobin.market_mndobin (a ReportClass over the layout market_mndobin.rpt, which
+// Written for the missing report class Sales_Stocks.mndobin.market_mndobin (a ReportClass over the layout market_mndobin.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.mndobin {
     

@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.CustProcesses.Rent_Maintainence.maintanenceRequests (a ReportClass over the layout maintanenceRequests.rpt, which
+// Written for the missing report class Sales_Stocks.CustProcesses.Rent_Maintainence.maintanenceRequests (a ReportClass over the layout maintanenceRequests.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.CustProcesses.Rent_Maintainence {
     

@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.Reports.bill_reports.bill_itemnote_expire (a ReportClass over the layout bill_itemnote_expire.rpt, which
+// Written for the missing report class Sales_Stocks.Reports.bill_reports.bill_itemnote_expire (a ReportClass over the layout bill_itemnote_expire.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.Reports.bill_reports {
     

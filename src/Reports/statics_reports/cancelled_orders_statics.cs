@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.Reports.statics_reports.cancelled_orders_statics (a ReportClass over the layout cancelled_orders_statics.rpt, which
+// Written for the missing report class Sales_Stocks.Reports.statics_reports.cancelled_orders_statics (a ReportClass over the layout cancelled_orders_statics.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.Reports.statics_reports {
     

@@ -1,4 +1,4 @@
-// Stands in for the missing report class Sales_Stocks.Reports.stocks.stockjard_rep_SeparatedGroups (a ReportClass over the layout stockjard_rep_SeparatedGroups.rpt, which
+// Written for the missing report class Sales_Stocks.Reports.stocks.stockjard_rep_SeparatedGroups (a ReportClass over the layout stockjard_rep_SeparatedGroups.rpt, which
 // is not in the repository), in the shape of the generated report classes beside it.
 namespace Sales_Stocks.Reports.stocks {
     

@@ -5,7 +5,6 @@
 // area's delivery cost. Run against the SQL Server stand-in with the database of database/.
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -15,6 +14,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Sales_Stocks.CallCenter;
 using Xunit;
+using static Sales_Stocks.Tests.Ui;
 
 namespace Sales_Stocks.Tests
 {
@@ -36,17 +36,17 @@ namespace Sales_Stocks.Tests
             int area = new deliveryareas().SearchAreas("حى النخيل")[0].Areacode;
             // Delivry_Customers.SendCustomer opens the survey dialog in the call-centre edition, so
             // the customer and the address go in with SQL.
-            Execute("insert into Delivery_customers (custname, tel1, tel2, tel3, notes) values (@p0, @p1, '', '', '')", "سامح عادل", phone);
-            int cust = Scalar("select custid from Delivery_customers where tel1 = @p0", phone);
-            Execute("insert into Delivery_address (custid, area, address, bulidno, [floor], flat, mark, notes) values (@p0, @p1, @p2, '12', '3', '5', @p3, '')",
+            db.Exec("insert into Delivery_customers (custname, tel1, tel2, tel3, notes) values (@p0, @p1, '', '', '')", "سامح عادل", phone);
+            int cust = db.Int("select custid from Delivery_customers where tel1 = @p0", phone);
+            db.Exec("insert into Delivery_address (custid, area, address, bulidno, [floor], flat, mark, notes) values (@p0, @p1, @p2, '12', '3', '5', @p3, '')",
                 cust, area, "شارع النيل", "امام المسجد");
 
             using (System.Diagnostics.Process pbx = StartTelephoneServer())
             {
                 int port = int.Parse(pbx.StandardOutput.ReadLine().Split(':')[1]);
-                Execute("update settings set [setting] = @p0 where branchid = @p1 and property = 'server_port'", port.ToString(), Stationdata.BranchID);
-                Execute("update settings set [setting] = 'amp111' where branchid = @p0 and property = 'server_passwd'", Stationdata.BranchID);
-                Execute("update settings set [setting] = 'Agent/1001' where branchid = @p0 and property = 'ElastixsAgent'", Stationdata.BranchID);
+                db.Exec("update settings set [setting] = @p0 where branchid = @p1 and property = 'server_port'", port.ToString(), Stationdata.BranchID);
+                db.Exec("update settings set [setting] = 'amp111' where branchid = @p0 and property = 'server_passwd'", Stationdata.BranchID);
+                db.Exec("update settings set [setting] = 'Agent/1001' where branchid = @p0 and property = 'ElastixsAgent'", Stationdata.BranchID);
                 GeneralSetting.Settings = new GeneralSetting().GetSets(Stationdata.BranchID);
 
                 CallCenterScreen screen = new CallCenterScreen(true);
@@ -73,12 +73,12 @@ namespace Sales_Stocks.Tests
                     };
                     watch.Start();
                     screen.Show();
-                    Pump(() => unexpected != null || Field<Label>(screen, "agent_no_act").Text == "Agent/1001");
+                    Pump(() => unexpected != null || Get<Label>(screen, "agent_no_act").Text == "Agent/1001");
 
                     pbx.StandardInput.Write("Event: Join\nChannel: SIP/trunk-1\nCallerIDName: " + phone + "\nCount: 1\nUniqueid: 1.1\n\n" +
                         "Event: Newcallerid\nChannel: Agent/1001\nUniqueid: 1.2\n\n");
                     pbx.StandardInput.Flush();
-                    Pump(() => unexpected != null || Field<TextBox>(screen, "Cu_name").Text != "");
+                    Pump(() => unexpected != null || Get<TextBox>(screen, "Cu_name").Text != "");
                     watch.Stop();
                 }
                 try
@@ -86,14 +86,14 @@ namespace Sales_Stocks.Tests
                     Assert.Null(unexpected);
                     Assert.Contains("سامح عادل", popup);
                     Assert.Equal(phone, CallCenterScreen.Current_Callerid);
-                    Assert.Equal(cust.ToString(), Field<TextBox>(screen, "code").Text);
-                    Assert.Equal("سامح عادل", Field<TextBox>(screen, "Cu_name").Text);
-                    Assert.Equal(phone, Field<TextBox>(screen, "tel1").Text);
-                    Assert.Equal("شارع النيل", Field<TextBox>(screen, "address_").Text);
-                    Assert.Equal("امام المسجد", Field<TextBox>(screen, "mark").Text);
-                    Assert.Equal("حى النخيل", Field<TextBox>(screen, "area_name").Text);
-                    Assert.Equal("15", Field<TextBox>(screen, "servicecost").Text);
-                    Assert.Equal("الفرع الرئيسى", Field<ComboBox>(screen, "branch").Text);
+                    Assert.Equal(cust.ToString(), Get<TextBox>(screen, "code").Text);
+                    Assert.Equal("سامح عادل", Get<TextBox>(screen, "Cu_name").Text);
+                    Assert.Equal(phone, Get<TextBox>(screen, "tel1").Text);
+                    Assert.Equal("شارع النيل", Get<TextBox>(screen, "address_").Text);
+                    Assert.Equal("امام المسجد", Get<TextBox>(screen, "mark").Text);
+                    Assert.Equal("حى النخيل", Get<TextBox>(screen, "area_name").Text);
+                    Assert.Equal("15", Get<TextBox>(screen, "servicecost").Text);
+                    Assert.Equal("الفرع الرئيسى", Get<ComboBox>(screen, "branch").Text);
                 }
                 finally
                 {
@@ -104,11 +104,6 @@ namespace Sales_Stocks.Tests
                     pbx.WaitForExit(5000);
                 }
             }
-        }
-
-        static T Field<T>(Form f, string name)
-        {
-            return (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
         }
 
         static string TextsOf(Control c)
@@ -144,28 +139,6 @@ namespace Sales_Stocks.Tests
             psi.RedirectStandardInput = true;
             psi.RedirectStandardOutput = true;
             return System.Diagnostics.Process.Start(psi);
-        }
-
-        void Execute(string sql, params object[] values)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = Command(c, sql, values))
-                cmd.ExecuteNonQuery();
-        }
-
-        int Scalar(string sql, params object[] values)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = Command(c, sql, values))
-                return Convert.ToInt32(cmd.ExecuteScalar());
-        }
-
-        static SqlCommand Command(SqlConnection c, string sql, object[] values)
-        {
-            SqlCommand cmd = new SqlCommand(sql, c);
-            for (int i = 0; i < values.Length; i++)
-                cmd.Parameters.AddWithValue("@p" + i, values[i]);
-            return cmd;
         }
     }
 }

@@ -5,12 +5,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Xunit;
+using static Sales_Stocks.Tests.Printouts;
 
 namespace Sales_Stocks.Tests
 {
@@ -31,7 +30,7 @@ namespace Sales_Stocks.Tests
         int Group(string name)
         {
             new cust_groups().Sendcust_group(new cust_group { cust_groupname = name, notes = "" });
-            return Scalar("select cust_groupid from cust_groups where cust_groupname=@p0", name);
+            return db.Int("select cust_groupid from cust_groups where cust_groupname=@p0", name);
         }
 
         int Customer(string name, int group = 0, double openDebit = 0, double openCredit = 0)
@@ -67,20 +66,8 @@ namespace Sales_Stocks.Tests
         // a sale return against a bill (no DAL method takes a header alone): parameterized SQL
         void Return(int custid, DateTime date, double amount, int billno)
         {
-            Scalar("insert into orders (customerid, processid, edate, credit, reverseno, reversebillno) values (@p0, 4, @p1, @p2, @p3, @p4)",
+            db.Int("insert into orders (customerid, processid, edate, credit, reverseno, reversebillno) values (@p0, 4, @p1, @p2, @p3, @p4)",
                 custid, date, amount, billno, billno);
-        }
-
-        int Scalar(string sql, params object[] values)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                object o = cmd.ExecuteScalar();
-                return o == null || o is DBNull ? 0 : Convert.ToInt32(o);
-            }
         }
 
         static double D(DataRow r, string col) { return Convert.ToDouble(r[col]); }
@@ -88,22 +75,6 @@ namespace Sales_Stocks.Tests
         static DataRow Row(DataTable t, string col, object value)
         {
             return t.Rows.Cast<DataRow>().Single(r => r[col].ToString() == value.ToString());
-        }
-
-        // the report the last opened report viewer shows; closes the viewers
-        static ReportClass LastReport()
-        {
-            Form v = Application.OpenForms.Cast<Form>().Last(f => f is reportviewer);
-            object viewer = typeof(reportviewer).GetField("Report_Viewer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(v);
-            ReportClass rp = (ReportClass)((CrystalDecisions.Windows.Forms.CrystalReportViewer)viewer).ReportSource;
-            CloseReports();
-            return rp;
-        }
-
-        static void CloseReports()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is reportviewer).ToList())
-                f.Close();
         }
 
         #endregion
@@ -287,20 +258,20 @@ namespace Sales_Stocks.Tests
         public void A_bills_earning_is_its_lines_profit_less_the_profit_of_what_was_returned()
         {
             // item 501 sold in pieces (1) and boxes of 6, costing 8 a piece
-            Scalar("insert into items (itemcode, itemname) values (501, @p0)", "صنف ربح");
-            Scalar("insert into compoundsdata (compoundid, itemcode) values (501, 501)");
-            Scalar("insert into units (unitname, quantity) values (@p0, 1)", "قطعة ربح");
-            Scalar("insert into units (unitname, quantity) values (@p0, 6)", "علبة ربح");
-            int piece = Scalar("select unitid from units where unitname=@p0", "قطعة ربح");
-            int box = Scalar("select unitid from units where unitname=@p0", "علبة ربح");
+            db.Int("insert into items (itemcode, itemname) values (501, @p0)", "صنف ربح");
+            db.Int("insert into compoundsdata (compoundid, itemcode) values (501, 501)");
+            db.Int("insert into units (unitname, quantity) values (@p0, 1)", "قطعة ربح");
+            db.Int("insert into units (unitname, quantity) values (@p0, 6)", "علبة ربح");
+            int piece = db.Int("select unitid from units where unitname=@p0", "قطعة ربح");
+            int box = db.Int("select unitid from units where unitname=@p0", "علبة ربح");
             int c = Customer("ربح");
             SaleBill_Item boxes = new SaleBill_Item { compoundid = 501, unitid = box, stockid = 1, quantity = 2, price = 60, netprice = 60, unitnetprice = 8 };
             SaleBill_Item pieces = new SaleBill_Item { compoundid = 501, unitid = piece, stockid = 1, quantity = 3, price = 12, netprice = 12, unitnetprice = 8 };
             int bill = Bill(c, new DateTime(2024, 3, 8), 156, false, false, null, boxes, pieces);
             // one piece returned against the bill
             Return(c, new DateTime(2024, 3, 9), 12, bill);
-            int ret = Scalar("select max(OrderID) from orders where processid=4 and customerid=@p0", c);
-            Scalar("insert into orderDetail (orderid, compoundid, stockid, unitid, inquantity, price, netprice, unitnetprice) values (@p0, 501, 1, @p1, 1, 12, 12, 8)", ret, piece);
+            int ret = db.Int("select max(OrderID) from orders where processid=4 and customerid=@p0", c);
+            db.Int("insert into orderDetail (orderid, compoundid, stockid, unitid, inquantity, price, netprice, unitnetprice) values (@p0, 501, 1, @p1, 1, 12, 12, 8)", ret, piece);
             double tot;
 
             DataTable t = new cust_moves().GetBillsEarns(March1, March31, true, c, true, 0, false, out tot).Tables[0];

@@ -3,7 +3,6 @@
 // TOP subquery and a WITH CUBE statistic, each through the class that runs that SQL.
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using Xunit;
 
@@ -118,26 +117,15 @@ namespace Sales_Stocks.Tests
 
         void ClearOrders()
         {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand("delete from orders", c))
-                cmd.ExecuteNonQuery();
+            db.Exec("delete from orders");
         }
 
         // A cashier bill of branch 1 as the cashier screen leaves it (only what the statistics and
         // the numbering read).
         void AddOrder(int billno, int processid, int ordertype, double debit, DateTime edate)
         {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand("insert into orders (billno,processid,ordertype,debit,edate,branchid,orderStatus) " +
-                "values (@billno,@processid,@ordertype,@debit,@edate,1,5)", c))
-            {
-                cmd.Parameters.Add("@billno", SqlDbType.Int).Value = billno;
-                cmd.Parameters.Add("@processid", SqlDbType.Int).Value = processid;
-                cmd.Parameters.Add("@ordertype", SqlDbType.Int).Value = ordertype;
-                cmd.Parameters.Add("@debit", SqlDbType.Float).Value = debit;
-                cmd.Parameters.Add("@edate", SqlDbType.DateTime).Value = edate;
-                cmd.ExecuteNonQuery();
-            }
+            db.Exec("insert into orders (billno,processid,ordertype,debit,edate,branchid,orderStatus) " +
+                "values (@p0,@p1,@p2,@p3,@p4,1,5)", billno, processid, ordertype, debit, edate);
         }
 
         static string[] Rows(DataTable t)

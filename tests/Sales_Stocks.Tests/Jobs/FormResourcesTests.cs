@@ -5,24 +5,17 @@ using System;
 using System.Globalization;
 using System.Threading;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Sales_Stocks.Tests.Ui;
 
 namespace Sales_Stocks.Tests
 {
     public class FormResourcesTests : IClassFixture<StandIn>
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
         public FormResourcesTests(StandIn db)
         {
             Session.SignIn();
-        }
-
-        static C Get<C>(object f, string name)
-        {
-            return (C)f.GetType().GetField(name, Any).GetValue(f);
         }
 
         [Fact]

@@ -2,17 +2,15 @@
 // item unit saved through the screen's own controls and handlers, listed in its grid and deleted,
 // against the SQL Server stand-in with the database of database/.
 using System;
-using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Sales_Stocks.Tests.Ui;
 
 namespace Sales_Stocks.Tests
 {
     public class PromotionsScreenTests : IClassFixture<StandIn>
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         readonly StandIn db;
 
         public PromotionsScreenTests(StandIn db)
@@ -21,50 +19,14 @@ namespace Sales_Stocks.Tests
             Session.SignIn();
         }
 
-        object Scalar(string sql, params object[] values)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        static C Get<C>(Form f, string name)
-        {
-            return (C)f.GetType().GetField(name, Any).GetValue(f);
-        }
-
-        static void Press(Form f, string handler)
-        {
-            f.GetType().GetMethod(handler, Any | BindingFlags.DeclaredOnly).Invoke(f, new object[] { null, EventArgs.Empty });
-        }
-
-        // answers Yes to the confirmation the action shows
-        static void AnswerYes(Action action)
-        {
-            Timer t = new Timer();
-            t.Interval = 100;
-            t.Tick += delegate
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
-                    if (open.Modal) { open.DialogResult = DialogResult.Yes; t.Stop(); }
-            };
-            t.Start();
-            try { action(); }
-            finally { t.Stop(); t.Dispose(); }
-        }
-
         [Fact]
         public void PromotionsScreenSavesListsAndDeletesAnItemUnitPromotion()
         {
             // an item of one unit, made as the program makes it
-            Scalar("insert into units (unitname, quantity, classid, refid) values (@p0, 1, 0, 0)", "علبة عرض");
-            int unit = Convert.ToInt32(Scalar("select unitid from units where unitname=@p0", "علبة عرض"));
+            db.Scalar("insert into units (unitname, quantity, classid, refid) values (@p0, 1, 0, 0)", "علبة عرض");
+            int unit = Convert.ToInt32(db.Scalar("select unitid from units where unitname=@p0", "علبة عرض"));
             new groups().SendGroup(new group { groupname = "اصناف العروض" });
-            int groupcode = Convert.ToInt32(Scalar("select groupcode from groups where groupname=@p0", "اصناف العروض"));
+            int groupcode = Convert.ToInt32(db.Scalar("select groupcode from groups where groupname=@p0", "اصناف العروض"));
             item x = new item { itemname = "شاي العرض", item_note = "", groupcode = groupcode, sales = true, unitstype = 0 };
             x.units = new[] { new itemunit { unitid = unit, price = 20, barcode = "Auto..." } };
             new items().SendItem(x);
@@ -95,7 +57,7 @@ namespace Sales_Stocks.Tests
                 AnswerYes(() => f.GetType().GetMethod("dataGridView1_CellClick", Any).Invoke(f,
                     new object[] { null, new DataGridViewCellEventArgs(g.Columns["del"].Index, r.Index) }));
                 Assert.DoesNotContain(g.Rows.Cast<DataGridViewRow>(), w => Equals(w.Cells["itemcol"].Value, "شاي العرض"));
-                Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from ItemsPromotions")));
+                Assert.Equal(0, Convert.ToInt32(db.Scalar("select count(*) from ItemsPromotions")));
             }
         }
     }

@@ -4,10 +4,10 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Xunit;
+using static Sales_Stocks.Tests.Printouts;
 
 namespace Sales_Stocks.Tests
 {
@@ -26,33 +26,6 @@ namespace Sales_Stocks.Tests
 
         // ---- helpers ----
 
-        /// <summary>Runs a print method and returns the report the viewer it opened shows.</summary>
-        static T Printed<T>(Action print) where T : ReportClass
-        {
-            FieldInfo kept = typeof(MainForm).GetField("chxf", BindingFlags.Static | BindingFlags.NonPublic);
-            kept.SetValue(null, null);
-            print();
-            Form viewer = (Form)kept.GetValue(null);
-            Assert.IsType<reportviewer>(viewer);
-            try
-            {
-                object source = ((CrystalDecisions.Windows.Forms.CrystalReportViewer)typeof(reportviewer)
-                    .GetField("Report_Viewer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(viewer)).ReportSource;
-                return Assert.IsType<T>(source);
-            }
-            finally
-            {
-                viewer.Dispose();
-            }
-        }
-
-        static DataTable Table(ReportClass report, string name)
-        {
-            DataTable t = report.Database.Tables[name].DataSource;
-            Assert.NotNull(t);
-            return t;
-        }
-
         static string Title(ReportClass report)
         {
             DataTable t = Table(report, "title");
@@ -60,46 +33,22 @@ namespace Sales_Stocks.Tests
             return t.Rows[0]["title"].ToString();
         }
 
-        void Sql(string sql, params object[] values)
-        {
-            using (var c = db.Connect())
-            using (var cmd = c.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-                cmd.ExecuteNonQuery();
-            }
-        }
-
-        int Int(string sql, params object[] values)
-        {
-            using (var c = db.Connect())
-            using (var cmd = c.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-                return Convert.ToInt32(cmd.ExecuteScalar());
-            }
-        }
-
         int Unit(string name, double quantity)
         {
-            Sql("insert into units (unitname, quantity) values (@p0, @p1)", name, quantity);
-            return Int("select max(unitid) from units");
+            db.Exec("insert into units (unitname, quantity) values (@p0, @p1)", name, quantity);
+            return db.Int("select max(unitid) from units");
         }
 
         int Customer(string name)
         {
-            Sql("insert into customers (custname, tel) values (@p0, '0100')", name);
-            return Int("select max(custid) from customers");
+            db.Exec("insert into customers (custname, tel) values (@p0, '0100')", name);
+            return db.Int("select max(custid) from customers");
         }
 
         void Order(int processid, DateTime edate, double debit, double credit, int customerid = 0, int custid = 0,
             int mndobid = 0, double vat = 0, int branchid = 1)
         {
-            Sql("insert into orders (processid, edate, debit, credit, CustomerID, custid, mndobid, Total_VAT, branchid, empid, bankid) " +
+            db.Exec("insert into orders (processid, edate, debit, credit, CustomerID, custid, mndobid, Total_VAT, branchid, empid, bankid) " +
                 "values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, 1, 1)",
                 processid, edate, debit, credit, customerid, custid, mndobid, vat, branchid);
         }
@@ -113,20 +62,20 @@ namespace Sales_Stocks.Tests
 
         void PriceListItems(out int group1, out int group2)
         {
-            Sql("delete from items"); Sql("delete from itemsunits"); Sql("delete from groups"); Sql("delete from departs");
-            Sql("insert into departs (departname) values ('مشروبات')");
-            int depart = Int("select max(departid) from departs");
-            Sql("insert into groups (groupname, departid) values ('شاي', @p0)", depart);
-            group1 = Int("select max(groupcode) from groups");
-            Sql("insert into groups (groupname, departid) values ('بن', @p0)", depart);
-            group2 = Int("select max(groupcode) from groups");
+            db.Exec("delete from items"); db.Exec("delete from itemsunits"); db.Exec("delete from groups"); db.Exec("delete from departs");
+            db.Exec("insert into departs (departname) values ('مشروبات')");
+            int depart = db.Int("select max(departid) from departs");
+            db.Exec("insert into groups (groupname, departid) values ('شاي', @p0)", depart);
+            group1 = db.Int("select max(groupcode) from groups");
+            db.Exec("insert into groups (groupname, departid) values ('بن', @p0)", depart);
+            group2 = db.Int("select max(groupcode) from groups");
             int piece = Unit("قطعة", 1), box = Unit("كرتونة", 12);
-            Sql("insert into items (itemcode, itemname, groupcode, departid, dunitid, i) values (101, 'شاي أخضر', @p0, @p1, @p2, 0)", group1, depart, piece);
-            Sql("insert into items (itemcode, itemname, groupcode, departid, dunitid, i) values (102, 'بن محوج', @p0, @p1, @p2, 0)", group2, depart, piece);
-            Sql("insert into items (itemcode, itemname, groupcode, departid, dunitid, i) values (103, 'صنف موقوف', @p0, @p1, @p2, 1)", group1, depart, piece);
-            Sql("insert into itemsunits (unitcode, itemcode, unitid, price, hprice, tprice, custprice) values (1011, 101, @p0, 10, 9, 8, 11)", piece);
-            Sql("insert into itemsunits (unitcode, itemcode, unitid, price, hprice, tprice, custprice) values (1012, 101, @p0, 110, 100, 90, 120)", box);
-            Sql("insert into itemsunits (unitcode, itemcode, unitid, price, hprice, tprice, custprice) values (1021, 102, @p0, 50, 45, 40, 55)", piece);
+            db.Exec("insert into items (itemcode, itemname, groupcode, departid, dunitid, i) values (101, 'شاي أخضر', @p0, @p1, @p2, 0)", group1, depart, piece);
+            db.Exec("insert into items (itemcode, itemname, groupcode, departid, dunitid, i) values (102, 'بن محوج', @p0, @p1, @p2, 0)", group2, depart, piece);
+            db.Exec("insert into items (itemcode, itemname, groupcode, departid, dunitid, i) values (103, 'صنف موقوف', @p0, @p1, @p2, 1)", group1, depart, piece);
+            db.Exec("insert into itemsunits (unitcode, itemcode, unitid, price, hprice, tprice, custprice) values (1011, 101, @p0, 10, 9, 8, 11)", piece);
+            db.Exec("insert into itemsunits (unitcode, itemcode, unitid, price, hprice, tprice, custprice) values (1012, 101, @p0, 110, 100, 90, 120)", box);
+            db.Exec("insert into itemsunits (unitcode, itemcode, unitid, price, hprice, tprice, custprice) values (1021, 102, @p0, 50, 45, 40, 55)", piece);
         }
 
         [Fact]
@@ -210,7 +159,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void CashBoxDeposit_SavesAndPrintsItsVoucher()
         {
-            Sql("delete from banksmoves");
+            db.Exec("delete from banksmoves");
 
             var rep = Printed<Sales_Stocks.Reports.bank_process>(
                 () => new bankmoves().Send_move(Move(19, new DateTime(2024, 3, 5), 500), "إيصال ايداع"));
@@ -225,20 +174,20 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void CashBoxCount_PrintsTheCountedBalanceAndStoresTheSurplus()
         {
-            Sql("delete from banksmoves");
+            db.Exec("delete from banksmoves");
             new bankmoves().Send_move(Move(19, new DateTime(2024, 3, 5), 500), "");
 
             var rep = Printed<Sales_Stocks.Reports.bank_process>(
                 () => new bankmoves().Send_move(Move(34, new DateTime(2024, 3, 6), 1000), "جرد"));
 
             Assert.Equal(1000.0, Table(rep, "bank_move").Rows[0]["amount"]);
-            Assert.Equal(500, Int("select inamount from banksmoves where processid=34"));
+            Assert.Equal(500, db.Int("select inamount from banksmoves where processid=34"));
         }
 
         [Fact]
         public void CashBoxStatement_ListsTheMovesOfThePeriodAfterTheOpeningBalance()
         {
-            Sql("delete from banksmoves"); Sql("delete from orders"); Sql("delete from bankstransfers");
+            db.Exec("delete from banksmoves"); db.Exec("delete from orders"); db.Exec("delete from bankstransfers");
             var moves = new bankmoves();
             moves.Send_move(Move(19, new DateTime(2024, 3, 1), 500), "");
             moves.Send_move(Move(20, new DateTime(2024, 3, 15), 200), "");
@@ -256,7 +205,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void CashBoxDetailedStatement_ListsEachMoveOfThePeriod()
         {
-            Sql("delete from banksmoves"); Sql("delete from orders"); Sql("delete from bankstransfers");
+            db.Exec("delete from banksmoves"); db.Exec("delete from orders"); db.Exec("delete from bankstransfers");
             var moves = new bankmoves();
             moves.Send_move(Move(19, new DateTime(2024, 3, 1), 500), "");
             moves.Send_move(Move(20, new DateTime(2024, 3, 12), 200), "");
@@ -276,7 +225,7 @@ namespace Sales_Stocks.Tests
             Bank second = new Bank();
             second.bankname = "خزينة الفرع"; second.branchid = 1; second.notes = "";
             new banks().SendBank(second);
-            int secondId = Int("select max(bankid) from banks");
+            int secondId = db.Int("select max(bankid) from banks");
             BankTransfer t = new BankTransfer();
             t.outbankid = 1; t.inbankid = secondId; t.amount = 300; t.edate = new DateTime(2024, 3, 7); t.notes = "عهدة";
 
@@ -293,14 +242,14 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void DeliveryAreas_PrintsTheBranchAreasLeavingHiddenOnesOut()
         {
-            Sql("delete from areas");
+            db.Exec("delete from areas");
             var areas = new deliveryareas();
             DeliveryArea a = new DeliveryArea();
             a.areaname = "المعادى"; a.deliveryCost = 15; a.deliveryTimeM = 30; a.branchid = 1;
             areas.SendArea(a);
             a.areaname = "حلوان";
             areas.SendArea(a);
-            areas.HideArea(Int("select max(areacode) from areas"));
+            areas.HideArea(db.Int("select max(areacode) from areas"));
 
             var rep = Printed<Sales_Stocks.Cashier_Delivery_System.delivery_areasRep>(
                 () => areas.PrintBranch_Areas(1, false, "الفرع الرئيسى"));
@@ -312,11 +261,11 @@ namespace Sales_Stocks.Tests
 
         void DeliveryCustomersWithOrders(out int ali, out int omar)
         {
-            Sql("delete from orders"); Sql("delete from Delivery_customers");
-            Sql("insert into Delivery_customers (custname, tel1, tel2, tel3) values ('علي', '0101', '', '')");
-            ali = Int("select max(custid) from Delivery_customers");
-            Sql("insert into Delivery_customers (custname, tel1, tel2, tel3) values ('عمر', '0102', '', '')");
-            omar = Int("select max(custid) from Delivery_customers");
+            db.Exec("delete from orders"); db.Exec("delete from Delivery_customers");
+            db.Exec("insert into Delivery_customers (custname, tel1, tel2, tel3) values ('علي', '0101', '', '')");
+            ali = db.Int("select max(custid) from Delivery_customers");
+            db.Exec("insert into Delivery_customers (custname, tel1, tel2, tel3) values ('عمر', '0102', '', '')");
+            omar = db.Int("select max(custid) from Delivery_customers");
             Order(5, new DateTime(2024, 3, 11), 120, 120, custid: ali);
             Order(5, new DateTime(2024, 3, 18), 80, 80, custid: ali);
             Order(5, new DateTime(2024, 3, 25), 60, 60, custid: omar);
@@ -354,14 +303,14 @@ namespace Sales_Stocks.Tests
 
         int Representative(string name)
         {
-            Sql("insert into mndobins (mndobname) values (@p0)", name);
-            return Int("select max(mndobid) from mndobins");
+            db.Exec("insert into mndobins (mndobname) values (@p0)", name);
+            return db.Int("select max(mndobid) from mndobins");
         }
 
         [Fact]
         public void RepresentativesCashierTotals_MarketEdition_PrintSalesAndReturnsPerRepresentative()
         {
-            Sql("delete from orders");
+            db.Exec("delete from orders");
             int m = Representative("سامح");
             Order(5, new DateTime(2024, 3, 11), 100, 100, mndobid: m);
             Order(5, new DateTime(2024, 3, 12), 50, 50, mndobid: m);
@@ -387,7 +336,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void RepresentativeCustomerMoves_PrintSalesAndPaymentsOfTheRepresentativesCustomers()
         {
-            Sql("delete from orders");
+            db.Exec("delete from orders");
             int m = Representative("حسن"), other = Representative("خالد");
             int c = Customer("مؤسسة النور"), d = Customer("محل آخر");
             Order(3, new DateTime(2024, 3, 11), 200, 0, customerid: c, mndobid: m);
@@ -404,7 +353,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void RepresentativeRecords_PrintTheRepresentativesOrdersOfThePeriod()
         {
-            Sql("delete from orders");
+            db.Exec("delete from orders");
             int m = Representative("ماجد"), other = Representative("وليد");
             int c = Customer("شركة الأمل");
             Order(3, new DateTime(2024, 3, 11), 300, 0, customerid: c, mndobid: m);
@@ -429,7 +378,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void SalesVatBills_PrintTaxedOrdersUpToTheEndOfTheLastDay()
         {
-            Sql("delete from orders");
+            db.Exec("delete from orders");
             int c = Customer("عميل ضريبي");
             Order(3, new DateTime(2024, 3, 20, 18, 30, 0), 114, 0, customerid: c, vat: 14);
             Order(3, new DateTime(2024, 3, 15), 100, 0, customerid: c, vat: 0);
@@ -445,12 +394,12 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void PurchaseVatBills_PrintTaxedSupplierBillsOfThePeriod()
         {
-            Sql("delete from suppliersaccounts");
-            Sql("insert into suppliers (suppname) values ('مورد الورق')");
-            int s = Int("select max(suppid) from suppliers");
-            Sql("insert into suppliersaccounts (supplierid, processid, edate, credit, Total_VAT, billno) values (@p0, 1, @p1, 228, 28, 77)", s, new DateTime(2024, 3, 10, 9, 0, 0));
-            Sql("insert into suppliersaccounts (supplierid, processid, edate, credit, Total_VAT, billno) values (@p0, 1, @p1, 100, 0, 78)", s, new DateTime(2024, 3, 12));
-            Sql("insert into suppliersaccounts (supplierid, processid, edate, credit, Total_VAT, billno) values (@p0, 1, @p1, 57, 7, 79)", s, new DateTime(2024, 3, 9));
+            db.Exec("delete from suppliersaccounts");
+            db.Exec("insert into suppliers (suppname) values ('مورد الورق')");
+            int s = db.Int("select max(suppid) from suppliers");
+            db.Exec("insert into suppliersaccounts (supplierid, processid, edate, credit, Total_VAT, billno) values (@p0, 1, @p1, 228, 28, 77)", s, new DateTime(2024, 3, 10, 9, 0, 0));
+            db.Exec("insert into suppliersaccounts (supplierid, processid, edate, credit, Total_VAT, billno) values (@p0, 1, @p1, 100, 0, 78)", s, new DateTime(2024, 3, 12));
+            db.Exec("insert into suppliersaccounts (supplierid, processid, edate, credit, Total_VAT, billno) values (@p0, 1, @p1, 57, 7, 79)", s, new DateTime(2024, 3, 9));
 
             var rep = Printed<Sales_Stocks.Reports.Summary_reports.supp_vatBills>(() => new purchaseVatBills().Print(From, To));
 
@@ -463,15 +412,15 @@ namespace Sales_Stocks.Tests
 
         int RentedFile(int custid, string name, DateTime lastPay, double cost, bool closed = false, bool maintenance = false)
         {
-            Sql("insert into machinesfiles (custid, fileNO, filename, fileCode, Renting, peroid, cost, lastPayDate, closed, maintenanceRequired) " +
+            db.Exec("insert into machinesfiles (custid, fileNO, filename, fileCode, Renting, peroid, cost, lastPayDate, closed, maintenanceRequired) " +
                 "values (@p0, 1, @p1, 'F', 1, 1, @p2, @p3, @p4, @p5)", custid, name, cost, lastPay, closed, maintenance);
-            return Int("select max(fileid) from machinesfiles");
+            return db.Int("select max(fileid) from machinesfiles");
         }
 
         [Fact]
         public void RentCollecting_PrintsOpenRentedFilesDueByTheEndOfThePeriod()
         {
-            Sql("delete from machinesfiles");
+            db.Exec("delete from machinesfiles");
             int c = Customer("مكتبة السلام");
             RentedFile(c, "ماكينة 1", new DateTime(2024, 2, 15), 250);
             RentedFile(c, "ماكينة 2", new DateTime(2024, 3, 15), 300);
@@ -490,12 +439,12 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void RentPaidSubscriptions_PrintThePaymentsCoveringTheMonths()
         {
-            Sql("delete from orders"); Sql("delete from rentorders"); Sql("delete from machinesfiles");
+            db.Exec("delete from orders"); db.Exec("delete from rentorders"); db.Exec("delete from machinesfiles");
             int c = Customer("مطبعة الفجر");
             int f = RentedFile(c, "ماكينة تصوير", new DateTime(2024, 3, 5), 250);
             Order(28, new DateTime(2024, 3, 5), 250, 0, customerid: c);
-            Sql("insert into rentorders (orderid, fileid, payed_date, payed_enddate) values (@p0, @p1, @p2, @p3)",
-                Int("select max(orderid) from orders"), f, new DateTime(2024, 3, 5), new DateTime(2024, 4, 5));
+            db.Exec("insert into rentorders (orderid, fileid, payed_date, payed_enddate) values (@p0, @p1, @p2, @p3)",
+                db.Int("select max(orderid) from orders"), f, new DateTime(2024, 3, 5), new DateTime(2024, 4, 5));
             double tot = 0;
 
             var rep = Printed<Sales_Stocks.Reports.rent.Rent_report>(
@@ -509,12 +458,12 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void MaintenanceRequests_PrintFilesNeedingMaintenanceWithTheLatestRequest()
         {
-            Sql("delete from orders"); Sql("delete from machinesfiles");
+            db.Exec("delete from orders"); db.Exec("delete from machinesfiles");
             int c = Customer("مدرسة المستقبل");
             RentedFile(c, "ماكينة الطباعة", new DateTime(2024, 3, 1), 100, maintenance: true);
             RentedFile(c, "ماكينة سليمة", new DateTime(2024, 3, 1), 100);
-            Sql("insert into orders (processid, CustomerID, empid, notes) values (30, @p0, 1, 'طلب قديم')", c);
-            Sql("insert into orders (processid, CustomerID, empid, notes) values (30, @p0, 1, 'الورق يتعطل')", c);
+            db.Exec("insert into orders (processid, CustomerID, empid, notes) values (30, @p0, 1, 'طلب قديم')", c);
+            db.Exec("insert into orders (processid, CustomerID, empid, notes) values (30, @p0, 1, 'الورق يتعطل')", c);
 
             var rep = Printed<Sales_Stocks.CustProcesses.Rent_Maintainence.maintanenceRequests>(
                 () => new maintenceRent_reports().maintanenceRequests());
@@ -528,12 +477,12 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void SupplierOrder_PrintsItemsBelowTheirReorderLevel()
         {
-            Sql("delete from items"); Sql("delete from purchases");
+            db.Exec("delete from items"); db.Exec("delete from purchases");
             int piece = Unit("علبة", 1);
-            Sql("insert into items (itemcode, itemname, requestq, requestunitid, dunitid) values (201, 'قلم', 10, @p0, @p0)", piece);
-            Sql("insert into items (itemcode, itemname, requestq, requestunitid, dunitid) values (202, 'كراسة', 5, @p0, @p0)", piece);
-            Sql("insert into purchases (orderid, itemcode, stockid, unitid, inquantity) values (900, 201, 1, @p0, 4)", piece);
-            Sql("insert into purchases (orderid, itemcode, stockid, unitid, inquantity) values (900, 202, 1, @p0, 8)", piece);
+            db.Exec("insert into items (itemcode, itemname, requestq, requestunitid, dunitid) values (201, 'قلم', 10, @p0, @p0)", piece);
+            db.Exec("insert into items (itemcode, itemname, requestq, requestunitid, dunitid) values (202, 'كراسة', 5, @p0, @p0)", piece);
+            db.Exec("insert into purchases (orderid, itemcode, stockid, unitid, inquantity) values (900, 201, 1, @p0, 4)", piece);
+            db.Exec("insert into purchases (orderid, itemcode, stockid, unitid, inquantity) values (900, 202, 1, @p0, 8)", piece);
 
             var rep = Printed<Sales_Stocks.ItemsReports.item_orders>(
                 () => new Items_ordering().PrintSupplier_order("طلبية شراء", 0, 30, 0, false, false, false));
@@ -548,13 +497,13 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void SurveyStatistics_ByArea_CountNewCustomersMostFirst()
         {
-            Sql("delete from surveying"); Sql("delete from areas");
-            Sql("insert into areas (areaname, branchid) values ('الدقي', 1)");
-            int dokki = Int("select max(areacode) from areas");
-            Sql("insert into areas (areaname, branchid) values ('الهرم', 1)");
-            int haram = Int("select max(areacode) from areas");
+            db.Exec("delete from surveying"); db.Exec("delete from areas");
+            db.Exec("insert into areas (areaname, branchid) values ('الدقي', 1)");
+            int dokki = db.Int("select max(areacode) from areas");
+            db.Exec("insert into areas (areaname, branchid) values ('الهرم', 1)");
+            int haram = db.Int("select max(areacode) from areas");
             foreach (int area in new[] { dokki, haram, haram })
-                Sql("insert into surveying (custid, brnachid, areacode, empid, surveydate) values (1, 1, @p0, 1, @p1)", area, new DateTime(2024, 3, 12));
+                db.Exec("insert into surveying (custid, brnachid, areacode, empid, surveydate) values (1, 1, @p0, 1, @p1)", area, new DateTime(2024, 3, 12));
 
             var rep = Printed<Sales_Stocks.Reports.statics_reports.survey_statics>(
                 () => new surveying().PrintSurveyStatic(0, From, To, false, 2, 1, "الاستبيان"));

@@ -5,18 +5,16 @@
 // and check the report's class and the rows of the tables it was given.
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Xunit;
+using static Sales_Stocks.Tests.Printouts;
 
 namespace Sales_Stocks.Tests
 {
     public class ReportsTests : IClassFixture<StandIn>
     {
-        const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
         static int nextItemCode = 100;
 
         readonly StandIn db;
@@ -25,7 +23,7 @@ namespace Sales_Stocks.Tests
         {
             this.db = db;
             Session.SignIn();
-            typeof(MainForm).GetField("chxf", Hidden).SetValue(null, null);
+            ForgetPrinted();
         }
 
         // ---------------------------------------------------------------- bills (O-58)
@@ -203,8 +201,8 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void Expense_Saved_PrintsItsVoucher()
         {
-            int list = Insert("insert into expenseslist (expenselist) values (@a)", "select max(expenselistid) from expenseslist", "مصروفات ادارية");
-            int expense = Insert("insert into expenses (expense, expenselistid) values (@a, " + list + ")", "select max(expenseid) from expenses", "كهرباء");
+            int list = Insert("insert into expenseslist (expenselist) values (@p0)", "select max(expenselistid) from expenseslist", "مصروفات ادارية");
+            int expense = Insert("insert into expenses (expense, expenselistid) values (@p0, " + list + ")", "select max(expenseid) from expenses", "كهرباء");
 
             new expensings().Send_Expense(new ExpenseProcess { edate = DateTime.Today, expenseid = expense, amount = 120, bankid = 1, person = "أحمد", notes = "فاتورة شهر" }, "سند صرف");
 
@@ -221,7 +219,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void Incoming_Saved_PrintsItsVoucher()
         {
-            int kind = Insert("insert into incomings (incoming) values (@a)", "select max(incomingid) from incomings", "ايجار");
+            int kind = Insert("insert into incomings (incoming) values (@p0)", "select max(incomingid) from incomings", "ايجار");
 
             new Incomings().Send_Incoming(new IncomingProcess { edate = DateTime.Today, incomingid = kind, amount = 300, bankid = 1, person = "منى", notes = "" }, "سند قبض");
 
@@ -311,8 +309,8 @@ namespace Sales_Stocks.Tests
             Item item = NewItem("عصير برتقال");
             int shift = NewShift("الشفت المسائى");
             int order = CashierOrder(shift, 1, 45);
-            Exec("insert into orderDetail (orderid, compoundid, stockid, unitid, outquantity, price, netprice) values (@o, @c, 1, @u, 3, 15, 15)",
-                 "@o", order, "@c", item.Code, "@u", item.UnitId);
+            db.Exec("insert into orderDetail (orderid, compoundid, stockid, unitid, outquantity, price, netprice) values (@p0, @p1, 1, @p2, 3, 15, 15)",
+                 order, item.Code, item.UnitId);
 
             new report().OrderReport(order);
 
@@ -392,7 +390,7 @@ namespace Sales_Stocks.Tests
         public void StockTransfer_Saved_PrintsItsItemsAndStores()
         {
             Item item = NewItem("كرسي");
-            int store2 = Insert("insert into stocks (stockname, branchid) values (@a, 1)", "select max(stockid) from stocks", "مخزن الفرع");
+            int store2 = Insert("insert into stocks (stockname, branchid) values (@p0, 1)", "select max(stockid) from stocks", "مخزن الفرع");
 
             new Transfers().Send_Transfer(new Transfer_Process { edate = DateTime.Today, instockid = store2, outstockid = 1, notes = "" },
                 new[] { new Transfer_Item { itemcode = item.Code, unitid = item.UnitId, quantity = 5, price = 100, netprice = 80 } }, "اذن تحويل");
@@ -453,61 +451,38 @@ namespace Sales_Stocks.Tests
             public string UnitName;
         }
 
-        /// <summary>The report the last print handed to the viewer; closes the viewer.</summary>
-        static ReportClass Printed<T>() where T : ReportClass
-        {
-            Form viewer = (Form)typeof(MainForm).GetField("chxf", Hidden).GetValue(null);
-            Assert.NotNull(viewer);
-            object control = viewer.GetType().GetField("Report_Viewer", Hidden).GetValue(viewer);
-            object source = control.GetType().GetProperty("ReportSource").GetValue(control);
-            viewer.Dispose();
-            return Assert.IsType<T>(source);
-        }
-
-        static DataRow[] Rows(ReportClass rep, string table)
-        {
-            DataTable t = rep.Database.Tables[table].DataSource;
-            Assert.True(t != null, "the report's table " + table + " was not filled");
-            return t.Rows.Cast<DataRow>().ToArray();
-        }
-
-        static DataRow Single(ReportClass rep, string table)
-        {
-            return Assert.Single(Rows(rep, table));
-        }
-
         /// <summary>An item with a unit of its own (one piece), selling through a compound of the same code.</summary>
         Item NewItem(string name)
         {
             Item it = new Item { Code = nextItemCode++, UnitName = "قطعة " + name };
-            it.UnitId = Insert("insert into units (unitname, quantity) values (@a, 1)", "select max(unitid) from units", it.UnitName);
-            Exec("insert into items (itemcode, itemname, itemplace, dunitid) values (@c, @n, '', @u)", "@c", it.Code, "@n", name, "@u", it.UnitId);
-            Exec("insert into compoundsdata (compoundid, itemcode, rq, runitid) values (@c, @c, 1, @u)", "@c", it.Code, "@u", it.UnitId);
+            it.UnitId = Insert("insert into units (unitname, quantity) values (@p0, 1)", "select max(unitid) from units", it.UnitName);
+            db.Exec("insert into items (itemcode, itemname, itemplace, dunitid) values (@p0, @p1, '', @p2)", it.Code, name, it.UnitId);
+            db.Exec("insert into compoundsdata (compoundid, itemcode, rq, runitid) values (@p0, @p0, 1, @p1)", it.Code, it.UnitId);
             return it;
         }
 
         int NewCustomer(string name)
         {
-            return Insert("insert into customers (custname) values (@a)", "select max(custid) from customers", name);
+            return Insert("insert into customers (custname) values (@p0)", "select max(custid) from customers", name);
         }
 
         int NewSupplier(string name)
         {
-            return Insert("insert into suppliers (suppname) values (@a)", "select max(suppid) from suppliers", name);
+            return Insert("insert into suppliers (suppname) values (@p0)", "select max(suppid) from suppliers", name);
         }
 
         int NewShift(string name)
         {
-            return Insert("insert into shiftslog (shiftid, shiftname, openstationid, openempid, opendate, opentime) values (1, @a, 1, 1, getdate(), getdate())",
+            return Insert("insert into shiftslog (shiftid, shiftname, openstationid, openempid, opendate, opentime) values (1, @p0, 1, 1, getdate(), getdate())",
                 "select max(shiftserial) from shiftslog", name);
         }
 
         /// <summary>A take-away (type 1) or return (type 0) cashier order of the shift, as the cashier screen stores it.</summary>
         int CashierOrder(int shift, int ordertype, double debit)
         {
-            Exec("insert into orders (processid, OrderType, orderStatus, debit, branchid, stationid, EmpID, shiftsn, notes) values (5, @t, 1, @d, 1, 1, 1, @s, '')",
-                 "@t", ordertype, "@d", debit, "@s", shift);
-            return Scalar("select max(OrderID) from orders");
+            db.Exec("insert into orders (processid, OrderType, orderStatus, debit, branchid, stationid, EmpID, shiftsn, notes) values (5, @p0, 1, @p1, 1, 1, 1, @p2, '')",
+                 ordertype, debit, shift);
+            return db.Int("select max(OrderID) from orders");
         }
 
         static SaleBill_Item Line(Item item, double quantity, double price, double discount)
@@ -529,35 +504,13 @@ namespace Sales_Stocks.Tests
         {
             SuppProcess bill = new SuppProcess { suppid = supp, processid = (int)processes.PurchaseBill, edate = DateTime.Today, billsum = quantity * price, notes = "" };
             new purchases().Send_bill(bill, new[] { new BillItem { itemcode = item.Code, unitid = item.UnitId, stockid = 1, quantity = quantity, price = price, netprice = price } });
-            return Scalar("select max(billno) from suppliersaccounts where supplierid=@s", "@s", supp);
+            return db.Int("select max(billno) from suppliersaccounts where supplierid=@p0", supp);
         }
 
         int Insert(string insert, string readId, string value)
         {
-            Exec(insert, "@a", value);
-            return Scalar(readId);
-        }
-
-        void Exec(string sql, params object[] nameValues)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                cmd.ExecuteNonQuery();
-            }
-        }
-
-        int Scalar(string sql, params object[] nameValues)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < nameValues.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
-                return Convert.ToInt32(cmd.ExecuteScalar());
-            }
+            db.Exec(insert, value);
+            return db.Int(readId);
         }
     }
 }

@@ -1,9 +1,9 @@
 // The sale bill screen (Saleing, menu M-59 salebill): opened as MainForm opens it, one item line
 // entered the way the cashier does it (pick the item, type the quantity, F3), then the bill's totals.
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Sales_Stocks.Tests.Ui;
 
 namespace Sales_Stocks.Tests
 {
@@ -14,16 +14,6 @@ namespace Sales_Stocks.Tests
             Session.SignIn();
             // What MainForm.Edition sets before any bill screen opens (the edition has a cashier printer).
             Sale_Stock.print_papers = new string[] { "بدون طباعة", "ورقة A4", "ورقة A5", "A4 أصل وصورة", "ريسيت" };
-        }
-
-        static T Get<T>(Saleing f, string field)
-        {
-            return (T)typeof(Saleing).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        }
-
-        static void Raise(Saleing f, string handler, System.EventArgs e)
-        {
-            typeof(Saleing).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, e });
         }
 
         [Fact]
@@ -53,7 +43,7 @@ namespace Sales_Stocks.Tests
                 quantity.Focus();
                 quantity.Text = "3";
                 Assert.Equal("37.5", Get<TextBox>(f, "sum").Text);
-                Raise(f, "purchasing_KeyDown", new KeyEventArgs(Keys.F3));
+                Press(f, "purchasing_KeyDown", new KeyEventArgs(Keys.F3), f);
 
                 DataGridViewRow line = Assert.Single(Get<DataGridView>(f, "Bill_Items_GV").Rows.Cast<DataGridViewRow>());
                 Assert.Equal("علبة ألوان", line.Cells["item_col"].Value);

@@ -1,7 +1,6 @@
 // Jobs of the issue-5 DAL classes stocks, CardsCategories and unavaliableitems (the store lists of
 // the stock screens, the loyalty-card categories and the call-centre item availability check),
 // run against the SQL Server stand-in with the database of database/.
-using System.Data.SqlClient;
 using Xunit;
 
 namespace Sales_Stocks.Tests
@@ -16,29 +15,17 @@ namespace Sales_Stocks.Tests
             Session.SignIn();
         }
 
-        int Exec(string sql, params object[] values)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                object o = cmd.ExecuteScalar();
-                return o == null || o is System.DBNull ? 0 : System.Convert.ToInt32(o);
-            }
-        }
-
         // a second branch with its own store, once per database
         int SecondBranchStock(out int branchid)
         {
-            branchid = Exec("select branchid from branchs where branchname=@p0", "فرع ٢");
+            branchid = db.Int("select branchid from branchs where branchname=@p0", "فرع ٢");
             if (branchid == 0)
             {
-                Exec("insert into branchs (branchname, notes, i, salebillfooter) values (@p0, '', 0, '')", "فرع ٢");
-                branchid = Exec("select branchid from branchs where branchname=@p0", "فرع ٢");
-                Exec("insert into stocks (stockname, branchid) values (@p0, @p1)", "مخزن الفرع ٢", branchid);
+                db.Int("insert into branchs (branchname, notes, i, salebillfooter) values (@p0, '', 0, '')", "فرع ٢");
+                branchid = db.Int("select branchid from branchs where branchname=@p0", "فرع ٢");
+                db.Int("insert into stocks (stockname, branchid) values (@p0, @p1)", "مخزن الفرع ٢", branchid);
             }
-            return Exec("select stockid from stocks where branchid=@p0", branchid);
+            return db.Int("select stockid from stocks where branchid=@p0", branchid);
         }
 
         [Fact]
@@ -80,9 +67,9 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void Card_categories_are_listed_by_name_and_an_unknown_one_earns_no_points()
         {
-            Exec("insert into CardsCategories (CardsCategoryname, PointsPerUnit, notes, i) values (@p0, @p1, '', 0)", "فضية", 0.5);
-            Exec("insert into CardsCategories (CardsCategoryname, PointsPerUnit, notes, i) values (@p0, @p1, '', 0)", "ذهبية", 2.0);
-            int gold = Exec("select CardsCategoryid from CardsCategories where CardsCategoryname=@p0", "ذهبية");
+            db.Int("insert into CardsCategories (CardsCategoryname, PointsPerUnit, notes, i) values (@p0, @p1, '', 0)", "فضية", 0.5);
+            db.Int("insert into CardsCategories (CardsCategoryname, PointsPerUnit, notes, i) values (@p0, @p1, '', 0)", "ذهبية", 2.0);
+            int gold = db.Int("select CardsCategoryid from CardsCategories where CardsCategoryname=@p0", "ذهبية");
             CardsCategories cc = new CardsCategories();
 
             CardsCategory[] all = cc.GetAllCardsCategorys();
@@ -97,7 +84,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void An_item_marked_unavailable_in_a_branch_is_unavailable_there_only()
         {
-            Exec("insert into itemsavailablity (itemcode, branchid) values (@p0, @p1)", 7, 1);
+            db.Int("insert into itemsavailablity (itemcode, branchid) values (@p0, @p1)", 7, 1);
             unavaliableitems u = new unavaliableitems();
 
             Assert.False(u.IsAvaliable(7, 1));

@@ -4,10 +4,10 @@
 // SQL Server stand-in with the database of database/.
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Sales_Stocks.Tests.Printouts;
 
 namespace Sales_Stocks.Tests
 {
@@ -30,7 +30,7 @@ namespace Sales_Stocks.Tests
             suppliers s = new suppliers();
             supplier x = new supplier { suppname = name, tel = "", mobile = "", fax = "", address = "", email = "", notes = "" };
             s.SendSupplier(x);
-            x.suppid = Scalar("select suppid from suppliers where suppname=@p0", name);
+            x.suppid = db.Int("select suppid from suppliers where suppname=@p0", name);
             x.credit = openCredit;
             x.debit = openDebit;
             s.SaveStartValue(x);
@@ -54,24 +54,6 @@ namespace Sales_Stocks.Tests
         {
             new purchasesRetrun().Send_PurchasRetrun(new SuppProcess { suppid = suppid, edate = date, billsum = sum, added = added, substracted = substracted, notes = "" }, lines);
             CloseReports();
-        }
-
-        int Scalar(string sql, params object[] values)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                object o = cmd.ExecuteScalar();
-                return o == null || o is DBNull ? 0 : Convert.ToInt32(o);
-            }
-        }
-
-        static void CloseReports()
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is reportviewer).ToList())
-                f.Close();
         }
 
         static double D(DataRow r, string col) { return Convert.ToDouble(r[col]); }
@@ -151,17 +133,17 @@ namespace Sales_Stocks.Tests
         // added and 3 taken off; one in April of 1 piece.
         void ReturnsData(out int piece, out int box)
         {
-            if (Scalar("select count(*) from items where itemcode=601") > 0)
+            if (db.Int("select count(*) from items where itemcode=601") > 0)
             {
-                piece = Scalar("select unitid from units where unitname=@p0", "قطعة");
-                box = Scalar("select unitid from units where unitname=@p0", "علبة");
+                piece = db.Int("select unitid from units where unitname=@p0", "قطعة");
+                box = db.Int("select unitid from units where unitname=@p0", "علبة");
                 return;
             }
-            Scalar("insert into units (unitname, quantity) values (@p0, 1)", "قطعة");
-            Scalar("insert into units (unitname, quantity) values (@p0, 6)", "علبة");
-            piece = Scalar("select unitid from units where unitname=@p0", "قطعة");
-            box = Scalar("select unitid from units where unitname=@p0", "علبة");
-            Scalar("insert into items (itemcode, itemname, groupcode, dunitid) values (601, @p0, 1, @p1)", "صنف مرتجع", piece);
+            db.Int("insert into units (unitname, quantity) values (@p0, 1)", "قطعة");
+            db.Int("insert into units (unitname, quantity) values (@p0, 6)", "علبة");
+            piece = db.Int("select unitid from units where unitname=@p0", "قطعة");
+            box = db.Int("select unitid from units where unitname=@p0", "علبة");
+            db.Int("insert into items (itemcode, itemname, groupcode, dunitid) values (601, @p0, 1, @p1)", "صنف مرتجع", piece);
             int s = Supplier("مورد مرتجعات");
             PurchaseReturn(s, new DateTime(2024, 3, 20), 138, 5, 3,
                 new BillItem { itemcode = 601, unitid = box, stockid = 1, quantity = 2, price = 60, discountprcnt = 10, netprice = 50 },
@@ -209,7 +191,7 @@ namespace Sales_Stocks.Tests
         {
             int piece, box;
             ReturnsData(out piece, out box);
-            Scalar("insert into items (itemcode, itemname, groupcode, dunitid) values (602, @p0, 1, @p1)", "صنف لم يرتجع", piece);
+            db.Int("insert into items (itemcode, itemname, groupcode, dunitid) values (602, @p0, 1, @p1)", "صنف لم يرتجع", piece);
             new purchases().Send_bill(new SuppProcess { suppid = Supplier("مورد مخزون"), edate = new DateTime(2024, 3, 2), billsum = 50, notes = "" },
                 new[] { new BillItem { itemcode = 602, unitid = piece, stockid = 1, quantity = 5, price = 10, netprice = 10 } });
             CloseReports();

@@ -1,23 +1,22 @@
-// Jobs of the item screens of writer D3 (items data, item card, quick item / unit prices dialog,
+// Jobs of the item screens (items data, item card, quick item / unit prices dialog,
 // items list with stock, car search, item availability, opening stock, barcode labels, expiry
 // batch choice, components consumed by sales), each opened as its caller opens it and driven
 // through its own controls and handlers against the SQL Server stand-in with the database of
 // database/.
 using System;
-using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Sales_Stocks.Tests.Ui;
+using static Sales_Stocks.Tests.Printouts;
 
 namespace Sales_Stocks.Tests
 {
-    public class D3ScreensTests : IClassFixture<StandIn>
+    public class ItemScreensTests : IClassFixture<StandIn>
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         readonly StandIn db;
 
-        public D3ScreensTests(StandIn db)
+        public ItemScreensTests(StandIn db)
         {
             this.db = db;
             Session.SignIn();
@@ -26,42 +25,25 @@ namespace Sales_Stocks.Tests
             Group();
         }
 
-        object Scalar(string sql, params object[] values)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        int Int(string sql, params object[] values)
-        {
-            object o = Scalar(sql, values);
-            return o == null || o is DBNull ? 0 : Convert.ToInt32(o);
-        }
-
         // a piece unit of the "no units" class (0) and a group, once per database
         int Piece()
         {
-            int u = Int("select unitid from units where unitname=@p0", "قطعة د3");
+            int u = db.Int("select unitid from units where unitname=@p0", "قطعة د3");
             if (u == 0)
             {
-                Scalar("insert into units (unitname, quantity, classid, refid) values (@p0, 1, 0, 0)", "قطعة د3");
-                u = Int("select unitid from units where unitname=@p0", "قطعة د3");
+                db.Scalar("insert into units (unitname, quantity, classid, refid) values (@p0, 1, 0, 0)", "قطعة د3");
+                u = db.Int("select unitid from units where unitname=@p0", "قطعة د3");
             }
             return u;
         }
 
         int Group()
         {
-            int g = Int("select groupcode from groups where groupname=@p0", "اصناف د3");
+            int g = db.Int("select groupcode from groups where groupname=@p0", "اصناف د3");
             if (g == 0)
             {
                 new groups().SendGroup(new group { groupname = "اصناف د3" });
-                g = Int("select groupcode from groups where groupname=@p0", "اصناف د3");
+                g = db.Int("select groupcode from groups where groupname=@p0", "اصناف د3");
             }
             return g;
         }
@@ -84,69 +66,6 @@ namespace Sales_Stocks.Tests
                 rows[i].expiring = rows[i].expiredate != null;
             }
             new items().SetItemStartValue(itemcode, rows);
-        }
-
-        static T Show<T>(T f) where T : Form
-        {
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static C Get<C>(Form f, string name)
-        {
-            return (C)f.GetType().GetField(name, Any).GetValue(f);
-        }
-
-        static void Set(Form f, string name, string text)
-        {
-            Get<Control>(f, name).Text = text;
-        }
-
-        static void Press(Form f, string handler, EventArgs e = null)
-        {
-            // DeclaredOnly: a handler named add_Click must not meet Control's Click event accessor
-            f.GetType().GetMethod(handler, Any | BindingFlags.DeclaredOnly).Invoke(f, new object[] { null, e ?? EventArgs.Empty });
-        }
-
-        static void Pick(Form f, string combo, object id)
-        {
-            ComboBox c = Get<ComboBox>(f, combo);
-            c.SelectedIndex = c.Items.IndexOf(id);
-        }
-
-        static int Row(DataGridView g, string column, object value)
-        {
-            for (int r = 0; r < g.Rows.Count; r++)
-                if (Equals(g.Rows[r].Cells[column].Value?.ToString(), value.ToString())) return r;
-            return -1;
-        }
-
-        static void Click(Form f, string grid, string handler, string column, int row)
-        {
-            DataGridView g = Get<DataGridView>(f, grid);
-            Press(f, handler, new DataGridViewCellEventArgs(g.Columns[column].Index, row));
-        }
-
-        // answers (Yes / OK) every message box the action shows
-        static void Answering(Action action)
-        {
-            Timer t = new Timer();
-            t.Interval = 100;
-            t.Tick += delegate
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
-                    if (open.Modal) open.DialogResult = DialogResult.Yes;
-            };
-            t.Start();
-            try { action(); }
-            finally { t.Stop(); t.Dispose(); }
-        }
-
-        static void CloseReports()
-        {
-            foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
-                if (open is reportviewer) open.Close();
         }
 
         [Fact]
@@ -203,7 +122,7 @@ namespace Sales_Stocks.Tests
                 Set(f, "tprice", "35");
                 Press(f, "save_Click");
             }
-            int code = Int("select itemcode from items where itemname=@p0", "زيت د3");
+            int code = db.Int("select itemcode from items where itemname=@p0", "زيت د3");
             Assert.Equal(code, item_data.ItemCode);
             item i = new items().GetItem(code);
             Assert.Equal(Piece(), i.dunitid);
@@ -248,7 +167,7 @@ namespace Sales_Stocks.Tests
                 Press(f, "addunit_Click");
                 Answering(() => Press(f, "save_Click"));
 
-                int code = Int("select itemcode from items where itemname=@p0", "شاى د3");
+                int code = db.Int("select itemcode from items where itemname=@p0", "شاى د3");
                 item i = new items().GetItem(code);
                 Assert.Equal(Group(), i.groupcode);
                 Assert.True(i.sales);
@@ -258,14 +177,14 @@ namespace Sales_Stocks.Tests
                 Assert.Equal("اصناف د3", g.Rows[Row(g, "code_col", code)].Cells["group_col"].Value);
 
                 // no moves: deleted for good
-                Answering(() => Click(f, "itemsGV", "itemsGV_CellClick", "del_col", Row(g, "code_col", code)));
-                Assert.Equal(0, Int("select count(*) from items where itemcode=@p0", code));
+                Answering(() => Cell(f, "itemsGV", "del_col", Row(g, "code_col", code)));
+                Assert.Equal(0, db.Int("select count(*) from items where itemcode=@p0", code));
 
                 // opening stock is a move: only hidden
                 int used = NewItem("قهوة د3", 50);
                 StartValue(used, new BillItem { quantity = 1, price = 40 });
                 Press(f, "searchtext_TextChanged");
-                Answering(() => Click(f, "itemsGV", "itemsGV_CellClick", "del_col", Row(g, "code_col", used)));
+                Answering(() => Cell(f, "itemsGV", "del_col", Row(g, "code_col", used)));
                 Assert.True(new items().GetItem(used).i);
                 Assert.Equal("استعادة", g.Rows[Row(g, "code_col", used)].Cells["del_col"].Value);
             }
@@ -337,7 +256,7 @@ namespace Sales_Stocks.Tests
             using (ItemsStartValue f = Show(new ItemsStartValue()))
             {
                 Set(f, "search_items", "فول د3");
-                Click(f, "itemsGV", "itemsGV_CellClick", "icode_col", 0);
+                Cell(f, "itemsGV", "icode_col", 0);
                 Set(f, "quantity", "12");
                 Set(f, "price", "6.5");
                 Press(f, "AddToStock_Click");
@@ -358,27 +277,27 @@ namespace Sales_Stocks.Tests
             using (print_barcode f = Show(new print_barcode()))
             {
                 Set(f, "search_items", "مكرونة د3");
-                Click(f, "itemsGV", "itemsGV_CellClick", "icode_col", 0);
+                Cell(f, "itemsGV", "icode_col", 0);
                 Set(f, "count", "8");
                 Press(f, "add_Click");
                 Get<ComboBox>(f, "paper").SelectedIndex = 4;   // 6 × 12: six labels a row
                 Press(f, "print_Click");
                 CloseReports();
             }
-            Assert.Equal(2, Int("select count(*) from bar"));
-            Assert.Equal("مكرونة د3", Scalar("select sanf6 from bar where auto=(select min(auto) from bar)"));
-            Assert.Equal("*" + bc + "*", Scalar("select barcode2 from bar where auto=(select max(auto) from bar)"));
-            Assert.Equal(DBNull.Value, Scalar("select sanf3 from bar where auto=(select max(auto) from bar)"));
-            Assert.Equal(7.0, Convert.ToDouble(Scalar("select price1 from bar where auto=(select min(auto) from bar)")));
+            Assert.Equal(2, db.Int("select count(*) from bar"));
+            Assert.Equal("مكرونة د3", db.Scalar("select sanf6 from bar where auto=(select min(auto) from bar)"));
+            Assert.Equal("*" + bc + "*", db.Scalar("select barcode2 from bar where auto=(select max(auto) from bar)"));
+            Assert.Equal(DBNull.Value, db.Scalar("select sanf3 from bar where auto=(select max(auto) from bar)"));
+            Assert.Equal(7.0, Convert.ToDouble(db.Scalar("select price1 from bar where auto=(select min(auto) from bar)")));
         }
 
         [Fact]
         public void ComponentsScreenListsTheSalesThatConsumedAnItem()
         {
             int code = NewItem("دقيق د3", 5);
-            Scalar("insert into orders (billno, branchid, edate) values (@p0, 1, @p1)", 9301, new DateTime(2024, 5, 2));
-            int order = Int("select max(OrderID) from orders");
-            Scalar("insert into orderDetail (orderid, compoundid, stockid, unitid, outquantity, price) values (@p0, @p1, 1, @p2, 3, 5)", order, code, Piece());
+            db.Scalar("insert into orders (billno, branchid, edate) values (@p0, 1, @p1)", 9301, new DateTime(2024, 5, 2));
+            int order = db.Int("select max(OrderID) from orders");
+            db.Scalar("insert into orderDetail (orderid, compoundid, stockid, unitid, outquantity, price) values (@p0, @p1, 1, @p2, 3, 5)", order, code, Piece());
 
             using (compontents_SaleingMoves f = Show(new compontents_SaleingMoves()))
             {

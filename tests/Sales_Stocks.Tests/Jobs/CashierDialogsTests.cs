@@ -1,60 +1,42 @@
-// Jobs of the screens of writer D6 (cashier payment dialog, receipt cash dialog, Arabic touch
+// Jobs of the cashier dialogs and screens (cashier payment dialog, receipt cash dialog, Arabic touch
 // keyboard, login alerts, about box, saved cashier orders, orders per delivery man / waiter,
 // customer-service records, returnable items of a bill, price offer entry and offers log), each
 // opened as its caller opens it and driven through its own controls and handlers against the SQL
 // Server stand-in with the database of database/.
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Xunit;
+using static Sales_Stocks.Tests.Ui;
+using static Sales_Stocks.Tests.Printouts;
 
 namespace Sales_Stocks.Tests
 {
-    public class D6ScreensTests : IClassFixture<StandIn>
+    public class CashierDialogsTests : IClassFixture<StandIn>
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-        const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
         readonly StandIn db;
 
-        public D6ScreensTests(StandIn db)
+        public CashierDialogsTests(StandIn db)
         {
             this.db = db;
             Session.SignIn();
-            typeof(MainForm).GetField("chxf", Hidden).SetValue(null, null);
-        }
-
-        object Scalar(string sql, params object[] values)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        int Int(string sql, params object[] values)
-        {
-            object o = Scalar(sql, values);
-            return o == null || o is DBNull ? 0 : Convert.ToInt32(o);
+            ForgetPrinted();
         }
 
         int Insert(string table, string cols, string idcol, params object[] values)
         {
             string ps = "";
             for (int i = 0; i < values.Length; i++) ps += (i > 0 ? "," : "") + "@p" + i;
-            Scalar("insert into " + table + " (" + cols + ") values (" + ps + ")", values);
-            return Int("select max(" + idcol + ") from " + table);
+            db.Scalar("insert into " + table + " (" + cols + ") values (" + ps + ")", values);
+            return db.Int("select max(" + idcol + ") from " + table);
         }
 
         int Piece()
         {
-            int u = Int("select unitid from units where unitname=@p0", "قطعة د6");
+            int u = db.Int("select unitid from units where unitname=@p0", "قطعة د6");
             if (u == 0) u = Insert("units", "unitname, quantity, classid, refid", "unitid", "قطعة د6", 1, 0, 0);
             return u;
         }
@@ -62,47 +44,15 @@ namespace Sales_Stocks.Tests
         // a single-unit sale item made as the program makes it (items.SendItem)
         item NewItem(string name, double price, bool expiring = false)
         {
-            int g = Int("select groupcode from groups where groupname=@p0", "اصناف د6");
+            int g = db.Int("select groupcode from groups where groupname=@p0", "اصناف د6");
             if (g == 0)
             {
                 new groups().SendGroup(new group { groupname = "اصناف د6" });
-                g = Int("select groupcode from groups where groupname=@p0", "اصناف د6");
+                g = db.Int("select groupcode from groups where groupname=@p0", "اصناف د6");
             }
             item x = new item { itemname = name, item_note = "", groupcode = g, sales = true, expiring = expiring, unitstype = 0 };
             x.units = new[] { new itemunit { unitid = Piece(), price = price, barcode = "Auto..." } };
             return new items().GetItem(new items().SendItem(x));
-        }
-
-        static T Show<T>(T f) where T : Form
-        {
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static C Get<C>(Form f, string name)
-        {
-            return (C)f.GetType().GetField(name, Any).GetValue(f);
-        }
-
-        static void Set(Form f, string name, string text)
-        {
-            Get<Control>(f, name).Text = text;
-        }
-
-        static void Press(Form f, string handler, EventArgs e = null)
-        {
-            f.GetType().GetMethod(handler, Any).Invoke(f, new object[] { null, e ?? EventArgs.Empty });
-        }
-
-        static ReportClass Printed()
-        {
-            Form viewer = (Form)typeof(MainForm).GetField("chxf", Hidden).GetValue(null);
-            Assert.NotNull(viewer);
-            object control = viewer.GetType().GetField("Report_Viewer", Hidden).GetValue(viewer);
-            object source = control.GetType().GetProperty("ReportSource").GetValue(control);
-            viewer.Dispose();
-            return (ReportClass)source;
         }
 
         // ------------------------------------------------------------- cashier payment
@@ -141,8 +91,8 @@ namespace Sales_Stocks.Tests
             int cat = Insert("CardsCategories", "CardsCategoryname, PointsPerUnit, notes, i", "CardsCategoryid", "فضية د6", 0.5, "", 0);
             int cust = Insert("Delivery_customers", "custname, tel1, tel2, tel3, notes, i, cardid", "custid", "عميل كارت", "0100666", "", "", "", 0, 0);
             int card = Insert("LoyalityCards", "LoyalityCardNo, CardsCategoryID, custid, addingdate, specialcard", "LoyalityCardid", "C-D6-1", cat, cust, DateTime.Today, 0);
-            Scalar("update Delivery_customers set cardid=@p0 where custid=@p1", card, cust);
-            Scalar("insert into orders (custid, processid, newpoints, usedpoints) values (@p0, 5, 200, 0)", cust);   // 200 points
+            db.Scalar("update Delivery_customers set cardid=@p0 where custid=@p1", card, cust);
+            db.Scalar("insert into orders (custid, processid, newpoints, usedpoints) values (@p0, 5, 200, 0)", cust);   // 200 points
 
             CashierPaymentFrm f = new CashierPaymentFrm(new order { OrderType = 1, billsum = 100 });
             Set(f, "card_txt", "C-D6-1");
@@ -187,7 +137,7 @@ namespace Sales_Stocks.Tests
             Arabic_Keypoard f = new Arabic_Keypoard();
             FlowLayoutPanel keys = Get<FlowLayoutPanel>(f, "keys_panel");
             foreach (char c in "فول")
-                f.GetType().GetMethod("key_Click", Any).Invoke(f, new object[] { keys.Controls["key_" + ((int)c)], EventArgs.Empty });
+                Press(f, "key_Click", EventArgs.Empty, keys.Controls["key_" + ((int)c)]);
             Press(f, "space_Click");
             Press(f, "ok_Click");
             Assert.Equal("فول", Arabic_Keypoard.InputString);
@@ -202,7 +152,7 @@ namespace Sales_Stocks.Tests
         public void StockAlert_Show_OpensTheItemsOrderScreen_AndExpiryAlert_PrintsTheExpiryCount()
         {
             Press(new alert_form("يوجد عدد 3 صنف اقل من الحد الادنى للمخزون"), "show_btn_Click");
-            Form shown = (Form)typeof(MainForm).GetField("chxf", Hidden).GetValue(null);
+            Form shown = (Form)typeof(MainForm).GetField("chxf", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             Assert.IsType<Items_order>(shown);
             shown.Dispose();
 
@@ -332,9 +282,9 @@ namespace Sales_Stocks.Tests
         {
             item pen = NewItem("قلم د6", 12);
             int sale = Insert("orders", "billno, processid, customerid, edate, debit", "OrderID", 9601, 3, 0, DateTime.Today, 60.0);
-            Scalar("insert into orderDetail (orderid, compoundid, stockid, unitid, outquantity, price, netprice, unitnetprice) values (@p0, @p1, 1, @p2, 5, 12, 12, 12)", sale, pen.compoundid, Piece());
+            db.Scalar("insert into orderDetail (orderid, compoundid, stockid, unitid, outquantity, price, netprice, unitnetprice) values (@p0, @p1, 1, @p2, 5, 12, 12, 12)", sale, pen.compoundid, Piece());
             int ret = Insert("orders", "billno, processid, customerid, edate, reversebillno, reverseno", "OrderID", 0, 4, 0, DateTime.Today, 9601, 31);
-            Scalar("insert into orderDetail (orderid, compoundid, stockid, unitid, inquantity, price, netprice, unitnetprice) values (@p0, @p1, 1, @p2, 2, 12, 12, 12)", ret, pen.compoundid, Piece());
+            db.Scalar("insert into orderDetail (orderid, compoundid, stockid, unitid, inquantity, price, netprice, unitnetprice) values (@p0, @p1, 1, @p2, 2, 12, 12, 12)", ret, pen.compoundid, Piece());
 
             RetrunableShow bill = new RetrunableShow(9601, false, false, new int[] { });
             Assert.Equal("5", Get<DataGridView>(bill, "items_GV").Rows[0].Cells["q_col"].Value.ToString());
@@ -342,7 +292,7 @@ namespace Sales_Stocks.Tests
             RetrunableShow f = new RetrunableShow(9601, true, false, new int[] { 0, 1 });
             DataGridView g = Get<DataGridView>(f, "items_GV");
             Assert.Equal(1, g.Rows.Count);
-            f.GetType().GetMethod("items_GV_CellDoubleClick", Any).Invoke(f, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
+            Press(f, "items_GV_CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             Assert.Equal(pen.itemcode, RetrunableShow.itemcode);
             Assert.Equal(pen.compoundid, RetrunableShow.compoundid);
             Assert.Equal(3, RetrunableShow.Q);
@@ -374,10 +324,10 @@ namespace Sales_Stocks.Tests
             Get<ComboBox>(f, "print_mode").SelectedIndex = 0;              // save without printing
             Press(f, "save_Click");
 
-            int id = Int("select max(orderid) from offers");
-            Assert.Equal(850.0, Convert.ToDouble(Scalar("select debit from offers where orderid=@p0", id)), 6);
-            Assert.Equal("شركة النور", Scalar("select checknote from offers where orderid=@p0", id));
-            Assert.Equal(450.0, Convert.ToDouble(Scalar("select netprice from offerDetail where orderid=@p0", id)), 6);
+            int id = db.Int("select max(orderid) from offers");
+            Assert.Equal(850.0, Convert.ToDouble(db.Scalar("select debit from offers where orderid=@p0", id)), 6);
+            Assert.Equal("شركة النور", db.Scalar("select checknote from offers where orderid=@p0", id));
+            Assert.Equal(450.0, Convert.ToDouble(db.Scalar("select netprice from offerDetail where orderid=@p0", id)), 6);
             Assert.Equal("تم حفظ عرض السعر رقم " + id, Get<Label>(f, "last_saved").Text);
             Assert.Equal("0", Get<TextBox>(f, "billsum").Text);              // a new offer follows
 
@@ -395,7 +345,7 @@ namespace Sales_Stocks.Tests
             int cust = Insert("customers", "custname, i", "custid", "عميل عروض د6", 0);
             CustProcess bill = new CustProcess { Custid = cust, edate = DateTime.Today, billsum = 300, notes = "", cash_sale_or_retrun = true };
             new PriceOffers().Send_bill(bill, new[] { new SaleBill_Item { compoundid = chair.compoundid, unitid = Piece(), quantity = 3, price = 100, netprice = 100 } }, 0);
-            int id = Int("select max(orderid) from offers");
+            int id = db.Int("select max(orderid) from offers");
 
             PriceOffersFrm f = Show(new PriceOffersFrm());
             Get<ComboBox>(f, "custname").SelectedValue = cust;

@@ -1,96 +1,28 @@
-// Jobs of the main-data screens of writer D1 (branches, stores, representatives and their phone
+// Jobs of the main-data screens (branches, stores, representatives and their phone
 // numbers, employees, departments, groups, cash boxes, suppliers, delivery areas), each opened as
 // MainForm opens it and driven through its own controls and handlers against the SQL Server
 // stand-in with the database of database/.
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Sales_Stocks.Tests.Ui;
 
 namespace Sales_Stocks.Tests
 {
-    public class D1ScreensTests : IClassFixture<StandIn>
+    public class MasterDataScreensTests : IClassFixture<StandIn>
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
-        public D1ScreensTests(StandIn db)
+        public MasterDataScreensTests(StandIn db)
         {
             Session.SignIn();
-        }
-
-        // shown as showform shows it, so that Load runs
-        static T Open<T>() where T : Form, new()
-        {
-            T f = new T();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static C Get<C>(Form f, string name)
-        {
-            return (C)f.GetType().GetField(name, Any).GetValue(f);
-        }
-
-        static void Set(Form f, string name, string text)
-        {
-            Get<Control>(f, name).Text = text;
-        }
-
-        static void Press(Form f, string handler)
-        {
-            // DeclaredOnly: the screen's add_Click, not the Click event's accessor
-            f.GetType().GetMethod(handler, Any | BindingFlags.DeclaredOnly).Invoke(f, new object[] { null, EventArgs.Empty });
-        }
-
-        static DataGridView Grid(Form f)
-        {
-            return Get<DataGridView>(f, "dataGridView1");
-        }
-
-        static int Row(Form f, string column, object value)
-        {
-            DataGridView g = Grid(f);
-            for (int r = 0; r < g.Rows.Count; r++)
-                if (Equals(g.Rows[r].Cells[column].Value, value)) return r;
-            return -1;
-        }
-
-        // a click on the grid's edit or del button of a row
-        static void Cell(Form f, string column, int row)
-        {
-            f.GetType().GetMethod("dataGridView1_CellClick", Any).Invoke(f,
-                new object[] { null, new DataGridViewCellEventArgs(Grid(f).Columns[column].Index, row) });
-        }
-
-        // answers Yes to the confirmation the action shows
-        static void AnswerYes(Action action)
-        {
-            Timer t = new Timer();
-            t.Interval = 100;
-            t.Tick += delegate
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
-                    if (open.Modal) { open.DialogResult = DialogResult.Yes; t.Stop(); }
-            };
-            t.Start();
-            try { action(); }
-            finally { t.Stop(); t.Dispose(); }
-        }
-
-        static void Pick(Form f, string combo, object id)
-        {
-            ComboBox c = Get<ComboBox>(f, combo);
-            c.SelectedIndex = c.Items.IndexOf(id);
         }
 
         [Fact]
         public void BranchesScreenAddsABranchWithinTheLicence()
         {
             Session.SignIn(Session.Edition.Replace("Branchs=1", "Branchs=2"));
-            using (barnchsdata f = Open<barnchsdata>())
+            using (barnchsdata f = Show(new barnchsdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "فرع الشاطئ");
@@ -107,7 +39,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void StoresScreenAddsAStoreOfABranch()
         {
-            using (stocksdata f = Open<stocksdata>())
+            using (stocksdata f = Show(new stocksdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "مخزن المرتجعات");
@@ -116,7 +48,7 @@ namespace Sales_Stocks.Tests
 
                 stock s = new stocks().GetAllstocks().Single(x => x.stockname == "مخزن المرتجعات");
                 Assert.Equal(1, s.branchid);
-                int r = Row(f, "stockcode", s.stockid);
+                int r = Row(Grid(f), "stockcode", s.stockid);
                 Assert.Equal("الفرع الرئيسى", Grid(f).Rows[r].Cells["branch_col"].Value);
             }
         }
@@ -124,7 +56,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void RepresentativesScreenSavesPercentagesAndSearchesByName()
         {
-            using (mndobin_data f = Open<mndobin_data>())
+            using (mndobin_data f = Show(new mndobin_data()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "مندوب الشمال");
@@ -150,7 +82,7 @@ namespace Sales_Stocks.Tests
             mm.AddingMndob(m);
             int id = mm.Getmndobins().Single(x => x.mndobName == "مندوب الجنوب").mndobid;
 
-            using (DealersTelsdata f = Open<DealersTelsdata>())
+            using (DealersTelsdata f = Show(new DealersTelsdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "tel", "0100200300");
@@ -168,7 +100,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void EmployeesScreenAddsACashierWhoGetsALogin()
         {
-            using (employeesdata f = Open<employeesdata>())
+            using (employeesdata f = Show(new employeesdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "سامى");
@@ -181,7 +113,7 @@ namespace Sales_Stocks.Tests
                 employee e = new employees().GetEmployees(1).Single(x => x.empname == "سامى");
                 Assert.Equal(3, e.job_id);
                 Assert.Equal(1500, new employees().GetEmployee(e.empid).salary);
-                int r = Row(f, "empcode", e.empid);
+                int r = Row(Grid(f), "empcode", e.empid);
                 Assert.Equal("كـاشـير", Grid(f).Rows[r].Cells["job_col"].Value);
                 // SendEmployee's login for a user: "name id", password the id
                 Assert.True(new users().checkuser("سامى " + e.empid, e.empid.ToString()));
@@ -198,21 +130,21 @@ namespace Sales_Stocks.Tests
             int unused = dd.GetAllDeparts(true).Single(x => x.departname == "قسم مؤقت").departid;
             new groups().SendGroup(new group { groupname = "عصائر طازجة", departid = used });
 
-            using (departmentsdata f = Open<departmentsdata>())
+            using (departmentsdata f = Show(new departmentsdata()))
             {
-                Cell(f, "edit", Row(f, "departcode", used));
+                Cell(f, "dataGridView1", "edit", Row(Grid(f), "departcode", used));
                 Set(f, "name", "قسم المشروبات");
                 Press(f, "save_Click");
                 Assert.Equal("قسم المشروبات", dd.GetDepart(used).departname);
 
-                AnswerYes(() => Cell(f, "del", Row(f, "departcode", used)));
-                AnswerYes(() => Cell(f, "del", Row(f, "departcode", unused)));
+                AnswerYes(() => Cell(f, "dataGridView1", "del", Row(Grid(f), "departcode", used)));
+                AnswerYes(() => Cell(f, "dataGridView1", "del", Row(Grid(f), "departcode", unused)));
 
                 // the department its group uses stays, hidden (silver); the other is gone
                 Assert.True(dd.GetDepart(used).i);
-                Assert.Equal(Color.Silver, Grid(f).Rows[Row(f, "departcode", used)].DefaultCellStyle.BackColor);
+                Assert.Equal(Color.Silver, Grid(f).Rows[Row(Grid(f), "departcode", used)].DefaultCellStyle.BackColor);
                 Assert.DoesNotContain(dd.GetAllDeparts(true), x => x.departid == unused);
-                Assert.Equal(-1, Row(f, "departcode", unused));
+                Assert.Equal(-1, Row(Grid(f), "departcode", unused));
             }
         }
 
@@ -223,7 +155,7 @@ namespace Sales_Stocks.Tests
             dd.SendDepart(new Department { departname = "قسم الحلويات", notes = "" });
             int depart = dd.GetAllDeparts(true).Single(x => x.departname == "قسم الحلويات").departid;
 
-            using (groupsdata f = Open<groupsdata>())
+            using (groupsdata f = Show(new groupsdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "تورت");
@@ -246,7 +178,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void CashBoxesScreenAddsACashBoxOfABranch()
         {
-            using (banksdata f = Open<banksdata>())
+            using (banksdata f = Show(new banksdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "خزينة الصالة");
@@ -255,14 +187,14 @@ namespace Sales_Stocks.Tests
 
                 Bank b = new banks().GetAllBanks().Single(x => x.bankname == "خزينة الصالة");
                 Assert.Equal(1, b.branchid);
-                Assert.Equal("الفرع الرئيسى", Grid(f).Rows[Row(f, "bankcode", b.bankid)].Cells["branch_col"].Value);
+                Assert.Equal("الفرع الرئيسى", Grid(f).Rows[Row(Grid(f), "bankcode", b.bankid)].Cells["branch_col"].Value);
             }
         }
 
         [Fact]
         public void SuppliersScreenAddsASupplierFoundByPhone()
         {
-            using (suppliersdata f = Open<suppliersdata>())
+            using (suppliersdata f = Show(new suppliersdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "شركة النور");
@@ -283,7 +215,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void DeliveryAreasScreenAddsAnAreaWithItsChargeAndTime()
         {
-            using (deliveryareasdata f = Open<deliveryareasdata>())
+            using (deliveryareasdata f = Show(new deliveryareasdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "مدينة نصر");
@@ -295,7 +227,7 @@ namespace Sales_Stocks.Tests
                 DeliveryArea a = new deliveryareas().GetBranchAreas(1).Single(x => x.areaname == "مدينة نصر");
                 Assert.Equal(15, a.deliveryCost);
                 Assert.Equal(30, a.deliveryTimeM);
-                Assert.Equal("الفرع الرئيسى", Grid(f).Rows[Row(f, "areacode_col", a.Areacode)].Cells["branch_col"].Value);
+                Assert.Equal("الفرع الرئيسى", Grid(f).Rows[Row(Grid(f), "areacode_col", a.Areacode)].Cells["branch_col"].Value);
             }
         }
     }

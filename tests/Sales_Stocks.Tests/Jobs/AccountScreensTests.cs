@@ -1,41 +1,27 @@
-// Jobs of the customer and supplier account screens of writer D5a (opening balances, account
+// Jobs of the customer and supplier account screens (opening balances, account
 // adjustment notes, the customers', cash bills' and suppliers' archives, opening a process by its
 // number, the earnings report, and the customer/supplier card the grids open), each opened as
 // the program opens it and driven through its own controls and handlers against the SQL Server
 // stand-in with the database of database/.
 using System;
-using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Sales_Stocks.Tests.Ui;
 
 namespace Sales_Stocks.Tests
 {
-    public class D5aScreensTests : IClassFixture<StandIn>
+    public class AccountScreensTests : IClassFixture<StandIn>
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         readonly StandIn db;
 
-        public D5aScreensTests(StandIn db)
+        public AccountScreensTests(StandIn db)
         {
             this.db = db;
             Session.SignIn();
         }
 
         #region helpers
-
-        int Scalar(string sql, params object[] values)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                object o = cmd.ExecuteScalar();
-                return o == null || o is DBNull ? 0 : Convert.ToInt32(o);
-            }
-        }
 
         static int Customer(string name, int group = 0)
         {
@@ -46,7 +32,7 @@ namespace Sales_Stocks.Tests
         int Supplier(string name)
         {
             new suppliers().SendSupplier(new supplier { suppname = name, tel = "", mobile = "", fax = "", address = "", email = "", notes = "" });
-            return Scalar("select suppid from suppliers where suppname=@p0", name);
+            return db.Int("select suppid from suppliers where suppname=@p0", name);
         }
 
         // an adjustment note saved (and printed) as the notes screens save it; returns its order id
@@ -64,53 +50,7 @@ namespace Sales_Stocks.Tests
             SuppProcess p = new SuppProcess { suppid = suppid, processid = (int)kind, edate = DateTime.Today, notes = "" };
             if (kind == processes.suppadd) p.credit = amount; else p.debit = amount;
             new suppAlterAcces().Send_Alter(p);
-            return Scalar("select max(orderid) from suppliersaccounts where supplierid=@p0", suppid);
-        }
-
-        static T Show<T>(T f) where T : Form
-        {
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static C Get<C>(Form f, string name)
-        {
-            return (C)f.GetType().GetField(name, Any).GetValue(f);
-        }
-
-        static string Text(Form f, string name)
-        {
-            return Get<Control>(f, name).Text;
-        }
-
-        static void Set(Form f, string name, string text)
-        {
-            Get<Control>(f, name).Text = text;
-        }
-
-        static void Press(Form f, string handler)
-        {
-            f.GetType().GetMethod(handler, Any | BindingFlags.DeclaredOnly).Invoke(f, new object[] { null, EventArgs.Empty });
-        }
-
-        static void Cell(Form f, string grid, string column, int row)
-        {
-            DataGridView g = Get<DataGridView>(f, grid);
-            f.GetType().GetMethod(grid + "_CellClick", Any).Invoke(f, new object[] { null, new DataGridViewCellEventArgs(g.Columns[column].Index, row) });
-        }
-
-        static int Row(DataGridView g, string column, object value)
-        {
-            for (int r = 0; r < g.Rows.Count; r++)
-                if (Equals(g.Rows[r].Cells[column].Value, value)) return r;
-            return -1;
-        }
-
-        static void Pick(Form f, string combo, object id)
-        {
-            ComboBox c = Get<ComboBox>(f, combo);
-            c.SelectedIndex = c.Items.IndexOf(id);
+            return db.Int("select max(orderid) from suppliersaccounts where supplierid=@p0", suppid);
         }
 
         static T Opened<T>(string name) where T : Form
@@ -157,7 +97,7 @@ namespace Sales_Stocks.Tests
                 Press(f, "save_Click");
 
                 Assert.Equal(200, new customers().GetcustomerData(id).Fdebit);
-                Assert.Equal(17, Scalar("select processid from orders where orderid=@p0", orderid));
+                Assert.Equal(17, db.Int("select processid from orders where orderid=@p0", orderid));
                 Assert.Equal(orderid + 1, int.Parse(Text(f, "billno_txt")));
             }
             using (CustAlterAcc f = Show(new CustAlterAcc(orderid)))
@@ -187,7 +127,7 @@ namespace Sales_Stocks.Tests
             }
             supplier s = new suppliers().GetsupplierData(id);
             Assert.Equal(220, s.Fcredit);
-            Assert.Equal(80, Scalar("select debit from suppliersaccounts where supplierid=@p0 and processid=16", id));
+            Assert.Equal(80, db.Int("select debit from suppliersaccounts where supplierid=@p0 and processid=16", id));
         }
 
         [Fact]
@@ -221,12 +161,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void CashBillsArchiveListsTheBillsWithoutACustomer()
         {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand("insert into orders (customerid, billno, processid, edate, debit, credit, notes) values (0, 7001, 6, @p0, 45, 45, '')", c))
-            {
-                cmd.Parameters.AddWithValue("@p0", new DateTime(2023, 1, 15));
-                cmd.ExecuteNonQuery();
-            }
+            db.Exec("insert into orders (customerid, billno, processid, edate, debit, credit, notes) values (0, 7001, 6, @p0, 45, 45, '')", new DateTime(2023, 1, 15));
             using (custsaccounts f = Show(new custsaccounts(true)))
             {
                 Assert.False(Get<Panel>(f, "custs_panel").Visible);
@@ -321,7 +256,7 @@ namespace Sales_Stocks.Tests
         public void CustomerCardOpenedFromAGridShowsAndSavesThatCustomer()
         {
             new cust_groups().Sendcust_group(new cust_group { cust_groupname = "مجموعة البطاقة", notes = "" });
-            int id = Customer("عميل البطاقة", Scalar("select cust_groupid from cust_groups where cust_groupname=@p0", "مجموعة البطاقة"));
+            int id = Customer("عميل البطاقة", db.Int("select cust_groupid from cust_groups where cust_groupname=@p0", "مجموعة البطاقة"));
             using (CustSupp_data f = Show(new CustSupp_data(id, false)))
             {
                 Assert.Equal(id.ToString(), Text(f, "code"));
@@ -330,7 +265,7 @@ namespace Sales_Stocks.Tests
                 Press(f, "button1_Click");
             }
             Assert.Equal("0123", new customers().Getcustomer(id).tel);
-            Assert.Equal(1, Scalar("select count(*) from customers where custname=@p0", "عميل البطاقة"));
+            Assert.Equal(1, db.Int("select count(*) from customers where custname=@p0", "عميل البطاقة"));
         }
     }
 }

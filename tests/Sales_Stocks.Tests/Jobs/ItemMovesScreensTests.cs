@@ -1,40 +1,27 @@
-// Jobs of screen writer D4's screens (item moves reports, stock archives, transfer receipt), driven
+// Jobs of the item moves screens (item moves reports, stock archives, transfer receipt), driven
 // as MainForm opens them: constructed, shown, their filters set and their buttons' handlers run,
 // against the SQL Server stand-in with the database of database/.
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Xunit;
+using static Sales_Stocks.Tests.Ui;
+using static Sales_Stocks.Tests.Printouts;
 
 namespace Sales_Stocks.Tests
 {
-    public class D4ScreensTests : IClassFixture<StandIn>
+    public class ItemMovesScreensTests : IClassFixture<StandIn>
     {
-        const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
         readonly StandIn db;
         static int piece, box, store2, transferNo, jardNo, talfNo, industryNo;
 
-        public D4ScreensTests(StandIn db)
+        public ItemMovesScreensTests(StandIn db)
         {
             this.db = db;
             Session.SignIn();
-            if (Scalar("select count(*) from items where itemcode=701") == 0) Seed();
-        }
-
-        int Scalar(string sql, params object[] values)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                object o = cmd.ExecuteScalar();
-                return o == null || o is DBNull ? 0 : Convert.ToInt32(o);
-            }
+            if (db.Int("select count(*) from items where itemcode=701") == 0) Seed();
         }
 
         /// <summary>
@@ -48,58 +35,43 @@ namespace Sales_Stocks.Tests
         void Seed()
         {
             int emp = 1, station = Stationdata.StationID;
-            piece = Scalar("insert into units (unitname, quantity) values (@p0, 1); select max(unitid) from units", "قطعة حركة");
-            box = Scalar("insert into units (unitname, quantity) values (@p0, 12); select max(unitid) from units", "علبة حركة");
-            store2 = Scalar("insert into stocks (stockname, branchid) values (@p0, 1); select max(stockid) from stocks", "مخزن فرعى");
-            Scalar("insert into items (itemcode, itemname, dunitid) values (701, @p0, @p1)", "صنف حركة", piece);
-            Scalar("insert into items (itemcode, itemname, dunitid) values (702, @p0, @p1)", "صنف مكون", piece);
-            Scalar("insert into compoundsdata (compoundid, itemcode, rq, runitid) values (701, 701, 1, @p0)", piece);
-            Scalar("insert into compoundsdata (compoundid, itemcode, rq, runitid) values (702, 702, 1, @p0)", piece);
-            Scalar("insert into itemsunits (unitcode, itemcode, unitid, price, tprice) values (7011, 701, @p0, 10, 8)", piece);
-            Scalar("insert into itemsunits (unitcode, itemcode, unitid, price, tprice) values (7021, 702, @p0, 100, 90)", box);
-            Scalar("insert into compounditems (compoundid, itemcode, quantity, unitid) values (701, 702, 2, @p0)", piece);
-            int supp = Scalar("insert into suppliers (suppname) values (@p0); select max(suppid) from suppliers", "مورد حركة");
-            int cust = Scalar("insert into customers (custname) values (@p0); select max(custid) from customers", "عميل حركة");
+            piece = db.Int("insert into units (unitname, quantity) values (@p0, 1); select max(unitid) from units", "قطعة حركة");
+            box = db.Int("insert into units (unitname, quantity) values (@p0, 12); select max(unitid) from units", "علبة حركة");
+            store2 = db.Int("insert into stocks (stockname, branchid) values (@p0, 1); select max(stockid) from stocks", "مخزن فرعى");
+            db.Int("insert into items (itemcode, itemname, dunitid) values (701, @p0, @p1)", "صنف حركة", piece);
+            db.Int("insert into items (itemcode, itemname, dunitid) values (702, @p0, @p1)", "صنف مكون", piece);
+            db.Int("insert into compoundsdata (compoundid, itemcode, rq, runitid) values (701, 701, 1, @p0)", piece);
+            db.Int("insert into compoundsdata (compoundid, itemcode, rq, runitid) values (702, 702, 1, @p0)", piece);
+            db.Int("insert into itemsunits (unitcode, itemcode, unitid, price, tprice) values (7011, 701, @p0, 10, 8)", piece);
+            db.Int("insert into itemsunits (unitcode, itemcode, unitid, price, tprice) values (7021, 702, @p0, 100, 90)", box);
+            db.Int("insert into compounditems (compoundid, itemcode, quantity, unitid) values (701, 702, 2, @p0)", piece);
+            int supp = db.Int("insert into suppliers (suppname) values (@p0); select max(suppid) from suppliers", "مورد حركة");
+            int cust = db.Int("insert into customers (custname) values (@p0); select max(custid) from customers", "عميل حركة");
 
-            int o = Scalar("insert into suppliersaccounts (supplierid, processid, edate, billno) values (@p0, 1, @p1, 11); select max(orderid) from suppliersaccounts", supp, new DateTime(2024, 3, 1));
-            Scalar("insert into purchases (orderid, itemcode, stockid, unitid, inquantity, price, discount, netprice) values (@p0, 701, 1, @p1, 2, 100, 10, 90)", o, box);
-            o = Scalar("insert into suppliersaccounts (supplierid, processid, edate, reverseno) values (@p0, 2, @p1, 3); select max(orderid) from suppliersaccounts", supp, new DateTime(2024, 3, 5));
-            Scalar("insert into purchases (orderid, itemcode, stockid, unitid, outquantity, price, netprice) values (@p0, 701, 1, @p1, 1, 9, 9)", o, piece);
+            int o = db.Int("insert into suppliersaccounts (supplierid, processid, edate, billno) values (@p0, 1, @p1, 11); select max(orderid) from suppliersaccounts", supp, new DateTime(2024, 3, 1));
+            db.Int("insert into purchases (orderid, itemcode, stockid, unitid, inquantity, price, discount, netprice) values (@p0, 701, 1, @p1, 2, 100, 10, 90)", o, box);
+            o = db.Int("insert into suppliersaccounts (supplierid, processid, edate, reverseno) values (@p0, 2, @p1, 3); select max(orderid) from suppliersaccounts", supp, new DateTime(2024, 3, 5));
+            db.Int("insert into purchases (orderid, itemcode, stockid, unitid, outquantity, price, netprice) values (@p0, 701, 1, @p1, 1, 9, 9)", o, piece);
 
-            o = Scalar("insert into orders (billno, customerid, edate, branchid) values (21, @p0, @p1, 1); select max(orderid) from orders", cust, new DateTime(2024, 3, 10));
-            Scalar("insert into orderDetail (orderid, compoundid, stockid, unitid, outquantity, price, netprice, unitnetprice) values (@p0, 701, 1, @p1, 5, 10, 10, 7.5)", o, piece);
-            Scalar("insert into orderDetail (orderid, compoundid, stockid, unitid, outquantity, price, netprice, unitnetprice) values (@p0, 702, 1, @p1, 1, 80, 80, 6)", o, box);
-            o = Scalar("insert into orders (reverseno, customerid, edate, branchid) values (4, @p0, @p1, 1); select max(orderid) from orders", cust, new DateTime(2024, 3, 12));
-            Scalar("insert into orderDetail (orderid, compoundid, stockid, unitid, inquantity, price, netprice) values (@p0, 701, 1, @p1, 1, 10, 10)", o, piece);
+            o = db.Int("insert into orders (billno, customerid, edate, branchid) values (21, @p0, @p1, 1); select max(orderid) from orders", cust, new DateTime(2024, 3, 10));
+            db.Int("insert into orderDetail (orderid, compoundid, stockid, unitid, outquantity, price, netprice, unitnetprice) values (@p0, 701, 1, @p1, 5, 10, 10, 7.5)", o, piece);
+            db.Int("insert into orderDetail (orderid, compoundid, stockid, unitid, outquantity, price, netprice, unitnetprice) values (@p0, 702, 1, @p1, 1, 80, 80, 6)", o, box);
+            o = db.Int("insert into orders (reverseno, customerid, edate, branchid) values (4, @p0, @p1, 1); select max(orderid) from orders", cust, new DateTime(2024, 3, 12));
+            db.Int("insert into orderDetail (orderid, compoundid, stockid, unitid, inquantity, price, netprice) values (@p0, 701, 1, @p1, 1, 10, 10)", o, piece);
 
-            int t = Scalar("insert into taswya (processid, edate, empid, stationid) values (8, @p0, @p1, @p2); select max(processno) from taswya", new DateTime(2024, 3, 15), emp, station);
-            Scalar("insert into taswyaDetail (processno, itemcode, stockid, unitid, inquantity, price) values (@p0, 701, 1, @p1, 3, 7.5)", t, piece);
-            talfNo = Scalar("insert into taswya (processid, edate, empid, stationid) values (9, @p0, @p1, @p2); select max(processno) from taswya", new DateTime(2024, 3, 16), emp, station);
-            Scalar("insert into taswyaDetail (processno, itemcode, stockid, unitid, outquantity, price) values (@p0, 702, 1, @p1, 2, 6)", talfNo, piece);
-            industryNo = Scalar("insert into taswya (processid, edate, empid, stationid) values (26, @p0, @p1, @p2); select max(processno) from taswya", new DateTime(2024, 3, 17), emp, station);
-            Scalar("insert into taswyaDetail (processno, itemcode, stockid, unitid, inquantity, price, netprice) values (@p0, 701, 1, @p1, 4, 2.5, 2.5)", industryNo, piece);
-            Scalar("insert into taswyaDetail (processno, itemcode, stockid, unitid, outquantity, price, netprice) values (@p0, 701, @p2, @p1, 4, 2.5, 2.5)", industryNo, piece, store2);
+            int t = db.Int("insert into taswya (processid, edate, empid, stationid) values (8, @p0, @p1, @p2); select max(processno) from taswya", new DateTime(2024, 3, 15), emp, station);
+            db.Int("insert into taswyaDetail (processno, itemcode, stockid, unitid, inquantity, price) values (@p0, 701, 1, @p1, 3, 7.5)", t, piece);
+            talfNo = db.Int("insert into taswya (processid, edate, empid, stationid) values (9, @p0, @p1, @p2); select max(processno) from taswya", new DateTime(2024, 3, 16), emp, station);
+            db.Int("insert into taswyaDetail (processno, itemcode, stockid, unitid, outquantity, price) values (@p0, 702, 1, @p1, 2, 6)", talfNo, piece);
+            industryNo = db.Int("insert into taswya (processid, edate, empid, stationid) values (26, @p0, @p1, @p2); select max(processno) from taswya", new DateTime(2024, 3, 17), emp, station);
+            db.Int("insert into taswyaDetail (processno, itemcode, stockid, unitid, inquantity, price, netprice) values (@p0, 701, 1, @p1, 4, 2.5, 2.5)", industryNo, piece);
+            db.Int("insert into taswyaDetail (processno, itemcode, stockid, unitid, outquantity, price, netprice) values (@p0, 701, @p2, @p1, 4, 2.5, 2.5)", industryNo, piece, store2);
 
-            transferNo = Scalar("insert into transfer (edate, instockid, outstockid, empid, stationid) values (@p0, @p1, 1, @p2, @p3); select max(processno) from transfer", new DateTime(2024, 3, 20), store2, emp, station);
-            Scalar("insert into transfereDetail (processno, itemcode, quantity, unitid, price, netprice, instockid, outstockid) values (@p0, 701, 2, @p1, 100, 90, @p2, 1)", transferNo, box, store2);
+            transferNo = db.Int("insert into transfer (edate, instockid, outstockid, empid, stationid) values (@p0, @p1, 1, @p2, @p3); select max(processno) from transfer", new DateTime(2024, 3, 20), store2, emp, station);
+            db.Int("insert into transfereDetail (processno, itemcode, quantity, unitid, price, netprice, instockid, outstockid) values (@p0, 701, 2, @p1, 100, 90, @p2, 1)", transferNo, box, store2);
 
-            jardNo = Scalar("insert into jards (edate, empid, stationid) values (@p0, @p1, @p2); select max(processno) from jards", new DateTime(2024, 3, 25), emp, station);
-            Scalar("insert into jarddetail (processno, itemcode, stockid, quantity, unitid, price) values (@p0, 701, @p1, 7, @p2, 7.5)", jardNo, store2, piece);
-        }
-
-        static T Get<T>(Form f, string name)
-        {
-            return (T)f.GetType().GetField(name, Hidden).GetValue(f);
-        }
-
-        static void Click(Form f, string handler)
-        {
-            f.GetType().GetMethod(handler, Hidden).Invoke(f, new object[] { null, EventArgs.Empty });
-        }
-
-        static string Text(Form f, string box)
-        {
-            return Get<TextBox>(f, box).Text;
+            jardNo = db.Int("insert into jards (edate, empid, stationid) values (@p0, @p1, @p2); select max(processno) from jards", new DateTime(2024, 3, 25), emp, station);
+            db.Int("insert into jarddetail (processno, itemcode, stockid, quantity, unitid, price) values (@p0, 701, @p1, 7, @p2, 7.5)", jardNo, store2, piece);
         }
 
         /// <summary>Shows the screen and, for the reports and archives, picks the item and runs Show.</summary>
@@ -107,20 +79,8 @@ namespace Sales_Stocks.Tests
         {
             f.Show();
             if (itemcode != 0) Get<ComboBox>(f, "itemslist").SelectedValue = itemcode;
-            if (f.GetType().GetMethod("showaccs_Click", Hidden) != null) Click(f, "showaccs_Click");
+            if (f.GetType().GetMethod("showaccs_Click", Any) != null) Press(f, "showaccs_Click");
             return f;
-        }
-
-        static DataGridViewRow[] Rows(Form f, string grid)
-        {
-            return Get<DataGridView>(f, grid).Rows.Cast<DataGridViewRow>().ToArray();
-        }
-
-        static void Select(Form f, string grid, int processno)
-        {
-            DataGridView g = Get<DataGridView>(f, grid);
-            DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["processno_col"].Value) == processno);
-            g.CurrentCell = row.Cells["processno_col"];
         }
 
         [Fact]
@@ -182,7 +142,7 @@ namespace Sales_Stocks.Tests
                 Get<CheckBox>(f, "inperoid").Checked = true;
                 Get<DateTimePicker>(f, "strt_date").Value = new DateTime(2024, 3, 9);
                 Get<DateTimePicker>(f, "end_date").Value = new DateTime(2024, 3, 11);
-                Click(f, "showaccs_Click");
+                Press(f, "showaccs_Click");
                 Assert.Equal("مبيعات", Assert.Single(Rows(f, "moves_GV")).Cells["process_col"].Value);
                 Assert.Equal("0", Text(f, "purch_q"));
             }
@@ -236,7 +196,7 @@ namespace Sales_Stocks.Tests
                 Assert.Contains("لم يستلم", Get<Label>(f, "stocks_label").Text);
                 Assert.NotEmpty(Rows(f, "log_GV"));
 
-                Click(f, "print_btn_Click");
+                Press(f, "print_btn_Click");
                 ReportClass rep = Printed<Reports.stocks.transefer_rep>();
                 Assert.Equal("من مخزن المخزن الرئيسى\nالى مخزن مخزن فرعى", rep.Database.Tables["title"].DataSource.Rows[0]["title"]);
             }
@@ -245,18 +205,18 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void TransferReceipt_MarksThePendingTransferReceivedAndItsStockArrives()
         {
-            int no = Scalar("insert into transfer (edate, instockid, outstockid, empid, stationid) values (@p0, @p1, 1, 1, @p2); select max(processno) from transfer", DateTime.Today, store2, Stationdata.StationID);
-            Scalar("insert into transfereDetail (processno, itemcode, quantity, unitid, price, netprice, instockid, outstockid) values (@p0, 702, 3, @p1, 6, 6, @p2, 1)", no, piece, store2);
+            int no = db.Int("insert into transfer (edate, instockid, outstockid, empid, stationid) values (@p0, @p1, 1, 1, @p2); select max(processno) from transfer", DateTime.Today, store2, Stationdata.StationID);
+            db.Int("insert into transfereDetail (processno, itemcode, quantity, unitid, price, netprice, instockid, outstockid) values (@p0, 702, 3, @p1, 6, 6, @p2, 1)", no, piece, store2);
             using (Form f = Open(new transfer_Recieve()))
             {
                 Select(f, "procs_GV", no);
                 Assert.Equal("مخزن فرعى", Get<ComboBox>(f, "instock").Text);
-                Click(f, "recieve_btn_Click");
+                Press(f, "recieve_btn_Click");
                 Printed<Reports.stocks.transefer_rep>();
 
                 Assert.True(new Transfers().GetTransferStatus(no));
                 Assert.DoesNotContain(Rows(f, "procs_GV"), r => Convert.ToInt32(r.Cells["processno_col"].Value) == no);
-                Assert.Equal(3, Scalar("select sum(q) from transinstock where itemcode=702 and stockid=@p0", store2));
+                Assert.Equal(3, db.Int("select sum(q) from transinstock where itemcode=702 and stockid=@p0", store2));
             }
         }
 
@@ -301,16 +261,6 @@ namespace Sales_Stocks.Tests
                 Assert.Equal("صنف مكون", lines[1].Cells["itemname_col"].Value);
                 Assert.Equal(8.0, Convert.ToDouble(lines[1].Cells["q_col"].Value));
             }
-        }
-
-        static ReportClass Printed<T>() where T : ReportClass
-        {
-            Form viewer = (Form)typeof(MainForm).GetField("chxf", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            Assert.NotNull(viewer);
-            object control = viewer.GetType().GetField("Report_Viewer", Hidden).GetValue(viewer);
-            object source = control.GetType().GetProperty("ReportSource").GetValue(control);
-            viewer.Dispose();
-            return Assert.IsType<T>(source);
         }
     }
 }

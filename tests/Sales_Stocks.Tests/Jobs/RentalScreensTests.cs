@@ -1,51 +1,38 @@
-// Jobs of screen writer D7's screens (the rented-machine screens MachinesFilesForm opens), driven as
+// Jobs of the rental screens (the rented-machine screens MachinesFilesForm opens), driven as
 // MachinesFilesForm opens them: constructed with the file, shown, their boxes filled and their
 // buttons' handlers run, against the SQL Server stand-in with the database of database/.
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using Xunit;
+using static Sales_Stocks.Tests.Ui;
+using static Sales_Stocks.Tests.Printouts;
 
 namespace Sales_Stocks.Tests
 {
-    public class D7ScreensTests : IClassFixture<StandIn>
+    public class RentalScreensTests : IClassFixture<StandIn>
     {
-        const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
         readonly StandIn db;
         static int cust, piece;
 
-        public D7ScreensTests(StandIn db)
+        public RentalScreensTests(StandIn db)
         {
             this.db = db;
             Session.SignIn();
-            if (Scalar("select count(*) from items where itemcode=801") == 0) Seed();
-        }
-
-        int Scalar(string sql, params object[] values)
-        {
-            using (SqlConnection c = db.Connect())
-            using (SqlCommand cmd = new SqlCommand(sql, c))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                object o = cmd.ExecuteScalar();
-                return o == null || o is DBNull ? 0 : Convert.ToInt32(o);
-            }
+            if (db.Int("select count(*) from items where itemcode=801") == 0) Seed();
         }
 
         /// <summary>A customer, a copier (801) and a spare part (802), both counted in pieces.</summary>
         void Seed()
         {
-            piece = Scalar("insert into units (unitname, quantity) values (@p0, 1); select max(unitid) from units", "قطعة آلة");
-            Scalar("insert into items (itemcode, itemname, dunitid, compoundid) values (801, @p0, @p1, 801)", "آلة تصوير", piece);
-            Scalar("insert into items (itemcode, itemname, dunitid, compoundid) values (802, @p0, @p1, 802)", "درج ورق", piece);
-            Scalar("insert into compoundsdata (compoundid, itemcode, rq, runitid) values (801, 801, 1, @p0)", piece);
-            Scalar("insert into compoundsdata (compoundid, itemcode, rq, runitid) values (802, 802, 1, @p0)", piece);
-            cust = Scalar("insert into customers (custname) values (@p0); select max(custid) from customers", "عميل ايجار");
+            piece = db.Int("insert into units (unitname, quantity) values (@p0, 1); select max(unitid) from units", "قطعة آلة");
+            db.Int("insert into items (itemcode, itemname, dunitid, compoundid) values (801, @p0, @p1, 801)", "آلة تصوير", piece);
+            db.Int("insert into items (itemcode, itemname, dunitid, compoundid) values (802, @p0, @p1, 802)", "درج ورق", piece);
+            db.Int("insert into compoundsdata (compoundid, itemcode, rq, runitid) values (801, 801, 1, @p0)", piece);
+            db.Int("insert into compoundsdata (compoundid, itemcode, rq, runitid) values (802, 802, 1, @p0)", piece);
+            cust = db.Int("insert into customers (custname) values (@p0); select max(custid) from customers", "عميل ايجار");
         }
 
         /// <summary>
@@ -78,50 +65,10 @@ namespace Sales_Stocks.Tests
             return id;
         }
 
-        static T Get<T>(Form f, string name)
-        {
-            return (T)f.GetType().GetField(name, Hidden).GetValue(f);
-        }
-
-        static void Set(Form f, string box, string text)
-        {
-            Get<TextBox>(f, box).Text = text;
-        }
-
-        // runs a button's handler, answering (Yes / OK) every message box it shows
-        static void Press(Form f, string handler)
-        {
-            Timer t = new Timer();
-            t.Interval = 100;
-            t.Tick += delegate
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
-                    if (open.Modal) open.DialogResult = DialogResult.Yes;
-            };
-            t.Start();
-            try { f.GetType().GetMethod(handler, Hidden).Invoke(f, new object[] { null, EventArgs.Empty }); }
-            finally { t.Stop(); t.Dispose(); }
-        }
-
         static Form Open(Form f)
         {
             f.Show();
             return f;
-        }
-
-        static void CloseReports()
-        {
-            foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
-                if (open is reportviewer) open.Close();
-        }
-
-        static ReportClass Printed<T>() where T : ReportClass
-        {
-            Form viewer = (Form)typeof(MainForm).GetField("chxf", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            object control = viewer.GetType().GetField("Report_Viewer", Hidden).GetValue(viewer);
-            object source = control.GetType().GetProperty("ReportSource").GetValue(control);
-            CloseReports();
-            return Assert.IsType<T>(source);
         }
 
         static Machine_File File(int fileid)
@@ -142,10 +89,10 @@ namespace Sales_Stocks.Tests
                 Set(f, "lastCopiesCount", "300");
                 Get<ComboBox>(f, "itemslist").SelectedValue = 801;
                 Assert.Equal("قطعة آلة", Get<TextBox>(f, "unitname").Text);
-                Press(f, "save_btn_Click");
+                Answering(() => Press(f, "save_btn_Click"));
             }
             CloseReports();
-            int id = Scalar("select fileid from machinesfiles where custid=@p0 and filename=@p1", cust, "ملف جديد");
+            int id = db.Int("select fileid from machinesfiles where custid=@p0 and filename=@p1", cust, "ملف جديد");
             Machine_File file = File(id);
             Assert.True(file.Renting);
             Assert.Equal(120, file.PeroidCost);
@@ -153,16 +100,16 @@ namespace Sales_Stocks.Tests
             Assert.Equal(new DateTime(2024, 2, 29), file.LastPayedDate.Date);
             Assert.Equal((int)processes.RentedMachineDelivery, file.CustProcess.processid);
             Assert.Equal("آلة تصوير", Assert.Single(file.SaleBill_Item).item);
-            Assert.Equal(1, Scalar("select count(*) from rentorders where fileid=@p0 and orderid=@p1", id, file.itemOrderID));
+            Assert.Equal(1, db.Int("select count(*) from rentorders where fileid=@p0 and orderid=@p1", id, file.itemOrderID));
 
             using (Form f = Open(new MachineFile()))
             {
                 Get<ComboBox>(f, "custname").SelectedValue = cust;
                 Set(f, "filename", "ملف جديد");
                 Get<ComboBox>(f, "itemslist").SelectedValue = 801;
-                Press(f, "save_btn_Click");
+                Answering(() => Press(f, "save_btn_Click"));
             }
-            Assert.Equal(1, Scalar("select count(*) from machinesfiles where filename=@p0", "ملف جديد"));
+            Assert.Equal(1, db.Int("select count(*) from machinesfiles where filename=@p0", "ملف جديد"));
         }
 
         [Fact]
@@ -174,34 +121,35 @@ namespace Sales_Stocks.Tests
                 Assert.Equal("عميل ايجار", Get<TextBox>(f, "custname").Text);
                 Set(f, "filename", "ملف معدل");
                 Set(f, "cost", "150");
-                Press(f, "save_btn_Click");
+                Answering(() => Press(f, "save_btn_Click"));
             }
             Machine_File file = File(id);
             Assert.Equal("ملف معدل", file.fileName);
             Assert.Equal(150, file.PeroidCost);
             Assert.Equal(new DateTime(2024, 1, 31), file.LastPayedDate.Date);
-            Assert.Equal(1, Scalar("select count(*) from Machinesfilesdatalog where fileid=@p0 and filename=@p1 and cost=100", id, "ملف للتعديل"));
+            Assert.Equal(1, db.Int("select count(*) from Machinesfilesdatalog where fileid=@p0 and filename=@p1 and cost=100", id, "ملف للتعديل"));
         }
 
         [Fact]
         public void Delivery_DeliversAMachineToARentFileWithoutOne()
         {
-            int id = Scalar("insert into machinesfiles (custid, fileNO, filename, renting, startDate, peroid, cost, lastPayDate) values (@p0, 90, @p1, 1, @p2, 1, 100, @p2); select max(fileid) from machinesfiles",
+            int id = db.Int("insert into machinesfiles (custid, fileNO, filename, renting, startDate, peroid, cost, lastPayDate) values (@p0, 90, @p1, 1, @p2, 1, 100, @p2); select max(fileid) from machinesfiles",
                 cust, "ملف بلا آلة", new DateTime(2024, 1, 1));
             using (Form f = Open(new RentedMachineDelivery(id)))
             {
                 Get<ComboBox>(f, "itemslist").SelectedValue = 801;
                 Set(f, "lastCopiesCount", "2000");
                 Get<DateTimePicker>(f, "lastPayDate").Value = new DateTime(2024, 4, 30);
-                Press(f, "save_btn_Click");
+                Answering(() => Press(f, "save_btn_Click"));
             }
             Printed<Reports.bill_reports.stock_bill>();
+            CloseReports();
             Machine_File file = File(id);
             Assert.NotEqual(0, file.itemOrderID);
             Assert.Equal("آلة تصوير", Assert.Single(file.SaleBill_Item).item);
             Assert.Equal(2000, file.lastCopiesCount);
             Assert.Equal(new DateTime(2024, 4, 30), file.LastPayedDate.Date);
-            Assert.Equal(1, Scalar("select count(*) from orders o inner join rentorders r on r.orderid=o.orderid where r.fileid=@p0 and o.processid=27", id));
+            Assert.Equal(1, db.Int("select count(*) from orders o inner join rentorders r on r.orderid=o.orderid where r.fileid=@p0 and o.processid=27", id));
         }
 
         [Fact]
@@ -212,11 +160,11 @@ namespace Sales_Stocks.Tests
             {
                 DataGridViewRow row = Assert.Single(Get<DataGridView>(f, "items_GV").Rows.Cast<DataGridViewRow>());
                 Assert.Equal("آلة تصوير", row.Cells["item_col"].Value);
-                Press(f, "save_btn_Click");
+                Answering(() => Press(f, "save_btn_Click"));
             }
             CloseReports();
             Assert.Equal(0, File(id).itemOrderID);
-            Assert.Equal(1, Scalar("select sum(d.inquantity) from orders o inner join rentorders r on r.orderid=o.orderid inner join orderDetail d on d.orderid=o.orderid where r.fileid=@p0 and o.processid=29 and d.compoundid=801 and d.stockid=1", id));
+            Assert.Equal(1, db.Int("select sum(d.inquantity) from orders o inner join rentorders r on r.orderid=o.orderid inner join orderDetail d on d.orderid=o.orderid where r.fileid=@p0 and o.processid=29 and d.compoundid=801 and d.stockid=1", id));
         }
 
         [Fact]
@@ -232,13 +180,14 @@ namespace Sales_Stocks.Tests
                 Assert.Equal("250", Get<TextBox>(f, "total").Text);
                 Assert.Equal(new DateTime(2024, 3, 31), Get<DateTimePicker>(f, "endDate").Value.Date);
                 Set(f, "paid", "200");
-                Press(f, "save_btn_Click");
+                Answering(() => Press(f, "save_btn_Click"));
             }
             Printed<Reports.rent.SubscriptionPayment>();
+            CloseReports();
             Machine_File file = File(id);
             Assert.Equal(new DateTime(2024, 3, 31), file.LastPayedDate.Date);
             Assert.Equal(2100, file.lastCopiesCount);
-            int order = Scalar("select max(o.orderid) from orders o inner join rentorders r on r.orderid=o.orderid where r.fileid=@p0 and o.processid=28", id);
+            int order = db.Int("select max(o.orderid) from orders o inner join rentorders r on r.orderid=o.orderid where r.fileid=@p0 and o.processid=28", id);
             Process p = new machines().GetProcess(order);
             Assert.Equal(250, p.debit);
             Assert.Equal(200, p.credit);
@@ -252,7 +201,7 @@ namespace Sales_Stocks.Tests
             using (Form f = Open(new MachineFileProcess(id, 30)))
             {
                 Set(f, "notes", "الدرج لا يعمل");
-                Press(f, "save_btn_Click");
+                Answering(() => Press(f, "save_btn_Click"));
             }
             CloseReports();
             Assert.True(File(id).MaintanenceRequested);
@@ -260,18 +209,19 @@ namespace Sales_Stocks.Tests
             {
                 Assert.Equal("الدرج لا يعمل", Get<TextBox>(f, "notes").Text);
                 Set(f, "notes", "الدرج والحبر");
-                Press(f, "save_btn_Click");
+                Answering(() => Press(f, "save_btn_Click"));
             }
             CloseReports();
-            Assert.Equal(1, Scalar("select count(*) from orders o inner join rentorders r on r.orderid=o.orderid where r.fileid=@p0 and o.processid=30", id));
+            Assert.Equal(1, db.Int("select count(*) from orders o inner join rentorders r on r.orderid=o.orderid where r.fileid=@p0 and o.processid=30", id));
             Assert.Equal("الدرج والحبر", new machines().getMaintenceNote(cust, id));
 
             using (Form f = Open(new MachineFileProcess(id, 32)))
             {
                 Set(f, "notes", "انتهاء التعاقد");
-                Press(f, "save_btn_Click");
+                Answering(() => Press(f, "save_btn_Click"));
             }
             Printed<Reports.rent.machineProcess>();
+            CloseReports();
             Assert.True(File(id).Closed);
         }
 
@@ -289,17 +239,18 @@ namespace Sales_Stocks.Tests
                 Get<ComboBox>(f, "itemslist").SelectedValue = 802;
                 Set(f, "quantity", "2");
                 Set(f, "price", "15");
-                Press(f, "add_btn_Click");
+                Answering(() => Press(f, "add_btn_Click"));
                 Set(f, "added", "50");
                 Assert.Equal("30", Get<TextBox>(f, "partstot").Text);
                 Assert.Equal("80", Get<TextBox>(f, "billsum").Text);
-                Press(f, "save_btn_Click");
+                Answering(() => Press(f, "save_btn_Click"));
             }
             Printed<Reports.rent.maintenance>();
+            CloseReports();
             Assert.False(File(id).MaintanenceRequested);
-            int order = Scalar("select max(o.orderid) from orders o inner join rentorders r on r.orderid=o.orderid where r.fileid=@p0 and o.processid=31", id);
-            Assert.Equal(80, Scalar("select debit from orders where orderid=@p0", order));
-            Assert.Equal(2, Scalar("select outquantity from orderDetail where orderid=@p0 and compoundid=802", order));
+            int order = db.Int("select max(o.orderid) from orders o inner join rentorders r on r.orderid=o.orderid where r.fileid=@p0 and o.processid=31", id);
+            Assert.Equal(80, db.Int("select debit from orders where orderid=@p0", order));
+            Assert.Equal(2, db.Int("select outquantity from orderDetail where orderid=@p0 and compoundid=802", order));
         }
 
         [Fact]
@@ -330,15 +281,16 @@ namespace Sales_Stocks.Tests
                 Assert.Equal(new[] { 32, 28, 27 }, procs.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["processid_col"].Value)).ToArray());
                 Assert.Contains("الملف مغلق", Get<Label>(f, "status").Text);
 
-                Press(f, "print_btn_Click");
+                Answering(() => Press(f, "print_btn_Click"));
                 ReportClass rep = Printed<Reports.rent.fileArchive>();
+                CloseReports();
                 Assert.Equal(3, rep.Database.Tables["filearchive"].DataSource.Rows.Count);
 
                 procs.CurrentCell = procs.Rows[0].Cells["process_col"];
-                Press(f, "del_btn_Click");
+                Answering(() => Press(f, "del_btn_Click"));
                 Assert.False(File(id).Closed);
                 procs.CurrentCell = procs.Rows[0].Cells["process_col"];
-                Press(f, "del_btn_Click");
+                Answering(() => Press(f, "del_btn_Click"));
                 Assert.Equal(new[] { 27 }, procs.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["processid_col"].Value)).ToArray());
             }
             Machine_File file = File(id);

@@ -1,107 +1,29 @@
-// Jobs of the screens of writer D2 (kitchens, cashier printers, restaurant sections, customer
+// Jobs of the settings screens (kitchens, cashier printers, restaurant sections, customer
 // groups, income items, loyalty-card categories, company information, users and permissions,
 // shift change times, own login change, login, the password/number prompt and the shift start),
 // each opened as the program opens it and driven through its own controls and handlers against
 // the SQL Server stand-in with the database of database/.
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Sales_Stocks.Tests.Ui;
 
 namespace Sales_Stocks.Tests
 {
-    public class D2ScreensTests : IClassFixture<StandIn>
+    public class SettingsScreensTests : IClassFixture<StandIn>
     {
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         readonly StandIn db;
 
-        public D2ScreensTests(StandIn db)
+        public SettingsScreensTests(StandIn db)
         {
             this.db = db;
             Session.SignIn();
         }
 
-        // shown as showform shows it, so that Load runs
-        static T Open<T>(T f) where T : Form
-        {
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static C Get<C>(Form f, string name)
-        {
-            return (C)f.GetType().GetField(name, Any).GetValue(f);
-        }
-
-        static void Set(Form f, string name, string text)
-        {
-            Get<Control>(f, name).Text = text;
-        }
-
-        static void Press(Form f, string handler)
-        {
-            // declared handlers only: Control's add_Click event accessor has the same name
-            f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
-                .Invoke(f, new object[] { null, EventArgs.Empty });
-        }
-
-        static DataGridView Grid(Form f)
-        {
-            return Get<DataGridView>(f, "dataGridView1");
-        }
-
         static object[] Row(Form f, int r)
         {
             return Grid(f).Rows[r].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
-        }
-
-        static int RowOf(Form f, object code)
-        {
-            DataGridView g = Grid(f);
-            for (int r = 0; r < g.Rows.Count; r++)
-                if (Equals(g.Rows[r].Cells[0].Value, code)) return r;
-            return -1;
-        }
-
-        // a click on the grid's button column of a row
-        static void Cell(Form f, int column, int row)
-        {
-            f.GetType().GetMethod("dataGridView1_CellClick", Any).Invoke(f,
-                new object[] { null, new DataGridViewCellEventArgs(column, row) });
-        }
-
-        // runs the action while a timer answers the modal window it opens (message box or dialog)
-        static void Answer(Action action, Action<Form> answer)
-        {
-            Timer t = new Timer();
-            t.Interval = 100;
-            t.Tick += delegate
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
-                    if (open.Modal) { t.Stop(); answer(open); }
-            };
-            t.Start();
-            try { action(); }
-            finally { t.Stop(); t.Dispose(); }
-        }
-
-        static void AnswerYes(Action action)
-        {
-            Answer(action, m => m.DialogResult = DialogResult.Yes);
-        }
-
-        int Scalar(string sql, params object[] values)
-        {
-            using (System.Data.SqlClient.SqlConnection c = db.Connect())
-            using (System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(sql, c))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                object o = cmd.ExecuteScalar();
-                return o == null || o is DBNull ? 0 : Convert.ToInt32(o);
-            }
         }
 
         // an employee saved as the employees screen saves one; with user, SendEmployee also makes
@@ -119,7 +41,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void KitchensScreenAddsAKitchenWithinTheLicence()
         {
-            using (kitchensdata f = Open(new kitchensdata()))
+            using (kitchensdata f = Show(new kitchensdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "المشويات");
@@ -128,7 +50,7 @@ namespace Sales_Stocks.Tests
 
                 kitchen k = new kitchens().GetAllKitchens().Single(x => x.kitchenname == "المشويات");
                 Assert.Equal("الدور الاول", k.notes);
-                Assert.Equal(new object[] { k.kitchenid, "المشويات", "الدور الاول", "تـعـديـل", "حــذف" }, Row(f, RowOf(f, k.kitchenid)));
+                Assert.Equal(new object[] { k.kitchenid, "المشويات", "الدور الاول", "تـعـديـل", "حــذف" }, Row(f, Ui.Row(Grid(f), 0, k.kitchenid)));
                 Assert.Equal("Auto", Get<TextBox>(f, "code").Text);
 
                 // the licence (kitchens=1) is full now: New refuses and the panel stays closed
@@ -142,7 +64,7 @@ namespace Sales_Stocks.Tests
         public void CashierPrintersScreenAddsAndDeletesAPrinter()
         {
             Session.SignIn(Session.Edition.Replace("cashier_printers_count=1", "cashier_printers_count=2"));
-            using (CashierPrintersdata f = Open(new CashierPrintersdata()))
+            using (CashierPrintersdata f = Show(new CashierPrintersdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "طابعة الصالة");
@@ -154,7 +76,7 @@ namespace Sales_Stocks.Tests
                 Assert.Equal(2, Grid(f).Rows.Count);
 
                 // the station's printer (code 1) stays; the new one goes
-                AnswerYes(() => Cell(f, 4, RowOf(f, p.PrinterCode)));
+                AnswerYes(() => Cell(f, "dataGridView1", 4, Ui.Row(Grid(f), 0, p.PrinterCode)));
                 Assert.Equal(new[] { 1 }, new CashierPrinters().GetCashierPrinters().Select(x => x.PrinterCode));
                 Assert.Equal(1, Grid(f).Rows.Count);
             }
@@ -163,7 +85,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void SectionsScreenAddsASectionOfTheStationBranch()
         {
-            using (sectionsdata f = Open(new sectionsdata()))
+            using (sectionsdata f = Show(new sectionsdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "الصالة العائلية");
@@ -174,40 +96,40 @@ namespace Sales_Stocks.Tests
                 Assert.Equal(1, s.branchid);
                 Assert.Equal(12.5, s.servicepercent);
                 Assert.Equal(new object[] { s.sectionid, "الفرع الرئيسى", "الصالة العائلية", 12.5, "" },
-                    Row(f, RowOf(f, s.sectionid)).Take(5));
+                    Row(f, Ui.Row(Grid(f), 0, s.sectionid)).Take(5));
             }
         }
 
         [Fact]
         public void CustomerGroupsScreenAddsAGroupAndDeletesAnUnusedOne()
         {
-            using (cust_groups_data f = Open(new cust_groups_data()))
+            using (cust_groups_data f = Show(new cust_groups_data()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "عملاء الجملة");
                 Press(f, "save_Click");
 
                 cust_group g = new cust_groups().Getcust_groups().Single(x => x.cust_groupname == "عملاء الجملة");
-                int r = RowOf(f, g.cust_groupid);
+                int r = Ui.Row(Grid(f), 0, g.cust_groupid);
                 Assert.Equal("عملاء الجملة", Row(f, r)[1]);
 
                 // no customer has it, so it is removed, not hidden
-                AnswerYes(() => Cell(f, 4, r));
-                Assert.Equal(-1, RowOf(f, g.cust_groupid));
-                Assert.Equal(0, Scalar("select count(*) from cust_groups where cust_groupid=@p0", g.cust_groupid));
+                AnswerYes(() => Cell(f, "dataGridView1", 4, r));
+                Assert.Equal(-1, Ui.Row(Grid(f), 0, g.cust_groupid));
+                Assert.Equal(0, db.Int("select count(*) from cust_groups where cust_groupid=@p0", g.cust_groupid));
             }
         }
 
         [Fact]
         public void IncomeItemsScreenRefusesADuplicateName()
         {
-            using (incomingsdata f = Open(new incomingsdata()))
+            using (incomingsdata f = Show(new incomingsdata()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "ايجار");
                 Press(f, "save_Click");
                 Incoming x = new incomingsdatas().GetAllIncomings().Single(i => i.incoming == "ايجار");
-                Assert.Equal("ايجار", Row(f, RowOf(f, x.incomingid))[1]);
+                Assert.Equal("ايجار", Row(f, Ui.Row(Grid(f), 0, x.incomingid))[1]);
 
                 Press(f, "add_Click");
                 Set(f, "name", "ايجار");
@@ -220,7 +142,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void CardCategoriesScreenSavesPointsAndHidesACategoryInUse()
         {
-            using (CardsCategoryFrm f = Open(new CardsCategoryFrm()))
+            using (CardsCategoryFrm f = Show(new CardsCategoryFrm()))
             {
                 Press(f, "add_Click");
                 Set(f, "name", "الفضية");
@@ -229,21 +151,21 @@ namespace Sales_Stocks.Tests
 
                 CardsCategory c = new CardsCategories().GetAllCardsCategorys().Single(x => x.CardsCategoryname == "الفضية");
                 Assert.Equal(2.5, c.PointsPerUnit);
-                int r = RowOf(f, c.CardsCategoryid);
+                int r = Ui.Row(Grid(f), 0, c.CardsCategoryid);
                 Assert.Equal(2.5, Row(f, r)[2]);
 
                 // a card of the category keeps it: deleting only hides it
-                Scalar("insert into LoyalityCards (LoyalityCardNo, CardsCategoryID, custid) values ('C-1', @p0, 0)", c.CardsCategoryid);
-                AnswerYes(() => Cell(f, 5, r));
+                db.Int("insert into LoyalityCards (LoyalityCardNo, CardsCategoryID, custid) values ('C-1', @p0, 0)", c.CardsCategoryid);
+                AnswerYes(() => Cell(f, "dataGridView1", 5, r));
                 Assert.True(new CardsCategories().GetCardsCategory(c.CardsCategoryid).i);
-                Assert.Equal(System.Drawing.Color.Silver, Grid(f).Rows[RowOf(f, c.CardsCategoryid)].DefaultCellStyle.BackColor);
+                Assert.Equal(System.Drawing.Color.Silver, Grid(f).Rows[Ui.Row(Grid(f), 0, c.CardsCategoryid)].DefaultCellStyle.BackColor);
             }
         }
 
         [Fact]
         public void CompanyScreenShowsAndSavesTheCompanyInformation()
         {
-            using (organizationdata f = Open(new organizationdata()))
+            using (organizationdata f = Show(new organizationdata()))
             {
                 Assert.Equal("شركة المبيعات والمخازن", Get<TextBox>(f, "companyname").Text);
                 Set(f, "companyname", "شركة النور");
@@ -263,7 +185,7 @@ namespace Sales_Stocks.Tests
         public void UsersScreenMakesAUserWithTheTickedPermissions()
         {
             int empid = Employee("سامى كاشير", false);
-            using (usersdata f = Open(new usersdata()))
+            using (usersdata f = Show(new usersdata()))
             {
                 Press(f, "add_Click");
                 ComboBox emp = Get<ComboBox>(f, "emp");
@@ -276,7 +198,7 @@ namespace Sales_Stocks.Tests
                 units.Cells[2].Value = true;
                 Press(f, "save_Click");
 
-                Assert.Equal(new object[] { empid, "سامى كاشير", "samy" }, Row(f, RowOf(f, empid)).Take(3));
+                Assert.Equal(new object[] { empid, "سامى كاشير", "samy" }, Row(f, Ui.Row(Grid(f), 0, empid)).Take(3));
                 Assert.True(new users().checkuser("samy", "123"));
                 new users().Permissions(empid);
                 Assert.True(users.getGrant("units"));
@@ -290,7 +212,7 @@ namespace Sales_Stocks.Tests
             shift s = new shift();
             s.shiftname = "صباحى"; s.shiftorder = 1; s.openpass = ""; s.closepass = ""; s.notes = "";
             new shifts().SendShift(s);
-            using (shiftschangedata f = Open(new shiftschangedata()))
+            using (shiftschangedata f = Show(new shiftschangedata()))
             {
                 Press(f, "add_Click");
                 Get<ComboBox>(f, "shift").SelectedIndex = Get<ComboBox>(f, "shift").Items.IndexOf("صباحى");
@@ -299,7 +221,7 @@ namespace Sales_Stocks.Tests
 
                 shiftchnage c = new shiftschnange().GetAllShifts().Single(x => x.shiftname == "صباحى");
                 Assert.Equal(new TimeSpan(8, 0, 0), c.changetime.TimeOfDay);
-                Assert.Equal("صباحى", Row(f, RowOf(f, c.code))[1]);
+                Assert.Equal("صباحى", Row(f, Ui.Row(Grid(f), 0, c.code))[1]);
             }
         }
 
@@ -307,7 +229,7 @@ namespace Sales_Stocks.Tests
         public void OwnLoginScreenChangesNameAndPassword()
         {
             int empid = Employee("منى محاسبة", true);
-            using (username_password f = Open(new username_password(empid)))
+            using (username_password f = Show(new username_password(empid)))
             {
                 Assert.Equal("منى محاسبة " + empid, Get<TextBox>(f, "loginname").Text);
                 Set(f, "loginname", "mona");
@@ -326,7 +248,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void LoginSignsInOnlyWithTheRightPassword()
         {
-            using (login f = Open(new login()))
+            using (login f = Show(new login()))
             {
                 Assert.Contains("admin", Get<ComboBox>(f, "loginname").Items.Cast<string>());
                 Set(f, "loginname", "admin");
@@ -365,7 +287,7 @@ namespace Sales_Stocks.Tests
             shift s = new shift();
             s.shiftname = "مسائى"; s.shiftorder = 2; s.openpass = "77"; s.closepass = "88"; s.notes = "";
             new shifts().SendShift(s);
-            using (ShiftStart f = Open(new ShiftStart()))
+            using (ShiftStart f = Show(new ShiftStart()))
             {
                 ComboBox c = Get<ComboBox>(f, "shift");
                 c.SelectedIndex = c.Items.IndexOf("مسائى");

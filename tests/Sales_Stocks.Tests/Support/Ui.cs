@@ -1,0 +1,131 @@
+// Driving a screen as its user would: its private controls and handlers by reflection, its grids,
+// and the modal windows (message boxes, dialogs) it opens, answered by a WinForms timer.
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Sales_Stocks.Tests
+{
+    public static class Ui
+    {
+        public const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        /// <summary>Shown as showform shows it, so that Load runs.</summary>
+        public static T Show<T>(T f) where T : Form
+        {
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        /// <summary>A field of the screen (its controls are private fields of the designer part).</summary>
+        public static T Get<T>(object f, string name)
+        {
+            return (T)f.GetType().GetField(name, Any).GetValue(f);
+        }
+
+        public static void Set(Form f, string name, string text)
+        {
+            Get<Control>(f, name).Text = text;
+        }
+
+        public static string Text(Form f, string name)
+        {
+            return Get<Control>(f, name).Text;
+        }
+
+        /// <summary>Runs a handler of the screen. DeclaredOnly: a handler named add_Click must not meet Control's Click event accessor.</summary>
+        public static void Press(Form f, string handler, EventArgs e = null, object sender = null)
+        {
+            f.GetType().GetMethod(handler, Any | BindingFlags.DeclaredOnly).Invoke(f, new object[] { sender, e ?? EventArgs.Empty });
+        }
+
+        /// <summary>Selects the item in the combo box; returns the selected index (-1 when the list lacks it).</summary>
+        public static int Pick(Form f, string combo, object item)
+        {
+            ComboBox c = Get<ComboBox>(f, combo);
+            c.SelectedIndex = c.Items.IndexOf(item);
+            return c.SelectedIndex;
+        }
+
+        public static DataGridView Grid(Form f, string name = "dataGridView1")
+        {
+            return Get<DataGridView>(f, name);
+        }
+
+        public static DataGridViewRow[] Rows(Form f, string grid)
+        {
+            return Grid(f, grid).Rows.Cast<DataGridViewRow>().ToArray();
+        }
+
+        /// <summary>The first row whose cell of the column shows the value; -1 when none does.</summary>
+        public static int Row(DataGridView g, string column, object value)
+        {
+            return Row(g, g.Columns[column].Index, value);
+        }
+
+        public static int Row(DataGridView g, int column, object value)
+        {
+            for (int r = 0; r < g.Rows.Count; r++)
+                if (Equals(g.Rows[r].Cells[column].Value?.ToString(), value.ToString())) return r;
+            return -1;
+        }
+
+        /// <summary>A click on a cell (e.g. the grid's edit or del button) through the grid's handler, by default grid_CellClick.</summary>
+        public static void Cell(Form f, string grid, string column, int row, string handler = null)
+        {
+            Cell(f, grid, Grid(f, grid).Columns[column].Index, row, handler);
+        }
+
+        public static void Cell(Form f, string grid, int column, int row, string handler = null)
+        {
+            Press(f, handler ?? grid + "_CellClick", new DataGridViewCellEventArgs(column, row));
+        }
+
+        /// <summary>Makes the row of the process number (and process kind, when given) the grid's current row.</summary>
+        public static void Select(Form f, string grid, int processno, int processid = 0)
+        {
+            DataGridView g = Grid(f, grid);
+            DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["processno_col"].Value) == processno
+                && (processid == 0 || Convert.ToInt32(r.Cells["processid_col"].Value) == processid));
+            g.CurrentCell = row.Cells["processno_col"];
+        }
+
+        /// <summary>Runs the action while a timer answers the first modal window it opens (message box or dialog).</summary>
+        public static void Answer(Action action, Action<Form> answer)
+        {
+            Timer t = new Timer();
+            t.Interval = 100;
+            t.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+                    if (open.Modal) { t.Stop(); answer(open); }
+            };
+            t.Start();
+            try { action(); }
+            finally { t.Stop(); t.Dispose(); }
+        }
+
+        /// <summary>Answers Yes to the confirmation the action shows.</summary>
+        public static void AnswerYes(Action action)
+        {
+            Answer(action, m => m.DialogResult = DialogResult.Yes);
+        }
+
+        /// <summary>Answers (Yes / OK) every modal window the action shows.</summary>
+        public static void Answering(Action action)
+        {
+            Timer t = new Timer();
+            t.Interval = 100;
+            t.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+                    if (open.Modal) open.DialogResult = DialogResult.Yes;
+            };
+            t.Start();
+            try { action(); }
+            finally { t.Stop(); t.Dispose(); }
+        }
+    }
+}
