@@ -484,6 +484,7 @@ itemode + " and suppliersaccounts.processid=1 order by edate desc,suppliersaccou
             catch { }
             int.TryParse (pr, out suppid);
             cn.rd.Close();
+            if (q == 0) return 0;
             units u = new units ();
             // unitid is parsed through a double, then converted to int for the unit size lookup.
             q = u.GetUnitQ((int)q);
@@ -1745,7 +1746,7 @@ itemode + " and processid=1 order by suppliersaccounts.orderid desc";
                 else
                 {
                     string xx = "";
-                    if (Shsn.Length > 2)
+                    if (Shsn.Length > 0)
                     {
                         foreach (int i in Shsn) xx += (i).ToString() + ",";
                         xx = xx.Remove(xx.Length - 1);
@@ -1851,7 +1852,7 @@ shifts = ss ;
                 else
                 {
                     string xx = "";
-                    if (Shsn.Length > 2)
+                    if (Shsn.Length > 0)
                     {
                         foreach (int i in Shsn) xx += (i).ToString() + ",";
                         xx = xx.Remove(xx.Length - 1);

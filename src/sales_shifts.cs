@@ -334,8 +334,8 @@ namespace Sales_Stocks
              else
              {
                  string shift_ids = "";
-                 // With fewer than two serials shift_ids stays empty, which gives "in ()".
-                 if (ss.Length > 2)
+                 // With no serials shift_ids stays empty, which gives "in ()".
+                 if (ss.Length > 0)
                  {
                      foreach (int x in ss)
                          shift_ids += x.ToString() + ",";
@@ -373,7 +373,7 @@ namespace Sales_Stocks
              else
              {
                  string shift_ids = "";
-                 if (ss.Length > 2)
+                 if (ss.Length > 0)
                  {
                      foreach (int x in ss)
                          shift_ids += x.ToString() + ",";
@@ -448,7 +448,7 @@ namespace Sales_Stocks
              else
              {
                  string shift_ids = "";
-                 if (ss.Length > 2)
+                 if (ss.Length > 0)
                  {
                      foreach (int x in ss)
                          shift_ids += x.ToString() + ",";
@@ -524,7 +524,7 @@ namespace Sales_Stocks
              else
              {
                  string shift_ids = "";
-                 if (ss.Length > 2)
+                 if (ss.Length > 0)
                  {
                      foreach (int x in ss)
                          shift_ids += x.ToString() + ",";

@@ -526,10 +526,10 @@ namespace Sales_Stocks
                 else
                 {
                     string cond = "";
-                    // More than two shifts become an explicit list. For example, [5, 7, 9] becomes
+                    // Any count but two becomes an explicit list. For example, [5, 7, 9] becomes
                     // " in (5,7,9)". The list is printed only when there are three or four shifts;
                     // longer lists are still used in the filter.
-                    if (shifts.Length > 2)
+                    if (shifts.Length > 0)
                     {
                         foreach (int i in shifts)
                             cond += i.ToString() + ",";
@@ -680,7 +680,7 @@ namespace Sales_Stocks
                 else
                 {
                     string cond = "";
-                    if (shifts.Length > 2)
+                    if (shifts.Length > 0)
                     {
                         foreach (int i in shifts)
                             cond += i.ToString() + ",";

@@ -45,6 +45,7 @@ namespace Sales_Stocks
             DataSet ds = new DataSet();
             cn.da.Fill(ds);
             vatTot = 0;
+            foreach (DataRow r in ds.Tables[0].Rows) vatTot += Convert.ToDouble(r["vat"]);
             return ds;
         }
         public void Print(DateTime start, DateTime end)

@@ -286,9 +286,9 @@ namespace Sales_Stocks
             else
             {
                 string ss = "";
-                if (shifts.Length > 2)
+                if (shifts.Length > 0)
                 {
-                    // Three or more shifts are listed individually in the title and in the IN
+                    // Any count but two is listed individually in the title and in the IN
                     // clause.
                     foreach (int ss1 in shifts) ss += ss1 + ",";
                     // This removes the trailing comma left by the loop. For example, "3,4,5,"
@@ -358,7 +358,7 @@ namespace Sales_Stocks
             else
             {
                 string ss = "";
-                if (shifts.Length > 2)
+                if (shifts.Length > 0)
                 {
                     foreach (int ss1 in shifts) ss += ss1 + ",";
                     ss = ss.Remove(ss.Length - 1);

@@ -585,6 +585,7 @@ namespace SqlServerStandIn
                 return sets;
             }
 
+            mem = SelectOrder(mem, i);
             if (ties && limit != null && !compound) { var t = Ties(mem, i); if (t != null) return new List<List<Tok>> { t }; }
             if (limit != null)
             {
@@ -592,6 +593,26 @@ namespace SqlServerStandIn
                 mem.AddRange(Parse("limit " + limit));
             }
             return new List<List<Tok>> { mem };
+        }
+
+        // ORDER BY a bare name that SQL Server takes from the select list (orders.orderid shown as
+        // orderid) and SQLite finds ambiguous between the joined tables: the item's qualified column.
+        static List<Tok> SelectOrder(List<Tok> mem, int itemsStart)
+        {
+            int o = FindOrder(mem), from = FindWord(mem, "from", itemsStart);
+            if (o < 0 || from < 0 || from > o) return mem;
+            var items = SplitComma(mem.GetRange(itemsStart, from - itemsStart));
+            var terms = SplitComma(mem.GetRange(o + 2, mem.Count - o - 2));
+            foreach (var term in terms)
+            {
+                if (term.Count == 0 || term[0].Kind != K.Word || (term.Count > 1 && !(term.Count == 2 && (IsW(term[1], "asc") || IsW(term[1], "desc"))))) continue;
+                var hit = items.FirstOrDefault(it => it.Count > 1 && ColumnName(it, 0, out int len) is string c && len == it.Count
+                    && string.Equals(c, term[0].Text, StringComparison.OrdinalIgnoreCase));
+                if (hit != null) { term.RemoveAt(0); term.InsertRange(0, hit); }
+            }
+            var r = mem.Take(o + 2).ToList();
+            r.AddRange(JoinComma(terms));
+            return r;
         }
 
         static List<Tok> Wrap(List<Tok> mem, string limit)

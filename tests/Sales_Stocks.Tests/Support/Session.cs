@@ -1,6 +1,7 @@
 // Sets what Program.Main and MainForm_Load would have set before a screen opens: the edition
 // (Versions.ProgramVersion, from a licence text), the station of this machine and the signed-in
 // administrator of database/data.sql, then the branch's settings.
+using System;
 using System.Reflection;
 using System.Resources;
 using Xunit;
@@ -17,6 +18,10 @@ namespace Sales_Stocks.Tests
 
         public static void SignIn(string licence = Edition)
         {
+            // A new start has the edition of its own licence only: nothing left from an earlier one.
+            foreach (FieldInfo f in typeof(Versions.ProgramVersion).GetFields(BindingFlags.Public | BindingFlags.Static))
+                if (f.FieldType.IsValueType)
+                    f.SetValue(null, Activator.CreateInstance(f.FieldType));
             new Versions(licence);
             // A new start has no window waiting for the main window's timers.
             MainForm.showFormAlert.Enabled = false;
