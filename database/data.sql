@@ -358,7 +358,7 @@ INSERT INTO settings (branchid, property, [setting]) VALUES (1, 'server_port', '
 GO
 INSERT INTO settings (branchid, property, [setting]) VALUES (1, 'server_user_name', 'admin')
 GO
-INSERT INTO settings (branchid, property, [setting]) VALUES (1, 'server_passwd', 'admin')
+INSERT INTO settings (branchid, property, [setting]) VALUES (1, 'server_passwd', 'amp111')
 GO
 INSERT INTO settings (branchid, property, [setting]) VALUES (1, 'ElastixsAgent', '')
 GO
