@@ -24,26 +24,26 @@ namespace Sales_Stocks
 
         #region parameters and filters
 
-        private void AddDate(string name, DateTime value)
+        internal static void AddDate(con cn, string name, DateTime value)
         {
             cn.pa_date();
             cn.pa.ParameterName = name; cn.pa.Value = value;
             cn.cmd1.Parameters.Add(cn.pa);
         }
 
-        private void AddInt(string name, int value)
+        internal static void AddInt(con cn, string name, int value)
         {
             cn.pa_int();
             cn.pa.ParameterName = name; cn.pa.Value = value;
             cn.cmd1.Parameters.Add(cn.pa);
         }
 
-        private void AddText(string name, string value)
+        internal static void AddText(con cn, string name, string value)
         {
             cn.cmd1.Parameters.AddWithValue(name, value ?? "");
         }
 
-        private static string PeriodText(DateTime str, DateTime end)
+        internal static string PeriodText(DateTime str, DateTime end)
         {
             return " فى الفترة من " + str.Year + "/" + str.Month + "/" + str.Day + " إلى " + end.Year + "/" + end.Month + "/" + end.Day;
         }
@@ -57,19 +57,19 @@ namespace Sales_Stocks
         {
             if (!grouping && d_cust && custid == 0)
             {
-                AddText("@cashname", CashCustName);
+                AddText(cn, "@cashname", CashCustName);
                 return " (select 0 as custid, @cashname as custname) custse ";
             }
             string s = " (select custid, custname from customers where custid > 0";
             if (grouping)
             {
                 s += " and cust_groupid = @groupid";
-                AddInt("@groupid", groupid);
+                AddInt(cn, "@groupid", groupid);
             }
             else if (d_cust)
             {
                 s += " and custid = @custid";
-                AddInt("@custid", custid);
+                AddInt(cn, "@custid", custid);
             }
             return s + ") custse ";
         }
@@ -92,7 +92,7 @@ namespace Sales_Stocks
         private const string TotalsRow =
             " union all SELECT 0 as custid, @totlabel as custname, round(sum(minb),2), round(sum(sales),2), round(sum(paid),2), round(sum(backedsales),2), round(sum(backedpay),2), round(sum(subed),2), round(sum(added),2), round(sum(maxb),2) from ({0}) c";
 
-        private DataSet Fill(string tableName)
+        internal static DataSet Fill(con cn, string tableName)
         {
             cn.da.SelectCommand = cn.cmd1;
             DataSet ds = new DataSet();
@@ -101,11 +101,11 @@ namespace Sales_Stocks
             return ds;
         }
 
-        private void FillTitle(DataSet ds, ReportClass rpt, string title)
+        internal static void FillTitle(con cn, DataSet ds, ReportClass rpt, string title)
         {
             cn.cmd1.Parameters.Clear();
             cn.cmd1.CommandText = "SELECT @title as title";
-            AddText("@title", title);
+            AddText(cn, "@title", title);
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(ds, "title");
             rpt.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
@@ -118,8 +118,8 @@ namespace Sales_Stocks
         private string MovesQuery(DateTime strt_date, DateTime end_date, int custd, bool d_cust, int groupid, bool cust_grouping)
         {
             cn.cmd1.Parameters.Clear();
-            AddDate("@d1", strt_date);
-            AddDate("@d2", end_date);
+            AddDate(cn, "@d1", strt_date);
+            AddDate(cn, "@d2", end_date);
             return " SELECT custse.custid, custse.custname," + MovesColumns + " FROM " + CustsSet(custd, d_cust, groupid, cust_grouping);
         }
 
@@ -130,21 +130,21 @@ namespace Sales_Stocks
         public DataSet GetCustsMoves(DateTime strt_date, DateTime end_date, int custd, bool d_cust, int groupid, bool cust_grouping)
         {
             string s = MovesQuery(strt_date, end_date, custd, d_cust, groupid, cust_grouping);
-            AddText("@totlabel", TotalLabel);
+            AddText(cn, "@totlabel", TotalLabel);
             cn.cmd1.CommandText = s + string.Format(TotalsRow, s);
-            return Fill(null);
+            return Fill(cn, null);
         }
 
         public void PrintCustsMoves(DateTime strt_date, DateTime end_date, int custd, bool d_cust, int groupid, bool cust_grouping, string cust_group)
         {
             cn.cmd1.CommandText = MovesQuery(strt_date, end_date, custd, d_cust, groupid, cust_grouping) + " order by custse.custname";
-            DataSet ds = Fill("custmoves");
+            DataSet ds = Fill(cn, "custmoves");
             Reports.Summary_reports.mndobinmoves rpt = new Sales_Stocks.Reports.Summary_reports.mndobinmoves();
             rpt.Database.Tables["custmoves"].SetDataSource(ds.Tables["custmoves"]);
             string title = "حركة حسابات العملاء";
             if (cust_grouping) title += "\n" + "مجموعة عملاء : " + cust_group;
             title += "\n" + PeriodText(strt_date, end_date);
-            FillTitle(ds, rpt, title);
+            FillTitle(cn, ds, rpt, title);
             new reportviewer(rpt, false).Show();
         }
 
@@ -162,19 +162,19 @@ namespace Sales_Stocks
         public DataSet GetCusts_OUT_Moves(DateTime strt_date, DateTime end_date, int groupid, bool cust_grouping)
         {
             cn.cmd1.CommandText = OutMovesQuery(strt_date, end_date, groupid, cust_grouping) + " order by custse.custname";
-            return Fill(null);
+            return Fill(cn, null);
         }
 
         public void PrintunactiveCusts(DateTime strt_date, DateTime end_date, int groupid, bool cust_grouping, string cust_group)
         {
             cn.cmd1.CommandText = OutMovesQuery(strt_date, end_date, groupid, cust_grouping) + " order by custse.custname";
-            DataSet ds = Fill("custunactive");
+            DataSet ds = Fill(cn, "custunactive");
             Reports.Summary_reports.custunactive rpt = new Sales_Stocks.Reports.Summary_reports.custunactive();
             rpt.Database.Tables["custunactive"].SetDataSource(ds.Tables["custunactive"]);
             string title = "العملاء الذين ليس لهم حركة";
             if (cust_grouping) title += "\n" + "مجموعة عملاء : " + cust_group;
             title += "\n" + PeriodText(strt_date, end_date);
-            FillTitle(ds, rpt, title);
+            FillTitle(cn, ds, rpt, title);
             new reportviewer(rpt, false).Show();
         }
 
@@ -195,12 +195,12 @@ namespace Sales_Stocks
             if (cust_group > 0)
             {
                 s += " and customers.cust_groupid = @groupid";
-                AddInt("@groupid", cust_group);
+                AddInt(cn, "@groupid", cust_group);
             }
             else if (d_cust)
             {
                 s += " and customers.custid = @custid";
-                AddInt("@custid", custid);
+                AddInt(cn, "@custid", custid);
             }
             s += ") c where round(bal,2) " + (debitCusts ? ">" : "<") + " 0";
             return s;
@@ -209,7 +209,7 @@ namespace Sales_Stocks
         public DataSet GetCustDebits(bool debitCusts, int celc, bool d_cust, int cust_group, out double tot_amt)
         {
             cn.cmd1.CommandText = DebitsQuery(debitCusts, celc, d_cust, cust_group) + " order by custname";
-            DataSet ds = Fill(null);
+            DataSet ds = Fill(cn, null);
             tot_amt = 0;
             foreach (DataRow r in ds.Tables[0].Rows)
             {
@@ -227,10 +227,10 @@ namespace Sales_Stocks
         public void PrintCustDebits(bool debitCusts, int cat, string title)
         {
             cn.cmd1.CommandText = "select custname as ee, tot, 1 as cc from (" + DebitsQuery(debitCusts, 0, false, cat) + ") d order by ee";
-            DataSet ds = Fill("peroid_static");
+            DataSet ds = Fill(cn, "peroid_static");
             Reports.statics_reports.peroid_statics rpt = new Sales_Stocks.Reports.statics_reports.peroid_statics();
             rpt.Database.Tables["peroid_static"].SetDataSource(ds.Tables["peroid_static"]);
-            FillTitle(ds, rpt, title);
+            FillTitle(cn, ds, rpt, title);
             new reportviewer(rpt, false).Show();
         }
 
@@ -250,17 +250,17 @@ namespace Sales_Stocks
             if (inperoid)
             {
                 s += " and orders.edate between @d1 and @d2";
-                AddDate("@d1", strt_date);
-                AddDate("@d2", end_date);
+                AddDate(cn, "@d1", strt_date);
+                AddDate(cn, "@d2", end_date);
             }
             if (d_cust)
             {
                 s += " and orders.customerid = @custid";
-                AddInt("@custid", cust);
+                AddInt(cn, "@custid", cust);
             }
             s += " order by orders.edate, orders.checkno";
             cn.cmd1.CommandText = s;
-            DataSet ds = Fill(null);
+            DataSet ds = Fill(cn, null);
             totalpurmov = 0;
             foreach (DataRow r in ds.Tables[0].Rows)
             {
@@ -288,20 +288,20 @@ namespace Sales_Stocks
             if (cust_grouping)
             {
                 w += " and customers.cust_groupid = @groupid";
-                AddInt("@groupid", asgroupid);
+                AddInt(cn, "@groupid", asgroupid);
             }
             else if (d_cust)
             {
                 w += " and orders.customerid = @custid";
-                AddInt("@custid", acustid);
+                AddInt(cn, "@custid", acustid);
             }
             else
                 w += " and orders.customerid > 0";
             if (inperoid)
             {
                 w += " and orders.edate between @d1 and @d2";
-                AddDate("@d1", strt_date);
-                AddDate("@d2", end_date);
+                AddDate(cn, "@d1", strt_date);
+                AddDate(cn, "@d2", end_date);
             }
             if (SaleBillsOnly)
                 w += " and orders.processid in (3,5,6)";
@@ -310,7 +310,7 @@ namespace Sales_Stocks
             if (abankid != 0)
             {
                 w += " and orders.bankid = @bankid";
-                AddInt("@bankid", abankid);
+                AddInt(cn, "@bankid", abankid);
             }
             return w;
         }
@@ -326,7 +326,7 @@ namespace Sales_Stocks
             string w = LogsWhere(SaleBillsOnly, cashOnly, strt_date, end_date, inperoid, acustid, d_cust, asgroupid, cust_grouping, abankid);
             cn.cmd1.CommandText = "SELECT orders.customerid as custid, customers.custname, processes.process, orders.orderid, orders.edate, orders.debit, orders.credit" +
                 LogsFrom + w + " order by orders.edate, orders.orderid";
-            return Fill(null);
+            return Fill(cn, null);
         }
 
         public void PrintCustslogs(DateTime strt_date, DateTime end_date, bool inperoid, int acustid, string custname, bool d_cust, int asgroupid, string cust_group, bool cust_grouping, int abankid)
@@ -353,7 +353,7 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = "SELECT orders.customerid as agentid, orders.edate, processes.process, orders.checkno, orders.billno, orders.reverseno, orders.orderid," +
                 " orders.credit, orders.debit, orders.notes, processes.proessid, orders.Total_VAT, orders.substracted, orders.added" +
                 LogsFrom + w + " order by orders.edate, orders.orderid";
-            DataSet ds = Fill("agentacc");
+            DataSet ds = Fill(cn, "agentacc");
             rpt.Database.Tables["agentacc"].SetDataSource(ds.Tables["agentacc"]);
 
             string head = "تقرير عمليات العملاء";
@@ -364,8 +364,8 @@ namespace Sales_Stocks
             string s = "SELECT custse.custid as agentid, custse.custname as suppname, @peroid as peroid,";
             s += " isnull(round((select SUM(od.debit) - SUM(od.credit) from orders as od where od.customerid = custse.custid and (od.processid = 0" + (inperoid ? " or od.edate < @d1" : "") + ")),2),0) as minb";
             s += " FROM " + CustsSet(acustid, d_cust, asgroupid, cust_grouping);
-            AddText("@peroid", head);
-            if (inperoid) AddDate("@d1", strt_date);
+            AddText(cn, "@peroid", head);
+            if (inperoid) AddDate(cn, "@d1", strt_date);
             cn.cmd1.CommandText = s;
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(ds, "agentsdata");
@@ -413,16 +413,16 @@ namespace Sales_Stocks
             if (d_cust)
             {
                 s += " and orders2.customerid = @custid";
-                AddInt("@custid", custid);
+                AddInt(cn, "@custid", custid);
             }
             if (inperoid)
             {
                 s += " and orders2.worthdate <= @d2";
-                AddDate("@d2", end_date);
+                AddDate(cn, "@d2", end_date);
             }
             s += ") b where round(debit - p,2) > 0 order by custname, edate";
             cn.cmd1.CommandText = s;
-            DataSet billsSet = Fill(null);
+            DataSet billsSet = Fill(cn, null);
             DataTable bills = billsSet.Tables[0];
             // the callers put the table in a DataSet of their own
             billsSet.Tables.Remove(bills);
@@ -436,10 +436,10 @@ namespace Sales_Stocks
             if (d_cust)
             {
                 s += " and custid = @custid";
-                AddInt("@custid", custid);
+                AddInt(cn, "@custid", custid);
             }
             cn.cmd1.CommandText = s;
-            DataTable custs = Fill(null).Tables[0];
+            DataTable custs = Fill(cn, null).Tables[0];
             foreach (DataRow c in custs.Rows)
             {
                 double bal = 0, billsrest = 0;
@@ -486,7 +486,7 @@ namespace Sales_Stocks
             rpt.Database.Tables["cust_UnpiadBills"].SetDataSource(ds.Tables["cust_UnpiadBills"]);
             string title = "الفواتير المستحقة";
             if (inperoid) title += "\n" + "حتى تاريخ " + end_date.Year + "/" + end_date.Month + "/" + end_date.Day;
-            FillTitle(ds, rpt, title);
+            FillTitle(cn, ds, rpt, title);
             new reportviewer(rpt, false).Show();
         }
 
@@ -505,16 +505,16 @@ namespace Sales_Stocks
             if (inperoid)
             {
                 s += " and orders.edate <= @d2";
-                AddDate("@d2", end_date);
+                AddDate(cn, "@d2", end_date);
             }
             if (d_cust)
             {
                 s += " and orders.customerid = @custid";
-                AddInt("@custid", custid);
+                AddInt(cn, "@custid", custid);
             }
             s += " order by orders.edate, orders.billno";
             cn.cmd1.CommandText = s;
-            return Fill(null);
+            return Fill(cn, null);
         }
 
         /// <summary>
@@ -534,22 +534,22 @@ namespace Sales_Stocks
             if (inperoid)
             {
                 s += " and orders.edate between @d1 and @d2";
-                AddDate("@d1", strt_date);
-                AddDate("@d2", end_date);
+                AddDate(cn, "@d1", strt_date);
+                AddDate(cn, "@d2", end_date);
             }
             if (cust_grouping)
             {
                 s += " and customers.cust_groupid = @groupid";
-                AddInt("@groupid", cust_grp_id);
+                AddInt(cn, "@groupid", cust_grp_id);
             }
             else if (d_cust)
             {
                 s += " and orders.customerid = @custid";
-                AddInt("@custid", cust);
+                AddInt(cn, "@custid", cust);
             }
             s += " order by orders.edate, orders.billno";
             cn.cmd1.CommandText = s;
-            DataSet ds = Fill(null);
+            DataSet ds = Fill(cn, null);
             tot = 0;
             foreach (DataRow r in ds.Tables[0].Rows)
             {

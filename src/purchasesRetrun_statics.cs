@@ -14,20 +14,6 @@ namespace Sales_Stocks
     {
         con cn = new con();
 
-        private void AddDate(string name, DateTime value)
-        {
-            cn.pa_date();
-            cn.pa.ParameterName = name; cn.pa.Value = value;
-            cn.cmd1.Parameters.Add(cn.pa);
-        }
-
-        private void AddInt(string name, int value)
-        {
-            cn.pa_int();
-            cn.pa.ParameterName = name; cn.pa.Value = value;
-            cn.cmd1.Parameters.Add(cn.pa);
-        }
-
         private string ItemCodesFilter(string itemscodes)
         {
             List<string> names = new List<string>();
@@ -54,18 +40,18 @@ namespace Sales_Stocks
             if (peroid)
             {
                 where = " and ( suppliersaccounts.edate >= @d1 and suppliersaccounts.edate <= @d2 )";
-                AddDate("@d1", str);
-                AddDate("@d2", end);
+                cust_moves.AddDate(cn, "@d1", str);
+                cust_moves.AddDate(cn, "@d2", end);
             }
             if (supp)
             {
                 where += " and suppliersaccounts.supplierid=@suppid";
-                AddInt("@suppid", suppid);
+                cust_moves.AddInt(cn, "@suppid", suppid);
             }
             if (branchid != 0)
             {
                 where += " and suppliersaccounts.branchid=@branchid";
-                AddInt("@branchid", branchid);
+                cust_moves.AddInt(cn, "@branchid", branchid);
             }
             return where;
         }
@@ -77,7 +63,7 @@ namespace Sales_Stocks
             if (groupid > 0)
             {
                 where += " and items.groupcode =@groupcode";
-                AddInt("@groupcode", groupid);
+                cust_moves.AddInt(cn, "@groupcode", groupid);
             }
             if (departid > 0)
             {
@@ -85,7 +71,7 @@ namespace Sales_Stocks
                     where += " and items.departid=@departid";
                 else
                     where += " and items.groupcode in (select groupcode from groups where departid =@departid)";
-                AddInt("@departid", departid);
+                cust_moves.AddInt(cn, "@departid", departid);
             }
             if (itemscodes != "")
                 where += ItemCodesFilter(itemscodes);
@@ -195,8 +181,8 @@ namespace Sales_Stocks
             if (inperoid)
             {
                 where = " and suppliersaccounts.edate between @d1 and @d2 ";
-                AddDate("@d1", strt_date);
-                AddDate("@d2", end_date);
+                cust_moves.AddDate(cn, "@d1", strt_date);
+                cust_moves.AddDate(cn, "@d2", end_date);
             }
             string cmdstr = "SELECT items.itemname,'' as expiredate,'' as q,'' as unitname,'' as tot,''as adds,''as subs,'' as stockname,'' as countall,'' as percnt  ";
             cmdstr += " FROM items LEFT OUTER JOIN (SELECT DISTINCT purchases.itemcode FROM purchases INNER JOIN " +
@@ -264,12 +250,12 @@ namespace Sales_Stocks
             if (departcode > 0)
             {
                 cmdstr += " where departid =@departid";
-                AddInt("@departid", departcode);
+                cust_moves.AddInt(cn, "@departid", departcode);
             }
             else if (groupcode > 0 && !Versions.ProgramVersion.groups_Separated_from_Departs)
             {
                 cmdstr += " where departid in (select departid from groups where groupcode=@groupcode)";
-                AddInt("@groupcode", groupcode);
+                cust_moves.AddInt(cn, "@groupcode", groupcode);
             }
             cn.cmd1.CommandText = cmdstr;
             cn.da.SelectCommand = cn.cmd1;
@@ -281,12 +267,12 @@ namespace Sales_Stocks
             if (departcode > 0 && !Versions.ProgramVersion.groups_Separated_from_Departs)
             {
                 cmdstr += " and departid =@departid";
-                AddInt("@departid", departcode);
+                cust_moves.AddInt(cn, "@departid", departcode);
             }
             if (groupcode > 0)
             {
                 cmdstr += " and groupcode=@groupcode";
-                AddInt("@groupcode", groupcode);
+                cust_moves.AddInt(cn, "@groupcode", groupcode);
             }
             cn.cmd1.CommandText = cmdstr;
             cn.da.SelectCommand = cn.cmd1;

@@ -18,49 +18,6 @@ namespace Sales_Stocks
 
         #region parameters and filters
 
-        private void AddDate(string name, DateTime value)
-        {
-            cn.pa_date();
-            cn.pa.ParameterName = name; cn.pa.Value = value;
-            cn.cmd1.Parameters.Add(cn.pa);
-        }
-
-        private void AddInt(string name, int value)
-        {
-            cn.pa_int();
-            cn.pa.ParameterName = name; cn.pa.Value = value;
-            cn.cmd1.Parameters.Add(cn.pa);
-        }
-
-        private void AddText(string name, string value)
-        {
-            cn.cmd1.Parameters.AddWithValue(name, value ?? "");
-        }
-
-        private static string PeriodText(DateTime str, DateTime end)
-        {
-            return " فى الفترة من " + str.Year + "/" + str.Month + "/" + str.Day + " إلى " + end.Year + "/" + end.Month + "/" + end.Day;
-        }
-
-        private DataSet Fill(string tableName)
-        {
-            cn.da.SelectCommand = cn.cmd1;
-            DataSet ds = new DataSet();
-            if (tableName == null) cn.da.Fill(ds);
-            else cn.da.Fill(ds, tableName);
-            return ds;
-        }
-
-        private void FillTitle(DataSet ds, ReportClass rpt, string title)
-        {
-            cn.cmd1.Parameters.Clear();
-            cn.cmd1.CommandText = "SELECT @title as title";
-            AddText("@title", title);
-            cn.da.SelectCommand = cn.cmd1;
-            cn.da.Fill(ds, "title");
-            rpt.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
-        }
-
         // derived table suppse (suppid, suppname): one supplier or all of them
         private string SuppsSet(int suppid, bool d_supp)
         {
@@ -68,7 +25,7 @@ namespace Sales_Stocks
             if (d_supp)
             {
                 s += " and suppid = @suppid";
-                AddInt("@suppid", suppid);
+                cust_moves.AddInt(cn, "@suppid", suppid);
             }
             return s + ") suppse ";
         }
@@ -99,8 +56,8 @@ namespace Sales_Stocks
         private string MovesQuery(DateTime strt_date, DateTime end_date, int suppid, bool d_supp)
         {
             cn.cmd1.Parameters.Clear();
-            AddDate("@d1", strt_date);
-            AddDate("@d2", end_date);
+            cust_moves.AddDate(cn, "@d1", strt_date);
+            cust_moves.AddDate(cn, "@d2", end_date);
             return " SELECT suppse.suppid, suppse.suppname," + MovesColumns + " FROM " + SuppsSet(suppid, d_supp);
         }
 
@@ -111,9 +68,9 @@ namespace Sales_Stocks
         public DataSet GetSuppsMoves(DateTime strt_date, DateTime end_date, int suppid, bool d_supp)
         {
             string s = MovesQuery(strt_date, end_date, suppid, d_supp);
-            AddText("@totlabel", TotalLabel);
+            cust_moves.AddText(cn, "@totlabel", TotalLabel);
             cn.cmd1.CommandText = s + string.Format(TotalsRow, s);
-            return Fill(null);
+            return cust_moves.Fill(cn, null);
         }
 
         /// <summary>
@@ -124,7 +81,7 @@ namespace Sales_Stocks
             string s = MovesQuery(strt_date, end_date, 0, false);
             s += " where suppse.suppid not in (select sl.supplierid from suppliersaccounts as sl where sl.processid <> 0 and sl.edate between @d1 and @d2)";
             cn.cmd1.CommandText = s + " order by suppse.suppname";
-            return Fill(null);
+            return cust_moves.Fill(cn, null);
         }
 
         /// <summary>
@@ -135,10 +92,10 @@ namespace Sales_Stocks
         {
             string s = MovesQuery(strt_date, end_date, suppid, d_supp);
             cn.cmd1.CommandText = "select suppid as custid, suppname as custname, minb, sales, paid, backedsales, backedpay, subed, added, maxb from (" + s + ") m order by suppname";
-            DataSet ds = Fill("custmoves");
+            DataSet ds = cust_moves.Fill(cn, "custmoves");
             Reports.Summary_reports.mndobinmoves rpt = new Sales_Stocks.Reports.Summary_reports.mndobinmoves();
             rpt.Database.Tables["custmoves"].SetDataSource(ds.Tables["custmoves"]);
-            FillTitle(ds, rpt, "حركة حسابات الموردين" + "\n" + PeriodText(strt_date, end_date));
+            cust_moves.FillTitle(cn, ds, rpt, "حركة حسابات الموردين" + "\n" + cust_moves.PeriodText(strt_date, end_date));
             new reportviewer(rpt, false).Show();
         }
 
@@ -159,7 +116,7 @@ namespace Sales_Stocks
             if (d_supp)
             {
                 s += " and suppliers.suppid = @suppid";
-                AddInt("@suppid", suppId);
+                cust_moves.AddInt(cn, "@suppid", suppId);
             }
             s += ") c where round(bal,2) " + (creditSupps ? ">" : "<") + " 0";
             return s;
@@ -168,7 +125,7 @@ namespace Sales_Stocks
         public DataSet GetSuppsCredits(bool creditSupps, int suppId, bool d_supp, out double o)
         {
             cn.cmd1.CommandText = CreditsQuery(creditSupps, suppId, d_supp) + " order by suppname";
-            DataSet ds = Fill(null);
+            DataSet ds = cust_moves.Fill(cn, null);
             o = 0;
             foreach (DataRow r in ds.Tables[0].Rows)
             {
@@ -186,10 +143,10 @@ namespace Sales_Stocks
         public void printSuppsCredits(bool creditSupps, string txt)
         {
             cn.cmd1.CommandText = "select suppname as ee, tot, 1 as cc from (" + CreditsQuery(creditSupps, 0, false) + ") d order by ee";
-            DataSet ds = Fill("peroid_static");
+            DataSet ds = cust_moves.Fill(cn, "peroid_static");
             Reports.statics_reports.peroid_statics rpt = new Sales_Stocks.Reports.statics_reports.peroid_statics();
             rpt.Database.Tables["peroid_static"].SetDataSource(ds.Tables["peroid_static"]);
-            FillTitle(ds, rpt, txt);
+            cust_moves.FillTitle(cn, ds, rpt, txt);
             new reportviewer(rpt, false).Show();
         }
 
@@ -206,13 +163,13 @@ namespace Sales_Stocks
             if (peroid)
             {
                 w += " and suppliersaccounts.edate between @d1 and @d2";
-                AddDate("@d1", strt_date);
-                AddDate("@d2", end_date);
+                cust_moves.AddDate(cn, "@d1", strt_date);
+                cust_moves.AddDate(cn, "@d2", end_date);
             }
             if (d_supp)
             {
                 w += " and suppliersaccounts.supplierid = @suppid";
-                AddInt("@suppid", supp_idd);
+                cust_moves.AddInt(cn, "@suppid", supp_idd);
             }
             return w;
         }
@@ -226,7 +183,7 @@ namespace Sales_Stocks
             string w = RecordsWhere(strt_date, end_date, true, supp_idd, d_supp);
             cn.cmd1.CommandText = "SELECT suppliersaccounts.supplierid, suppliers.suppname, processes.process, suppliersaccounts.orderid, suppliersaccounts.edate, suppliersaccounts.credit, suppliersaccounts.debit" +
                 RecordsFrom + w + " order by suppliersaccounts.edate, suppliersaccounts.orderid";
-            return Fill(null);
+            return cust_moves.Fill(cn, null);
         }
 
         /// <summary>
@@ -242,18 +199,18 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = "SELECT suppliersaccounts.supplierid as agentid, suppliersaccounts.edate, processes.process, suppliersaccounts.checkno, suppliersaccounts.billno, suppliersaccounts.reverseno, suppliersaccounts.orderid," +
                 " suppliersaccounts.credit, suppliersaccounts.debit, suppliersaccounts.notes, processes.proessid, suppliersaccounts.Total_VAT, suppliersaccounts.substracted, suppliersaccounts.added" +
                 RecordsFrom + w + " order by suppliersaccounts.edate, suppliersaccounts.orderid";
-            DataSet ds = Fill("agentacc");
+            DataSet ds = cust_moves.Fill(cn, "agentacc");
             rpt.Database.Tables["agentacc"].SetDataSource(ds.Tables["agentacc"]);
 
             string head = "تقرير عمليات الموردين";
             if (d_supp) head += "\n" + "مورد : " + supp_name;
-            if (peroid) head += "\n" + PeriodText(strt_date, end_date);
+            if (peroid) head += "\n" + cust_moves.PeriodText(strt_date, end_date);
             cn.cmd1.Parameters.Clear();
             string s = "SELECT suppse.suppid as agentid, suppse.suppname, @peroid as peroid,";
             s += " isnull(round((select SUM(od.credit) - SUM(od.debit) from suppliersaccounts as od where od.supplierid = suppse.suppid and (od.processid = 0" + (peroid ? " or od.edate < @d1" : "") + ")),2),0) as minb";
             s += " FROM " + SuppsSet(supp_idd, d_supp);
-            AddText("@peroid", head);
-            if (peroid) AddDate("@d1", strt_date);
+            cust_moves.AddText(cn, "@peroid", head);
+            if (peroid) cust_moves.AddDate(cn, "@d1", strt_date);
             cn.cmd1.CommandText = s;
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(ds, "agentsdata");
@@ -291,10 +248,10 @@ namespace Sales_Stocks
             else
                 s = "select custid, custname, tel as tel1, mobile as tel2, fax as tel3, address, email, notes from customers where custid > 0 order by custname";
             cn.cmd1.CommandText = s;
-            DataSet ds = Fill("delivcustdata");
+            DataSet ds = cust_moves.Fill(cn, "delivcustdata");
             CashierReports.delivery_custsRep rpt = new CashierReports.delivery_custsRep();
             rpt.Database.Tables["delivcustdata"].SetDataSource(ds.Tables["delivcustdata"]);
-            FillTitle(ds, rpt, supps ? "بيانات الموردين" : "بيانات العملاء");
+            cust_moves.FillTitle(cn, ds, rpt, supps ? "بيانات الموردين" : "بيانات العملاء");
             new reportviewer(rpt, false).Show();
         }
 
