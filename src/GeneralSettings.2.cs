@@ -170,6 +170,8 @@ namespace Sales_Stocks
                 // kept. Assigning 0 could also fall below the control's Minimum.
                 if (Setsings.sheekFooterfontSize != 0)
                     sheekFooterfontSize.Value = (decimal)Setsings.sheekFooterfontSize;
+                if (Setsings.sheekHeaderfontSize != 0)
+                    sheekHeaderfontSize.Value = (decimal)Setsings.sheekHeaderfontSize;
                 printAdditionalControlSheek.Checked = Setsings.printAdditionalControlSheek;
                 // An empty or null logo leaves the picture box as it is.
                 byte[] pht = GeneralSetting.logo(BranchID);

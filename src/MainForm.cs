@@ -4728,6 +4728,7 @@ namespace Sales_Stocks
             // 
             this.performance_times.Name = "performance_times";
             resources.ApplyResources(this.performance_times, "performance_times");
+            this.performance_times.Click += new System.EventHandler(this.performance_times_Click);
             // 
             // toolStripSeparator41
             // 

@@ -35,9 +35,9 @@ namespace Sales_Stocks
             }
             cn.cmd1.Parameters.AddWithValue("@branchid", branchid);
 
-            // Type 2 filters by branch through the areas join on @branchid, not through this WHERE
-            // clause, so the branch test is skipped here. That is why @branchid is always added
-            // above, even when the branch is 0 or no period is used.
+            // Type 2 filters a chosen branch through the areas join on @branchid, not through this
+            // WHERE clause, so the branch test is skipped here. That is why @branchid is always
+            // added above, even when no period is used.
             if (branchid != 0&&datatype!=2)
             {
                 // The branch condition joins the date condition with "and", or starts the WHERE
@@ -67,7 +67,7 @@ namespace Sales_Stocks
                 // For type 2, edate is the date of the customer's order with the highest orderid,
                 // whatever the period. It is null when the customer has never ordered.
                 sql = "select   '' as branchname,custname,tel1,tel2,tel3,(select top 1 edate from orders where orders.custid=delivery_customers.custid order by orderid desc) as edate,'' as empname, '' as count ";
-                sql+=" from  Delivery_customers inner join Delivery_address on Delivery_address.custid=Delivery_customers.custid inner JOIN areas on areas.areacode=area and areas.branchid = @branchid where Delivery_customers.custid not in (select distinct custid from orders ";
+                sql+=" from  Delivery_customers inner join Delivery_address on Delivery_address.custid=Delivery_customers.custid inner JOIN areas on areas.areacode=area " + (branchid != 0 ? "and areas.branchid = @branchid" : "") + " where Delivery_customers.custid not in (select distinct custid from orders ";
                 // For type 2 the date clause sits inside the NOT IN subquery. A customer is listed
                 // when no order falls in the period, not when they have no order at all. Without a
                 // period the subquery spans every order.
@@ -138,7 +138,7 @@ namespace Sales_Stocks
             {
               
                 sql = "select   '' as branchname,custname,tel1,tel2,tel3,(select top 1 edate from orders where orders.custid=delivery_customers.custid order by orderid desc) as edate,'' as empname, '' as count ";
-                sql += " from  Delivery_customers inner join Delivery_address on Delivery_address.custid=Delivery_customers.custid inner JOIN areas on areas.areacode=area and areas.branchid = @branchid where Delivery_customers.custid not in (select distinct custid from orders ";
+                sql += " from  Delivery_customers inner join Delivery_address on Delivery_address.custid=Delivery_customers.custid inner JOIN areas on areas.areacode=area " + (branchid != 0 ? "and areas.branchid = @branchid" : "") + " where Delivery_customers.custid not in (select distinct custid from orders ";
                 sql += "    " + where + "   ) ";
                 title += " \n تقرير العملاء بدون طلبات";
             }

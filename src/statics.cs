@@ -58,7 +58,7 @@ namespace Sales_Stocks
             string c = " where ordertype <> 0 ";
             if (peroid)
             {
-                c = "   and orders.edate between @d1 and @d2 ";
+                c += "   and orders.edate between @d1 and @d2 ";
                 cn.pa_date();
                 cn.pa.ParameterName = "@d1"; cn.pa.Value = str; cn.cmd1.Parameters.Add(cn.pa);
                 cn.pa_date();
@@ -94,7 +94,7 @@ namespace Sales_Stocks
             string c = " where ordertype <> 0 ";
             if (peroid)
             {
-                c = "   and orders.edate between @d1 and @d2 ";
+                c += "   and orders.edate between @d1 and @d2 ";
                 cn.pa_date();
                 cn.pa.ParameterName = "@d1"; cn.pa.Value = str; cn.cmd1.Parameters.Add(cn.pa);
                 cn.pa_date();
@@ -597,7 +597,7 @@ namespace Sales_Stocks
 
 
             string cmd = "select   custname, tot, cc from ( select custname,  round(sum(debit),2)  as tot,count(*) as cc from orders inner join delivery_customers on orders.custid=delivery_customers.custid " + c +
-                    " group by custname )xx order by ee";
+                    " group by custname )xx order by custname";
 
 
             cn.cmd1.CommandText = cmd;

@@ -764,9 +764,30 @@ namespace Sales_Stocks
 
         }
 
+        /// <summary>
+        /// Prints the selected shift's orders, as the grid lists them, with each order's lines in
+        /// the ordersReport layout (tables ordersReport, agentbills and title).
+        /// </summary>
         private void print_ShiftOrder_Click(object sender, EventArgs e)
         {
-
+            if (currentShiftID == 0) return;
+            sales_shifts ord = new sales_shifts();
+            DataTable od = ord.GetShiftOrders(currentShiftID).Tables[0], lines = new DataTable(), title = new DataTable();
+            foreach (DataRow r in od.Rows)
+            {
+                DataTable t = ord.GetOrderItems((int)r["OrderID"]).Tables[0];
+                t.Columns.Add("orderid", typeof(int));
+                foreach (DataRow l in t.Rows) l["orderid"] = r["OrderID"];
+                lines.Merge(t);
+            }
+            title.Columns.Add("title");
+            title.Rows.Add("تقرير اوردرات الشفت" + "\n" + "عرض شفت رقم :" + currentShiftID);
+            CashierReports.ordersReport r1 = new CashierReports.ordersReport();
+            r1.Database.Tables["ordersReport"].SetDataSource(od);
+            r1.Database.Tables["agentbills"].SetDataSource(lines);
+            r1.Database.Tables["title"].SetDataSource(title);
+            reportviewer f1 = new reportviewer(r1, false);
+            f1.Show();
         }
 
         private void DeleteOrdersBTN_Click(object sender, EventArgs e)
