@@ -506,7 +506,7 @@ namespace Sales_Stocks
 
 
             cn.cmd1.Parameters.Clear();
-            string q = "insert into custsdatalogs (orderid,empid,stationid,notes) values (@orderid,@empid,@stationid,' تعديل الشيك' )";
+            string q = "insert into custsdatalogs (orderid,empid,stationid,notes) values (@orderid,@empid,@stationid,'تعديل الشيك' )";
             cn.pa_int(); cn.pa.ParameterName = "@orderid";
             cn.pa.Value = orderid;
             cn.cmd1.Parameters.Add(cn.pa);

@@ -17,8 +17,9 @@ namespace Sales_Stocks
                 // customer is saved alone.
                 if (x.address.areacode > 0)
               AddingAddress(x);
-                // The survey opens only after the customer row exists, so it gets a real custid.
-                if (Versions.ProgramVersion.callCenter)
+                // The survey opens only after the customer row exists, so it gets a real custid,
+                // and only with the address it takes its area and branch from.
+                if (Versions.ProgramVersion.callCenter && x.address.areacode > 0)
                 {
                     Popup_Survey s = new Popup_Survey(x.custid);
                     s.ShowDialog();

@@ -1253,10 +1253,10 @@ namespace Sales_Stocks
                         MessageBox.Show(TextString("ShiftClosed"));
                         BankJardShiftEnd(shiftsn);
                         ShiftStatus();
-                        // Closes only children named exactly cashierform.
+                        // Closes the cashier screens, named casheirform plus their number by showForm3.
                         foreach (Form child in this.MdiChildren)
                         {
-                            if ("cashierform" == child.Name.ToString())
+                            if (child.Name.ToString().StartsWith("casheirform"))
                             {
                                 child.Close();
                             }
@@ -1296,7 +1296,7 @@ namespace Sales_Stocks
                         ShiftStatus();
                         foreach (Form child in this.MdiChildren)
                         {
-                            if ("cashierform" == child.Name.ToString())
+                            if (child.Name.ToString().StartsWith("casheirform"))
                             {
                                 child.Close();
                             }

@@ -2348,6 +2348,7 @@ namespace Sales_Stocks
                 first_total.Text = Math.Round(t + (this.Selected_item.units[winr].price * amountitem), 2).ToString();
                 amounttext.ResetText();
                 bool tonewitem = true;
+                double oldamount = 0;
                 int startrow = Bill_Items_GV.Rows.Count;
                 // Scans always merge into an existing row with the same compound id and unit,
                 // whatever the merge setting.
@@ -2358,6 +2359,7 @@ namespace Sales_Stocks
                         if (Bill_Items_GV.Rows[v].Cells["unitid_col"].Value.ToString() == ss)
                         {
                             amountitem = amountitem + double.Parse(Bill_Items_GV.Rows[v].Cells["quantity_col"].Value.ToString());
+                            oldamount = double.Parse(Bill_Items_GV.Rows[v].Cells[VAT_Value_Col.Name].Value.ToString());
                             tonewitem = false;
                             startrow = v;
                             break;
@@ -2368,6 +2370,12 @@ namespace Sales_Stocks
                 {
                     Bill_Items_GV.Rows.Add();
                 }
+                double vat = Selected_item.VAT ? Math.Round((this.Selected_item.units[winr].price * amountitem / 100 * Selected_item.VAT_Value), 2) : 0;
+                Bill_Items_GV.Rows[startrow].Cells[VAT_Col.Name].Value = (Selected_item.VAT ? Selected_item.VAT_Value : 0).ToString();
+                Bill_Items_GV.Rows[startrow].Cells[VAT_Value_Col.Name].Value = vat.ToString();
+                double tvat = 0;
+                double.TryParse(Total_VAT.Text.ToString(), out tvat);
+                Total_VAT.Text = Math.Round((vat + tvat - oldamount), 2).ToString();
                 if (!Sale_Stock.CostControlSystem)
                 {
                     this.Selected_item.compoundid = this.Selected_item.itemcode;

@@ -941,7 +941,11 @@ namespace Sales_Stocks
             if (o.DeliveryCustID != 0)
                 s += " ,custid=" + o.DeliveryCustID.ToString();
             s += ",StationCloseID=" + Stationdata.StationID.ToString() + ",CloseDate=GETDATE() ";
-            s += ",Total_VAT=" + o.Total_VAT.ToString() + " where orderid=" + o.orderid.ToString();
+            s += ",mndobid=@mndobid,Total_VAT=" + o.Total_VAT.ToString() + " where orderid=" + o.orderid.ToString();
+            cn.pa_int();
+            cn.pa.ParameterName = "@mndobid";
+            cn.pa.Value = o.MndobID;
+            cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int();
             cn.pa.ParameterName = "@stationid";
             cn.pa.Value = Stationdata.StationID;
@@ -1009,12 +1013,18 @@ namespace Sales_Stocks
         }
         /// <summary>
         /// A table is busy when it has a restaurant order (type 3) with a non-zero total, nothing
-        /// paid, and status 0 or reserved. A partly paid check does not count as busy here.
+        /// paid, and status 0 or reserved. A partly paid check does not count as busy here, nor
+        /// does the order given (the reservation being received on the table).
         /// </summary>
-        public bool checkabusytable(int x)
+        public bool checkabusytable(int x, int orderid = 0)
         {
             cn.cmd1.Parameters.Clear();
-            string s = "select orderid from orders where tableno=@tableno and credit+bank2debit=0 and debit <> 0 and ordertype=@i and orderstatus in(0," + ((int)OrderStatus.Reserved).ToString() + ")";
+            string s = "select orderid from orders where tableno=@tableno and credit+bank2debit=0 and debit <> 0 and ordertype=@i and orderstatus in(0," + ((int)OrderStatus.Reserved).ToString() + ") and orderid<>@orderid";
+
+            cn.pa_int();
+            cn.pa.ParameterName = "@orderid";
+            cn.pa.Value = orderid;
+            cn.cmd1.Parameters.Add(cn.pa);
 
             cn.pa_int();
             cn.pa.ParameterName = "@tableno";

@@ -1267,10 +1267,10 @@ namespace Sales_Stocks
             double.TryParse(this.servicecost.Text.ToString(), out service_cost);
             Bservm += service_cost;
             double sum = 0;
-            double.TryParse(this.bill_sum.Text.ToString(), out sum);
+            for (int i = 0; i < this.Bill_Items_GV.RowCount; i++) sum += double.Parse(this.Bill_Items_GV.Rows[i].Cells["sum_col"].Value.ToString());
             // Spreads the payment-screen adjustments over every line as one ratio. Bsum
             // (substracted) lowers net prices, and Bservm (added) plus the delivery service cost
-            // raises them, both measured against bill_sum. Example: bill_sum 200, substracted 20,
+            // raises them, both measured against the lines' sum. Example: sum 200, substracted 20,
             // added 0 and service cost 10 give 1 - (20 - 10) / 200 = 0.95.
             var itmr = Math.Round((1 - ((Bsum - Bservm) / sum)), 3);
             int rw = this.Bill_Items_GV.RowCount;
@@ -1955,7 +1955,7 @@ namespace Sales_Stocks
             or.Branchid = Stationdata.BranchID;
             or.check_notes = this.check_note.Text.ToString();
             // With both arguments 0 and no service cost, the net price ratio is 1 whenever
-            // bill_sum is not zero. The loop below then zeroes every line anyway.
+            // the lines' sum is not zero. The loop below then zeroes every line anyway.
             SaleBill_Item[] bill = ODs(0, 0);
 
             for (int x = 0; x < bill.Length; x++)

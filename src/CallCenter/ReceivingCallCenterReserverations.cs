@@ -315,7 +315,7 @@ namespace Sales_Stocks.CallCenter
               int.TryParse(tables_id.Text.ToString(),out _tablno);
                 // With the panel hidden, the table number is not checked, and it is forced to 0
                 // further down.
-                if (tables_reservation_panel.Visible && checkorder.checkabusytable(_tablno))
+                if (tables_reservation_panel.Visible && checkorder.checkabusytable(_tablno, order_number))
                 {
                     MessageBox.Show("الطاولة مشغولة لا يمكن تنفيذ الحجز عليها");
                     return;

@@ -1,0 +1,206 @@
+// Jobs of the cashier, restaurant and call-centre screens that once failed on slips of their code
+// (issue 14): a barcode line's VAT, the touch screen's net prices, the cashier screen closed with
+// its shift, a reservation received on its own table, a table order's presenter, the call centre's
+// edits in the edited-orders report and a loyalty customer of the call-centre edition.
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using static Sales_Stocks.Tests.Ui;
+
+namespace Sales_Stocks.Tests
+{
+    public class CashierSlipsJobsTests : IClassFixture<StandIn>
+    {
+        readonly StandIn db;
+
+        public CashierSlipsJobsTests(StandIn db)
+        {
+            this.db = db;
+            Session.SignIn();
+        }
+
+        // an item of one unit (and of VAT when given), made as the items screen makes it
+        item NewItem(string name, double price, double vat = 0)
+        {
+            new groups().SendGroup(new group { groupname = "مجموعة " + name });
+            int g = db.Int("select groupcode from groups where groupname=@p0", "مجموعة " + name);
+            db.Exec("insert into units (unitname, quantity, classid, refid) values (@p0, 1, 0, 0)", "وحدة " + name);
+            int u = db.Int("select unitid from units where unitname=@p0", "وحدة " + name);
+            item x = new item { itemname = name, item_note = "", groupcode = g, sales = true, unitstype = 0, VAT = vat > 0, VAT_Value = vat };
+            x.units = new[] { new itemunit { unitid = u, price = price, barcode = "Auto..." } };
+            return new items().GetItem(new items().SendItem(x));
+        }
+
+        int SaveOrder(int type, int table, item it, double price, int status = 0, int cust = 0)
+        {
+            order o = new order { OrderType = type, OrderStatus = status, tableno = table, DeliveryCustID = cust, billsum = price, Bankid = 1, Branchid = 1, check_notes = "", worthdatetime = DateTime.Now.AddHours(1) };
+            SaleBill_Item line = new SaleBill_Item { compoundid = it.compoundid, unitid = it.units[0].unitid, stockid = 1, quantity = 1, price = price, netprice = price, unitnetprice = price };
+            return status == 7 ? new CallCenterOrders().SendOrder(o, line) : new orders().Saveorder(out o.Processno, o, line);
+        }
+
+        int Table(string name)
+        {
+            if (db.Int("select count(*) from sections") == 0)
+                new sections().SendSection(new section { sectionname = "الصالة", branchid = 1, notes = "" });
+            new tables().SendTable(new table { tablename = name, sectionid = db.Int("select max(sectionid) from sections"), descrpition = "" });
+            return db.Int("select tableid from tables where tablename=@p0", name);
+        }
+
+        // the shift the cashier screens sell in, of a shift whose closing password is 55
+        void OpenShift()
+        {
+            if (db.Int("select count(*) from shifts") == 0)
+                new shifts().SendShift(new shift { shiftname = "صباحى", openpass = "", closepass = "55", notes = "" });
+            logs l = new logs();
+            if (!l.AopenShift()) l.shiftstart(1, "صباحى");
+            else Assert.True(l.ShiftResume());
+        }
+
+        // answers every modal window: the password dialog with its text, the payment dialog paid, message boxes with Yes
+        static void AnswerAll(Action action, string text = "")
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                foreach (Form m in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray())
+                    if (m is dialogpass) { Set(m, "pass", text); Press(m, "ok_Click"); }
+                    else if (m is CashierPaymentFrm) { Set(m, "paid_txt", "500"); Press(m, "Save_Click"); }
+                    else m.DialogResult = DialogResult.Yes;
+            };
+            t.Start();
+            try { action(); }
+            finally { t.Stop(); t.Dispose(); }
+        }
+
+        static void Tap(Form f, item it, string amount = "")
+        {
+            Press(f, "group_Click", null, new Button { Name = "group_" + it.groupcode });
+            Button b = Get<Control>(f, "items").Controls.OfType<Button>().First(x => x.Text.StartsWith(it.itemname));
+            if (f is casheirform) Set(f, "amounttext", amount);
+            Press(f, "item_Click", null, b);
+        }
+
+        int LastOrder() { return db.Int("select max(orderid) from orders"); }
+
+        [Fact]
+        public void CashierScreen_ItemAddedByBarcode_IsSavedWithItsVat()   // M-74
+        {
+            item tea = NewItem("شاى س", 5), cola = NewItem("كولا س", 10), juice = NewItem("عصير س", 20, 14);
+            Table("طاولة س");
+            OpenShift();
+            using (casheirform f = Show(new casheirform()))
+            {
+                Tap(f, tea, "2");
+                Tap(f, cola);
+                Set(f, "barcode", juice.units[0].barcode);
+                Press(f, "barcode_KeyPress", new KeyPressEventArgs('\r'));
+                AnswerAll(() => Press(f, "Btakeaway_Click"));
+                Assert.Equal(0, Grid(f, "Bill_Items_GV").Rows.Count);
+            }
+            Assert.Equal(2.8, db.Scalar("select VAT_Value from orderDetail where orderid=@p0 and compoundid=@p1", LastOrder(), juice.compoundid));
+            Assert.Equal(2.8, db.Scalar("select Total_VAT from orders where orderid=@p0", LastOrder()));
+        }
+
+        [Fact]
+        public void TouchMarketScreen_NewBillsLines_AreSavedWithTheirNetPrices()   // M-74
+        {
+            Session.SignIn(Session.Edition + ";MarketCashInsteadOfCashier=true;touch_sale=true");
+            item cheese = NewItem("جبن س", 30), milk = NewItem("لبن س", 12);
+            foreach (item it in new[] { cheese, milk })
+                new items().SetItemStartValue(it.itemcode, new[] { new BillItem { itemcode = it.itemcode, stockid = 1, unitid = it.units[0].unitid, quantity = 10, price = 5 } });
+            OpenShift();
+            using (totuchMarketCashScreen f = Show(new totuchMarketCashScreen()))
+            {
+                AnswerAll(() => { Tap(f, cheese); Tap(f, cheese); Tap(f, milk); });
+                AnswerAll(() => Press(f, "Btakeaway_Click"));
+            }
+            Assert.Equal(72, db.Int("select debit from orders where orderid=@p0", LastOrder()));
+            Assert.Equal(2, db.Int("select count(*) from orderDetail where orderid=@p0 and netprice=price and price>0", LastOrder()));
+        }
+
+        [Fact]
+        public void CloseShift_ClosesTheCashierScreenOfTheShift()   // M-82
+        {
+            Table("طاولة ش");
+            OpenShift();
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture, uiCulture = Thread.CurrentThread.CurrentUICulture;
+            using (MainForm m = new MainForm())
+                try
+                {
+                    Press(m, "cashierscreen_Click");
+                    Form cashier = Assert.Single(m.MdiChildren);
+                    AnswerAll(() => Press(m, "closeshift_Click"), "55");
+                    Assert.True(cashier.IsDisposed);
+                    Assert.False(new logs().AopenShift());
+                }
+                finally
+                {
+                    // the main window hooks itself to the program's static timers and sets the thread's culture
+                    MainForm.showFormAlert.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_1");
+                    MainForm.changeCashMode.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_2");
+                    Thread.CurrentThread.CurrentCulture = culture;
+                    Thread.CurrentThread.CurrentUICulture = uiCulture;
+                }
+        }
+
+        [Fact]
+        public void ReservationsScreen_ReceivesAReservationOnItsOwnTable()   // M-88
+        {
+            int t2 = Table("ط2");
+            db.Exec("insert into Delivery_customers (custname, tel1) values (@p0, '0155')", "عميل الحجز");
+            int id = SaveOrder(3, t2, NewItem("مشويات س", 90), 90, 7, db.Int("select max(custid) from Delivery_customers"));
+            using (CallCenter.ReceivingCallCenterReserverations f = Show(new CallCenter.ReceivingCallCenterReserverations()))
+            {
+                Cell(f, "orders", "show_order_col", Row(Grid(f, "orders"), "orderid_col", id));
+                Assert.Equal("ط2", Text(f, "tables_name"));
+                AnswerAll(() => Press(f, "BsaveDelivery_Click"));
+            }
+            Assert.Equal(9, db.Int("select orderstatus from orders where orderid=@p0", id));
+        }
+
+        [Fact]
+        public void SettlingATableOrder_StoresItsServicePresenter()   // O-17
+        {
+            item it = NewItem("فتة س", 40);
+            int id = SaveOrder(3, Table("طاولة م"), it, 40);
+            new mndobins().AddingMndob(new Mndob { mndobName = "مقدم س", notes = "" });
+            int m = db.Int("select mndobid from mndobins where mndobname=@p0", "مقدم س");
+            order o = new order { orderid = id, MndobID = m, billsum = 40, Bank1paid = 40, Bankid = 1, Branchid = 1, check_notes = "" };
+            new orders().FinishResturantOrder(o, new SaleBill_Item { compoundid = it.compoundid, unitid = it.units[0].unitid, stockid = 1, quantity = 1, price = 40, netprice = 40, unitnetprice = 40 });
+            Assert.Equal(m, db.Int("select mndobid from orders where orderid=@p0", id));
+        }
+
+        [Fact]
+        public void CallCentreEdit_IsListedInTheEditedOrdersReport()   // M-143
+        {
+            int id = SaveOrder(2, 0, NewItem("كشرى س", 25), 25);
+            new CallCenterOrders().FinishEdit(id);
+            using (edited_orders f = Show(new edited_orders()))
+            {
+                Press(f, "showaccs_Click");
+                Assert.NotEqual(-1, Row(Grid(f, "Result_GV"), "orderid_col", id));
+            }
+        }
+
+        [Fact]
+        public void CallCentreEditionLoyaltyScreen_SavesANewCustomerWithHisCard()   // M-37
+        {
+            Session.SignIn(Session.Edition + ";Loyality_Cards=true");
+            new CardsCategories().SendCardsCategory(new CardsCategory { CardsCategoryname = "الذهبية س", notes = "" });
+            using (CustomersCardsDataFrm f = Show(new CustomersCardsDataFrm()))
+            {
+                Press(f, "add_Click");
+                Set(f, "name", "هدى سامى");
+                Set(f, "tel1", "01223344556");
+                Pick(f, "ECardCategory", "الذهبية س");
+                Set(f, "card_no", "300400");
+                Press(f, "save_Click");
+                int id = int.Parse(Text(f, "code"));
+                Assert.Equal("300400", Assert.Single(new LoyalityCards().GetCustLoyalityCards(id)).LoyalityCardNo);
+            }
+        }
+    }
+}
