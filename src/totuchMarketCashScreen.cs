@@ -144,10 +144,10 @@ namespace Sales_Stocks
                 double itempirce = GetUnitPrice(Selected_item.units[0].unitid);
                 double itemquantity = 1;
                 double totalsum = 0;
-                double.TryParse(total.Text.ToString(), out totalsum);
-                // total grows by one unit's price per click. The row's sum below is recomputed
-                // from the full merged quantity.
-                total.Text = Math.Round(totalsum + (itempirce * itemquantity), 2).ToString();
+                double.TryParse(bill_sum.Text.ToString(), out totalsum);
+                // bill_sum (and with it total) grows by one unit's price per click. The row's sum
+                // below is recomputed from the full merged quantity.
+                bill_sum.Text = Math.Round(totalsum + (itempirce * itemquantity), 2).ToString();
                 bool newrow = true;
                 int nrw = Bill_Items_GV.Rows.Count;
                 double oldvatval = 0;
@@ -322,8 +322,8 @@ namespace Sales_Stocks
             double itempirce = GetUnitPrice(Selected_item.units[unitindx].unitid);
             double itemquantity = 1;
             double totalsum = 0;
-            double.TryParse(total.Text.ToString(), out totalsum);
-            total.Text = Math.Round(totalsum + (itempirce * itemquantity), 2).ToString();
+            double.TryParse(bill_sum.Text.ToString(), out totalsum);
+            bill_sum.Text = Math.Round(totalsum + (itempirce * itemquantity), 2).ToString();
             bool newrow = true;
             int nrw = Bill_Items_GV.Rows.Count;
 
@@ -1267,10 +1267,10 @@ namespace Sales_Stocks
             double.TryParse(this.servicecost.Text.ToString(), out service_cost);
             Bservm += service_cost;
             double sum = 0;
-            for (int i = 0; i < this.Bill_Items_GV.RowCount; i++) sum += double.Parse(this.Bill_Items_GV.Rows[i].Cells["sum_col"].Value.ToString());
+            double.TryParse(this.bill_sum.Text.ToString(), out sum);
             // Spreads the payment-screen adjustments over every line as one ratio. Bsum
             // (substracted) lowers net prices, and Bservm (added) plus the delivery service cost
-            // raises them, both measured against the lines' sum. Example: sum 200, substracted 20,
+            // raises them, both measured against bill_sum. Example: bill_sum 200, substracted 20,
             // added 0 and service cost 10 give 1 - (20 - 10) / 200 = 0.95.
             var itmr = Math.Round((1 - ((Bsum - Bservm) / sum)), 3);
             int rw = this.Bill_Items_GV.RowCount;
@@ -1955,7 +1955,7 @@ namespace Sales_Stocks
             or.Branchid = Stationdata.BranchID;
             or.check_notes = this.check_note.Text.ToString();
             // With both arguments 0 and no service cost, the net price ratio is 1 whenever
-            // the lines' sum is not zero. The loop below then zeroes every line anyway.
+            // bill_sum is not zero. The loop below then zeroes every line anyway.
             SaleBill_Item[] bill = ODs(0, 0);
 
             for (int x = 0; x < bill.Length; x++)
@@ -1999,12 +1999,12 @@ namespace Sales_Stocks
         void substractFromItem()
         {
             // A quantity above 1 drops by one. At 1, the row is removed only after confirmation.
-            // total changes by one unit price, and the row sum is recomputed without rounding.
+            // bill_sum changes by one unit price, and the row sum is recomputed without rounding.
             if (double.Parse(Bill_Items_GV.Rows[row].Cells["quantity_col"].Value.ToString()) > 1)
             {
                 Bill_Items_GV.Rows[row].Cells["quantity_col"].Value = double.Parse(Bill_Items_GV.Rows[row].Cells["quantity_col"].Value.ToString()) - 1;
                 Bill_Items_GV.Rows[row].Cells["sum_col"].Value = (double.Parse(Bill_Items_GV.Rows[row].Cells["quantity_col"].Value.ToString()) * double.Parse(Bill_Items_GV.Rows[row].Cells["price_col"].Value.ToString())).ToString();
-                total.Text = (double.Parse(total.Text.ToString()) - double.Parse(Bill_Items_GV.Rows[row].Cells["price_col"].Value.ToString())).ToString();
+                bill_sum.Text = (double.Parse(bill_sum.Text.ToString()) - double.Parse(Bill_Items_GV.Rows[row].Cells["price_col"].Value.ToString())).ToString();
             }
             else
             {
@@ -2013,7 +2013,7 @@ namespace Sales_Stocks
                 if (dr == DialogResult.Yes)
                 {
 
-                    total.Text = (double.Parse(total.Text.ToString()) - double.Parse(Bill_Items_GV.Rows[row].Cells["sum_col"].Value.ToString())).ToString();
+                    bill_sum.Text = (double.Parse(bill_sum.Text.ToString()) - double.Parse(Bill_Items_GV.Rows[row].Cells["sum_col"].Value.ToString())).ToString();
                     Bill_Items_GV.Rows.RemoveAt(row);
                     // row -1 makes the plus, minus and delete buttons do nothing until another row
                     // is clicked.
@@ -2029,7 +2029,7 @@ namespace Sales_Stocks
         {
             Bill_Items_GV.Rows[row].Cells["quantity_col"].Value = double.Parse(Bill_Items_GV.Rows[row].Cells["quantity_col"].Value.ToString()) + 1;
             Bill_Items_GV.Rows[row].Cells["sum_col"].Value = (double.Parse(Bill_Items_GV.Rows[row].Cells["quantity_col"].Value.ToString()) * double.Parse(Bill_Items_GV.Rows[row].Cells["price_col"].Value.ToString())).ToString();
-            total.Text = (double.Parse(total.Text.ToString()) + double.Parse(Bill_Items_GV.Rows[row].Cells["price_col"].Value.ToString())).ToString();
+            bill_sum.Text = (double.Parse(bill_sum.Text.ToString()) + double.Parse(Bill_Items_GV.Rows[row].Cells["price_col"].Value.ToString())).ToString();
         }
         void mi_del(object sender, EventArgs e)
         {
@@ -2041,8 +2041,8 @@ namespace Sales_Stocks
             if (dr == DialogResult.Yes)
             {
 
-                total.Text = (double.Parse(total.Text.ToString()) - double.Parse(Bill_Items_GV.Rows[row].Cells["sum_col"].Value.ToString())).ToString();
-                // Removes the row's VAT from Total_VAT as well as its sum from total.
+                bill_sum.Text = (double.Parse(bill_sum.Text.ToString()) - double.Parse(Bill_Items_GV.Rows[row].Cells["sum_col"].Value.ToString())).ToString();
+                // Removes the row's VAT from Total_VAT as well as its sum from bill_sum.
                 Total_VAT.Text = (double.Parse(Total_VAT.Text.ToString()) - double.Parse(Bill_Items_GV.Rows[row].Cells[VAT_Value_Col.Name].Value.ToString())).ToString();
                 Bill_Items_GV.Rows.RemoveAt(row);
                 row = -1;

@@ -115,9 +115,13 @@ namespace Sales_Stocks.Tests
             using (totuchMarketCashScreen f = Show(new totuchMarketCashScreen()))
             {
                 AnswerAll(() => { Tap(f, cheese); Tap(f, cheese); Tap(f, milk); });
+                Press(f, "add_btn_Click");
+                // delivery clears the shown total and rebuilds it from the bill's sum
+                Get<CheckBox>(f, "Bdelivery").Checked = true;
+                Assert.Equal("84", Text(f, "total"));
                 AnswerAll(() => Press(f, "Btakeaway_Click"));
             }
-            Assert.Equal(72, db.Int("select debit from orders where orderid=@p0", LastOrder()));
+            Assert.Equal(84, db.Int("select debit from orders where orderid=@p0", LastOrder()));
             Assert.Equal(2, db.Int("select count(*) from orderDetail where orderid=@p0 and netprice=price and price>0", LastOrder()));
         }
 
