@@ -1,4 +1,4 @@
--- Sales_Stocks start rows: the fixed lists the program reads and never writes, one branch, one
+-- Sales_Stocks start rows: the fixed lists the program reads and never writes, one branch with its hall, the base units, one
 -- stock, one cash box, one cashier printer, one station, the company info, the settings of
 -- branch 1 and the administrator (employee 1, login admin / admin) with every grant.
 -- Identity keys are left out: the first row of each table gets 1.
@@ -20,6 +20,22 @@ GO
 INSERT INTO employees (empname, mobile, tel, status, address, dateofbirth, certification, dateofhiring, salary, NationalId, cashier, jobid, branch_id, jobtitle, notes, i) VALUES ('مدير النظام', '', '', '', '', '1980-01-01 00:00:00', '', '2024-01-01 00:00:00', 0, '', 1, 5, 0, 'مدير النظام', '', 0)
 GO
 INSERT INTO users (empid, loginname, loginpass, i) VALUES (1, 'admin', 'admin', 0)
+GO
+-- the main branch's one hall: the tables and the cashier screen of an edition without halls (resturant_depart) use it
+INSERT INTO sections (sectionname, servicepercent, branchid, notes, i) VALUES ('الصالة الرئيسية', 0, 1, '', 0)
+GO
+-- a base unit for each class the units screen lists (units.unitstypes 1 to 4), each its own reference
+SET IDENTITY_INSERT units ON
+GO
+INSERT INTO units (unitid, unitname, quantity, classid, refid) VALUES (1, 'قطعة', 1, 1, 1)
+GO
+INSERT INTO units (unitid, unitname, quantity, classid, refid) VALUES (2, 'كيلو جرام', 1, 2, 2)
+GO
+INSERT INTO units (unitid, unitname, quantity, classid, refid) VALUES (3, 'متر', 1, 3, 3)
+GO
+INSERT INTO units (unitid, unitname, quantity, classid, refid) VALUES (4, 'متر مربع', 1, 4, 4)
+GO
+SET IDENTITY_INSERT units OFF
 GO
 
 -- processes: the numbers of enum processes (src/General_Funs.cs)
@@ -106,7 +122,9 @@ GO
 INSERT INTO ordertypes (ordertypeid, ordertype) VALUES (4, 'ضيافة')
 GO
 
--- orderstatus: enum OrderStatus (src/General_Funs.cs)
+-- orderstatus: enum OrderStatus (src/General_Funs.cs); 0, a cashier order just saved, is "" in orders.Order_Status
+INSERT INTO orderstatus (statuscode, statusname) VALUES (0, '')
+GO
 INSERT INTO orderstatus (statuscode, statusname) VALUES (1, 'انتظار')
 GO
 INSERT INTO orderstatus (statuscode, statusname) VALUES (2, 'جارى التحضير')
