@@ -46,8 +46,8 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void UnitsScreenAddsAUnitAsAMultipleOfItsMainUnit()
         {
-            int piece = db.Int("insert into units (unitname, quantity, classid, refid) values (@p0, 1, 1, 0); select max(unitid) from units", "قطعة");
-            db.Exec("update units set refid = unitid where unitid = @p0", piece);
+            // the base unit of class 1 that database/data.sql ships
+            int piece = db.Int("select unitid from units where unitname = @p0 and classid = 1 and refid = unitid", "قطعة");
             using (unitsdata f = Show(new unitsdata()))
             {
                 Pick(f, "unitstypes", "وحدات عددية");
