@@ -37,6 +37,8 @@ namespace Sales_Stocks
             this.expiring = new System.Windows.Forms.CheckBox();
             this.VAT = new System.Windows.Forms.CheckBox();
             this.VAT_Value = new System.Windows.Forms.TextBox();
+            this.compound_item = new System.Windows.Forms.CheckBox();
+            this.synthesis_item = new System.Windows.Forms.CheckBox();
             this.label6 = new System.Windows.Forms.Label();
             this.unitname = new System.Windows.Forms.ComboBox();
             this.unitid = new System.Windows.Forms.ComboBox();
@@ -112,6 +114,8 @@ namespace Sales_Stocks
             this.panel2.Controls.Add(this.expiring);
             this.panel2.Controls.Add(this.VAT);
             this.panel2.Controls.Add(this.VAT_Value);
+            this.panel2.Controls.Add(this.compound_item);
+            this.panel2.Controls.Add(this.synthesis_item);
             this.panel2.Controls.Add(this.label6);
             this.panel2.Controls.Add(this.unitname);
             this.panel2.Controls.Add(this.unitid);
@@ -258,6 +262,22 @@ namespace Sales_Stocks
             this.VAT_Value.Name = "VAT_Value";
             this.VAT_Value.Size = new System.Drawing.Size(75, 22);
             this.VAT_Value.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Numbers_KeyPress);
+            // 
+            // compound_item
+            // 
+            this.compound_item.Text = "صنف تركيبات";
+            this.compound_item.Location = new System.Drawing.Point(8, 8);
+            this.compound_item.Name = "compound_item";
+            this.compound_item.Size = new System.Drawing.Size(135, 22);
+            this.compound_item.CheckedChanged += new System.EventHandler(this.compound_item_CheckedChanged);
+            // 
+            // synthesis_item
+            // 
+            this.synthesis_item.Text = "صنف تصنيع";
+            this.synthesis_item.Location = new System.Drawing.Point(8, 38);
+            this.synthesis_item.Name = "synthesis_item";
+            this.synthesis_item.Size = new System.Drawing.Size(135, 22);
+            this.synthesis_item.CheckedChanged += new System.EventHandler(this.synthesis_item_CheckedChanged);
             // 
             // label6
             // 
@@ -581,6 +601,8 @@ namespace Sales_Stocks
         private System.Windows.Forms.CheckBox expiring;
         private System.Windows.Forms.CheckBox VAT;
         private System.Windows.Forms.TextBox VAT_Value;
+        private System.Windows.Forms.CheckBox compound_item;
+        private System.Windows.Forms.CheckBox synthesis_item;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.ComboBox unitname;
         private System.Windows.Forms.ComboBox unitid;

@@ -5,10 +5,10 @@ namespace Sales_Stocks
 {
     /// <summary>
     /// بيانات الاصناف: the items master data. Lists the items (with a name search); adds and edits
-    /// an item's name, group, place, units type, sale/expiry/VAT flags and its units with their
-    /// prices and main barcodes (items.SendItem / SendUnit / DeleteItemUnit); deletes an unused
-    /// item for good, or else hides and restores it (Item_deleteable, DeleteItemFINIALY,
-    /// DeleteItem, UndoDeleteItem).
+    /// an item's name, group, place, units type, sale/expiry/VAT flags, composite (cost control) or
+    /// manufactured (industry) kind and its units with their prices and main barcodes
+    /// (items.SendItem / SendUnit / DeleteItemUnit); deletes an unused item for good, or else hides
+    /// and restores it (Item_deleteable, DeleteItemFINIALY, DeleteItem, UndoDeleteItem).
     /// </summary>
     public partial class itemsdata : Form
     {
@@ -39,6 +39,10 @@ namespace Sales_Stocks
             unitstypes.Items.AddRange(units.unitstypes);
             if (!Versions.ProgramVersion.Expire_date) expiring.Visible = false;
             if (!Versions.ProgramVersion.VAT) { VAT.Visible = false; VAT_Value.Visible = false; }
+            // Composite items are listed by the components screen with cost control, manufactured
+            // ones by it and the production screen with industry.
+            if (!Versions.ProgramVersion.cost_control) compound_item.Visible = false;
+            if (!Versions.ProgramVersion.IndustrySystem) synthesis_item.Visible = false;
             nomode();
             databind();
         }
@@ -67,6 +71,9 @@ namespace Sales_Stocks
         private void group_name_SelectedIndexChanged(object sender, EventArgs e) { groupid.SelectedIndex = group_name.SelectedIndex; }
         private void depart_name_SelectedIndexChanged(object sender, EventArgs e) { departid.SelectedIndex = depart_name.SelectedIndex; }
         private void unitname_SelectedIndexChanged(object sender, EventArgs e) { unitid.SelectedIndex = unitname.SelectedIndex; }
+        // An item is one kind or the other: the lists take composite or manufactured items, not both.
+        private void compound_item_CheckedChanged(object sender, EventArgs e) { if (compound_item.Checked) synthesis_item.Checked = false; }
+        private void synthesis_item_CheckedChanged(object sender, EventArgs e) { if (synthesis_item.Checked) compound_item.Checked = false; }
 
         private void unitstypes_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -95,6 +102,7 @@ namespace Sales_Stocks
                 name.Text = x.itemname;
                 itemplace.Text = x.item_note;
                 groupid.SelectedIndex = groupid.Items.IndexOf(x.groupcode);
+                group_name.SelectedIndex = groupid.SelectedIndex;
                 departid.SelectedIndex = departid.Items.IndexOf(x.departid);
                 depart_name.SelectedIndex = departid.SelectedIndex;
                 unitstypes.SelectedIndex = x.unitstype;
@@ -102,6 +110,8 @@ namespace Sales_Stocks
                 sales.Checked = x.sales;
                 expiring.Checked = x.expiring;
                 oldexpiring = x.expiring;
+                compound_item.Checked = x.compound;
+                synthesis_item.Checked = x.Synthesis_item;
                 VAT.Checked = x.VAT;
                 VAT_Value.Text = x.VAT_Value.ToString();
                 unitsGV.Rows.Clear();
@@ -191,10 +201,15 @@ namespace Sales_Stocks
             x.itemname = name.Text.Trim();
             x.item_note = itemplace.Text.Trim();
             x.groupcode = int.Parse(groupid.Text);
+            // The department chosen apart from the group, else the group's own: the car lists
+            // find a brand by the item's department.
             if (departid.SelectedIndex != -1) x.departid = int.Parse(departid.Text);
+            else x.departid = new groups().GetGroup(x.groupcode).departid;
             x.unitstype = unitstypes.SelectedIndex;
             x.sales = sales.Checked;
             x.expiring = expiring.Checked;
+            x.compound = compound_item.Checked;
+            x.Synthesis_item = synthesis_item.Checked;
             x.VAT = VAT.Checked;
             x.VAT_Value = Num(VAT_Value);
             if (!it.AItem(x)) { MessageBox.Show("اسم الصنف موجود من قبل"); name.Focus(); return; }
@@ -244,7 +259,7 @@ namespace Sales_Stocks
             group_name.SelectedIndex = -1;
             depart_name.SelectedIndex = -1;
             unitstypes.SelectedIndex = -1;
-            sales.Checked = expiring.Checked = VAT.Checked = false;
+            sales.Checked = expiring.Checked = VAT.Checked = compound_item.Checked = synthesis_item.Checked = false;
             unitsGV.Rows.Clear();
             panel2.Enabled = false;
             save.Enabled = false;
