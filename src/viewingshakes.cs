@@ -8,9 +8,10 @@ namespace Sales_Stocks
     /// <summary>
     /// Saved cashier orders: the orders of a shift (the current one by default) or one order by
     /// its number, with its items and its log. Reprint (grant print_Check) prints the customer
-    /// receipt again and logs the reprint; Edit (grant View_Check) opens Cashier_EditTypeSelect
-    /// (cancel, change address, edit items, back to preparing). Both need the order's shift to be
-    /// open. Opened with an order id (from edited_orders) it shows that order.
+    /// receipt of the order's type again and logs the reprint; Edit (grant View_Check) opens
+    /// Cashier_EditTypeSelect (cancel, change address, edit items, back to preparing) for an order
+    /// in progress, ready or out for delivery. Both need the order's shift to be open. Opened with
+    /// an order id (from edited_orders) it shows that order.
     /// </summary>
     public partial class viewingshakes : Form
     {
@@ -90,9 +91,15 @@ namespace Sales_Stocks
             }
             order od = o.GetOrder(ShownOrder);
             SaleBill_Item[] items = o.GetOrderItems(ShownOrder);
-            // Mode 7: the customer receipt alone, without the cash drawer or kitchen slips.
+            // The customer receipt of the order's type, without kitchen slips, in the modes the
+            // cashier prints them: take-away 1 (which opens the cash drawer too), tables 6,
+            // hosting 5, delivery 7.
+            int mode = 7;
+            if (od.OrderType == 1) mode = 1;
+            else if (od.OrderType == 3) mode = 6;
+            else if (od.OrderType == 4) mode = 5;
             cashier_print p = new cashier_print();
-            if (p.print(7, false, od, items))
+            if (p.print(mode, false, od, items))
             {
                 o.record_reprint(ShownOrder);
                 log_GV.DataSource = new sales_shifts().GetLog(ShownOrder).Tables[0];
@@ -104,7 +111,11 @@ namespace Sales_Stocks
             if (ShownOrder == 0) return;
             orders o = new orders();
             int type;
-            if (!o.available_orderForEdit_Print(ShownOrder) || !o.availableorderForEdit(ShownOrder, out type))
+            CallCenterOrders cc = new CallCenterOrders();
+            // The dialog's choices work on orders being prepared: cancel and edit on one in
+            // progress or ready, back to preparing on one out for delivery.
+            if (!o.available_orderForEdit_Print(ShownOrder) || !o.availableorderForEdit(ShownOrder, out type)
+                || !(cc.IsInprogressOrDone(ShownOrder) || cc.IsForDelivery(ShownOrder)))
             {
                 MessageBox.Show("لا يمكن تعديل هذا الاوردر");
                 return;
