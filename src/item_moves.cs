@@ -1752,6 +1752,7 @@ itemode + " and processid=1 order by suppliersaccounts.orderid desc";
                         xx = xx.Remove(xx.Length - 1);
                     }
                     s = " شفتات : " + xx;
+                    if (xx == "") xx = "-1";
                     strr = " in (" + xx + ")";
                 }
                 // In cashier mode with peroid false, no shift filter is added and all shifts are
@@ -1858,6 +1859,7 @@ shifts = ss ;
                         xx = xx.Remove(xx.Length - 1);
                     }
                     s = " شفتات : " + xx;
+                    if (xx == "") xx = "-1";
                     strr = " in (" + xx + ")";
                 }
                 if (peroid)

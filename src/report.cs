@@ -1049,13 +1049,14 @@ namespace Sales_Stocks
                 else
                 {
                     string wmm = "";
-                    // When no shifts are found, the condition becomes " in ()".
+                    // When no shifts are found, the list is -1, a serial no shift has.
                     if (shts.Length > 0)
                     {
                         foreach (Int32 sh in shts)
                             wmm += sh.ToString() + ",";
                         wmm = wmm.Remove(wmm.Length - 1);
                     }
+                    if (wmm == "") wmm = "-1";
                     wm = " in (" + wmm + ")";
                 }
             }
@@ -1375,6 +1376,7 @@ namespace Sales_Stocks
                             wmm += sh.ToString() + ",";
                         wmm = wmm.Remove(wmm.Length - 1);
                     }
+                    if (wmm == "") wmm = "-1";
                     wm = " in (" + wmm + ")";
                 }
             }
@@ -1490,6 +1492,7 @@ namespace Sales_Stocks
                             wmm += sh.ToString() + ",";
                         wmm = wmm.Remove(wmm.Length - 1);
                     }
+                    if (wmm == "") wmm = "-1";
                     wm = " in (" + wmm + ")";
                 }
             }

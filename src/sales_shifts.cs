@@ -334,7 +334,7 @@ namespace Sales_Stocks
              else
              {
                  string shift_ids = "";
-                 // With no serials shift_ids stays empty, which gives "in ()".
+                 // With no serials shift_ids becomes -1, a serial no shift has.
                  if (ss.Length > 0)
                  {
                      foreach (int x in ss)
@@ -342,6 +342,7 @@ namespace Sales_Stocks
                      shift_ids = shift_ids.Remove(shift_ids.Length - 1);
                  }
                  shifts = " شفتات : " + shift_ids ;
+                 if (shift_ids == "") shift_ids = "-1";
                  sh = " in (" + shift_ids + ")";
              }
              cmdstr = "SELECT employees.empid,employees.empname, sum(orders.debit-orders.servicecost) as tot,sum(orders.servicecost) as ser,sum(orders.debit) as cost,count(*) as co FROM employees";
@@ -379,6 +380,7 @@ namespace Sales_Stocks
                          shift_ids += x.ToString() + ",";
                      shift_ids = shift_ids.Remove(shift_ids.Length - 1);
                  }
+                 if (shift_ids == "") shift_ids = "-1";
                  sh = " orders.shiftsn in (" + shift_ids + ")";
              }
              cmdstr = "select areas.areaname as ee, round( sum(debit),2)  as tot,count(*) as cc from orders left join delivery_address ";
@@ -455,6 +457,7 @@ namespace Sales_Stocks
                      shift_ids = shift_ids.Remove(shift_ids.Length - 1);
                  }
               
+                 if (shift_ids == "") shift_ids = "-1";
                  sh = " in (" + shift_ids + ")";
              }
 
@@ -531,6 +534,7 @@ namespace Sales_Stocks
                      shift_ids = shift_ids.Remove(shift_ids.Length - 1);
                  }
                  shifts = " شفتات : " + shift_ids ;
+                 if (shift_ids == "") shift_ids = "-1";
                  sh = " in (" + shift_ids + ")";
              }
              cmdstr = "SELECT employees.empname, sum(orders.debit-orders.added) as tot,sum(orders.added) as ser,sum(orders.debit) as cost,count(*) as co FROM employees";

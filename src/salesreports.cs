@@ -541,6 +541,7 @@ namespace Sales_Stocks
                         e.Graphics.DrawString(" شفتات : ", f, Brushes.Black, 270, top, stringformat);
                         e.Graphics.DrawString(cond, f, Brushes.Black, 270, top, stringformat);
                     }
+                    if (cond == "") cond = "-1";
                     condition = " in (" + cond + ")";
                 }
             }
@@ -692,6 +693,7 @@ namespace Sales_Stocks
                         e.Graphics.DrawString(" شفتات : ", f, Brushes.Black, 270, top, stringformat);
                         e.Graphics.DrawString(cond, f, Brushes.Black, 270, top, stringformat);
                     }
+                    if (cond == "") cond = "-1";
                     condition = " in (" + cond + ")";
                 }
             }

@@ -296,6 +296,7 @@ namespace Sales_Stocks
                     ss = ss.Remove(ss.Length - 1);
                 }
                 shiftstxt = " شفتات : " + ss;
+                if (ss == "") ss = "-1";
                 shitsno = " in (" + ss + ")";
             }
             if (peroid)
@@ -364,6 +365,7 @@ namespace Sales_Stocks
                     ss = ss.Remove(ss.Length - 1);
                 }
                 shiftstxt = " شفتات : " + ss;
+                if (ss == "") ss = "-1";
                 shitsno = " in (" + ss + ")";
             }
             if (peroid)

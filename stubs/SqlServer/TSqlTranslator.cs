@@ -29,6 +29,12 @@ namespace SqlServerStandIn
             "dateofbirth", "dateofhiring", "lastlogindate", "addingdate", "changetime", "startdate",
             "lastpaydate", "payed_date", "payed_enddate" };
 
+        // Columns of bit type: SQL Server turns 'True'/'False' into 1/0 only when compared with or assigned to one.
+        static readonly HashSet<string> BitColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
+            "i", "closed", "finallyclosed", "maintenanceRequired", "Renting", "inculdeFixing", "specialcard", "sales", "recieved",
+            "printed", "pre_balance", "notified", "main", "fulljard", "expiring", "compound", "change", "cashier", "bybill", "VAT",
+            "Synthesis_item", "NotDelivered", "grant" };
+
         static readonly HashSet<string> Aggregates = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
             "sum", "count", "min", "max", "avg" };
 
@@ -121,7 +127,9 @@ namespace SqlServerStandIn
                 if (c == ')')
                 {
                     if (stack.Count == 0) throw new FormatException("Incorrect syntax near ')'.");
-                    var g = Tok.Grp(cur); cur = stack.Pop(); cur.Add(g); i++; continue;
+                    var g = Tok.Grp(cur); cur = stack.Pop();
+                    if (cur.Count > 0 && IsW(cur[cur.Count - 1], "in") && g.Kids.Count == 0) throw new TdsError(102, 15, 1, "Incorrect syntax near ')'.");
+                    cur.Add(g); i++; continue;
                 }
                 if (c == ',') { cur.Add(new Tok(K.Comma, ",")); i++; continue; }
                 if (c == '.') { cur.Add(new Tok(K.Dot, ".")); i++; continue; }
@@ -287,22 +295,21 @@ namespace SqlServerStandIn
         }
 
         // 'True'/'False' compared with or stored in bit columns become 1/0 (not the CASE results
-        // that the program reads with bool.Parse); date text compared with datetime columns
-        // becomes the stored form.
+        // that the program reads with bool.Parse, nor text stored in text columns); date text
+        // compared with datetime columns becomes the stored form.
         static List<Tok> Literals(List<Tok> l)
         {
             for (int i = 0; i < l.Count; i++)
             {
                 if (l[i].Kind != K.Str) continue;
                 string v = l[i].Text.Length >= 2 ? l[i].Text.Substring(1, l[i].Text.Length - 2) : "";
-                bool caseResult = i > 0 && (IsW(l[i - 1], "then") || IsW(l[i - 1], "else"));
-                if (!caseResult && (v.Equals("true", StringComparison.OrdinalIgnoreCase) || v.Equals("false", StringComparison.OrdinalIgnoreCase)))
+                if ((v.Equals("true", StringComparison.OrdinalIgnoreCase) || v.Equals("false", StringComparison.OrdinalIgnoreCase)) && ComparedWithColumn(l, i, BitColumns))
                 {
                     l[i] = new Tok(K.Num, v.Equals("true", StringComparison.OrdinalIgnoreCase) ? "1" : "0");
                     continue;
                 }
                 DateTime d;
-                if (DateText(v, out d) && ComparedWithDateColumn(l, i))
+                if (DateText(v, out d) && ComparedWithColumn(l, i, DateColumns))
                     l[i] = new Tok(K.Str, "'" + d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture) + "'");
             }
             return l;
@@ -320,14 +327,14 @@ namespace SqlServerStandIn
             return true;
         }
 
-        static bool ComparedWithDateColumn(List<Tok> l, int i)
+        static bool ComparedWithColumn(List<Tok> l, int i, HashSet<string> columns)
         {
             int j = i - 1;
             if (j >= 0 && l[j].Kind == K.Op && "=<><=>=!=".Contains(l[j].Text)) j--;
             else if (IsW(l, j, "between")) j--;
             else if (IsW(l, j, "and") && j - 2 >= 0 && l[j - 1].Kind == K.Str && IsW(l, j - 2, "between")) j -= 3;
             else return false;
-            return j >= 0 && (l[j].Kind == K.Word || l[j].Kind == K.QIdent) && DateColumns.Contains(l[j].Text.Trim('"'));
+            return j >= 0 && (l[j].Kind == K.Word || l[j].Kind == K.QIdent) && columns.Contains(l[j].Text.Trim('"'));
         }
 
         // `+` between strings becomes `||`: every `+` of an operand chain holding a string literal or
