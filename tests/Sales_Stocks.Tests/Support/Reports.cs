@@ -45,7 +45,7 @@ namespace Sales_Stocks.Tests
         public static T Printed<T>(Action print) where T : ReportClass
         {
             ForgetPrinted();
-            print();
+            Ui.Watch(print);
             Assert.IsType<reportviewer>(Kept.GetValue(null));
             return Printed<T>();
         }

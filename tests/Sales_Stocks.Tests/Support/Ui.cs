@@ -1,5 +1,6 @@
 // Driving a screen as its user would: its private controls and handlers by reflection, its grids,
-// and the modal windows (message boxes, dialogs) it opens, answered by a WinForms timer.
+// and the modal windows (message boxes, dialogs) it opens, answered by a WinForms timer; a modal window
+// that nothing answers is closed after a while and fails the test with its text (Watch).
 using System;
 using System.Linq;
 using System.Reflection;
@@ -14,8 +15,7 @@ namespace Sales_Stocks.Tests
         /// <summary>Shown as showform shows it, so that Load runs.</summary>
         public static T Show<T>(T f) where T : Form
         {
-            f.Show();
-            Application.DoEvents();
+            Watch(() => { f.Show(); Application.DoEvents(); });
             return f;
         }
 
@@ -38,7 +38,7 @@ namespace Sales_Stocks.Tests
         /// <summary>Runs a handler of the screen. DeclaredOnly: a handler named add_Click must not meet Control's Click event accessor.</summary>
         public static void Press(Form f, string handler, EventArgs e = null, object sender = null)
         {
-            f.GetType().GetMethod(handler, Any | BindingFlags.DeclaredOnly).Invoke(f, new object[] { sender, e ?? EventArgs.Empty });
+            Watch(() => f.GetType().GetMethod(handler, Any | BindingFlags.DeclaredOnly).Invoke(f, new object[] { sender, e ?? EventArgs.Empty }));
         }
 
         /// <summary>Selects the item in the combo box; returns the selected index (-1 when the list lacks it).</summary>
@@ -103,7 +103,7 @@ namespace Sales_Stocks.Tests
                     if (open.Modal) { t.Stop(); answer(open); }
             };
             t.Start();
-            try { action(); }
+            try { Watch(action); }
             finally { t.Stop(); t.Dispose(); }
         }
 
@@ -124,8 +124,48 @@ namespace Sales_Stocks.Tests
                     if (open.Modal) open.DialogResult = DialogResult.Yes;
             };
             t.Start();
-            try { action(); }
+            try { Watch(action); }
             finally { t.Stop(); t.Dispose(); }
+        }
+
+        /// <summary>How long a modal window may wait for an answer before Watch closes it.</summary>
+        static readonly TimeSpan Unanswered = TimeSpan.FromSeconds(15);
+        static bool watching;
+
+        /// <summary>
+        /// Runs the action; a modal window it opens that nothing answers within Unanswered (a message box
+        /// the test did not expect, a dialog) is closed, and the test fails naming its caption and text
+        /// instead of waiting for ever.
+        /// </summary>
+        public static void Watch(Action action)
+        {
+            if (watching) { action(); return; }
+            string left = null;
+            Form top = null;
+            DateTime since = DateTime.Now;
+            Timer t = new Timer { Interval = 250 };
+            t.Tick += delegate
+            {
+                Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                if (m != top) { top = m; since = DateTime.Now; }
+                else if (m != null && DateTime.Now - since > Unanswered)
+                {
+                    // Mono's message box keeps its text in msgbox_text
+                    FieldInfo text = m.GetType().GetField("msgbox_text", Any);
+                    left = left ?? m.GetType().Name + " \"" + m.Text + "\" " + (text == null ? "" : text.GetValue(m));
+                    top = null;
+                    m.DialogResult = DialogResult.Cancel;
+                }
+            };
+            watching = true;
+            t.Start();
+            try { action(); }
+            finally
+            {
+                t.Dispose();
+                watching = false;
+                if (left != null) throw new Xunit.Sdk.XunitException("a window that nothing answered was left open: " + left);
+            }
         }
     }
 }
