@@ -130,24 +130,14 @@ namespace Sales_Stocks.Tests
         {
             Table("طاولة ش");
             OpenShift();
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture, uiCulture = Thread.CurrentThread.CurrentUICulture;
-            using (MainForm m = new MainForm())
-                try
-                {
-                    Press(m, "cashierscreen_Click");
-                    Form cashier = Assert.Single(m.MdiChildren);
-                    AnswerAll(() => Press(m, "closeshift_Click"), "55");
-                    Assert.True(cashier.IsDisposed);
-                    Assert.False(new logs().AopenShift());
-                }
-                finally
-                {
-                    // the main window hooks itself to the program's static timers and sets the thread's culture
-                    MainForm.showFormAlert.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_1");
-                    MainForm.changeCashMode.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_2");
-                    Thread.CurrentThread.CurrentCulture = culture;
-                    Thread.CurrentThread.CurrentUICulture = uiCulture;
-                }
+            InMainForm(m =>
+            {
+                Press(m, "cashierscreen_Click");
+                Form cashier = Assert.Single(m.MdiChildren);
+                AnswerAll(() => Press(m, "closeshift_Click"), "55");
+                Assert.True(cashier.IsDisposed);
+                Assert.False(new logs().AopenShift());
+            });
         }
 
         [Fact]

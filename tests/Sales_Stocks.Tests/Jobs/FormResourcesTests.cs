@@ -21,24 +21,11 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void TheFourScreensBuildWithTheirCaptions()
         {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture, uiCulture = Thread.CurrentThread.CurrentUICulture;
-            using (MainForm m = new MainForm())
+            InMainForm(m =>
             {
-                try
-                {
-                    Assert.Equal("الفروع", Get<ToolStripMenuItem>(m, "branchs_data").Text);
-                    Assert.Equal("شاشة الكاشير", Get<ToolStripMenuItem>(m, "cashierscreen").Text);
-                }
-                finally
-                {
-                    // the main window hooks itself to the program's static timers and sets the thread's culture:
-                    // undo both, so that the later tests don't run against this window
-                    MainForm.showFormAlert.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_1");
-                    MainForm.changeCashMode.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_2");
-                    Thread.CurrentThread.CurrentCulture = culture;
-                    Thread.CurrentThread.CurrentUICulture = uiCulture;
-                }
-            }
+                Assert.Equal("الفروع", Get<ToolStripMenuItem>(m, "branchs_data").Text);
+                Assert.Equal("شاشة الكاشير", Get<ToolStripMenuItem>(m, "cashierscreen").Text);
+            });
 
             // the restaurant edition of Session needs a section with a table for the cashier screen
             new sections().SendSection(new section { sectionname = "الصالة", branchid = Stationdata.BranchID, notes = "" });

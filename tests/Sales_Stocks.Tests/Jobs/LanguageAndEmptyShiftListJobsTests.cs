@@ -22,31 +22,19 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void LanguageSwitch_SwitchesEveryOpenScreenBothWays()
         {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture, uiCulture = Thread.CurrentThread.CurrentUICulture;
-            using (MainForm m = new MainForm())
+            InMainForm(m =>
             {
-                try
+                Press(m, "supp_credits_Click");
+                Press(m, "cust_debits_Click");
+                Press(m, "consumed_items_report_Click");
+                foreach (string lang in new[] { "en", "ar" })
                 {
-                    Press(m, "supp_credits_Click");
-                    Press(m, "cust_debits_Click");
-                    Press(m, "consumed_items_report_Click");
-                    foreach (string lang in new[] { "en", "ar" })
-                    {
-                        foreach (Form f in m.MdiChildren) f.WindowState = FormWindowState.Minimized;
-                        Press(m, "Lang_Change_Click");
-                        Assert.Equal(lang, Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName);
-                        Assert.Equal(3, m.MdiChildren.Count(f => f.WindowState == FormWindowState.Maximized));
-                    }
+                    foreach (Form f in m.MdiChildren) f.WindowState = FormWindowState.Minimized;
+                    Press(m, "Lang_Change_Click");
+                    Assert.Equal(lang, Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName);
+                    Assert.Equal(3, m.MdiChildren.Count(f => f.WindowState == FormWindowState.Maximized));
                 }
-                finally
-                {
-                    foreach (Form f in m.MdiChildren) f.Close();
-                    MainForm.showFormAlert.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_1");
-                    MainForm.changeCashMode.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_2");
-                    Thread.CurrentThread.CurrentCulture = culture;
-                    Thread.CurrentThread.CurrentUICulture = uiCulture;
-                }
-            }
+            });
         }
 
         [Fact]

@@ -71,24 +71,14 @@ namespace Sales_Stocks.Tests
         public void M180_ExecutingTimesItemOpensItsScreenWhoseShowListsTheOrders()
         {
             Order(2, DeliveryCustomer("عميل التوقيت"), 45, DateTime.Today);
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture, uiCulture = Thread.CurrentThread.CurrentUICulture;
-            using (MainForm m = new MainForm())
-                try
-                {
-                    Get<ToolStripMenuItem>(m, "performance_times").PerformClick();
-                    executing_statics f = m.MdiChildren.OfType<executing_statics>().Single();
-                    Press(f, "showaccs_Click");
-                    DataRow r = ((DataTable)Grid(f, "Purchasing_Qs_GV").DataSource).Rows.Cast<DataRow>().Single(x => x["custname"].Equals("عميل التوقيت"));
-                    Assert.Equal(45, Convert.ToDouble(r["tot"]));
-                }
-                finally
-                {
-                    // undo what the main window hooks and sets, as FormResourcesTests does
-                    MainForm.showFormAlert.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_1");
-                    MainForm.changeCashMode.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_2");
-                    Thread.CurrentThread.CurrentCulture = culture;
-                    Thread.CurrentThread.CurrentUICulture = uiCulture;
-                }
+            InMainForm(m =>
+            {
+                Get<ToolStripMenuItem>(m, "performance_times").PerformClick();
+                executing_statics f = m.MdiChildren.OfType<executing_statics>().Single();
+                Press(f, "showaccs_Click");
+                DataRow r = ((DataTable)Grid(f, "Purchasing_Qs_GV").DataSource).Rows.Cast<DataRow>().Single(x => x["custname"].Equals("عميل التوقيت"));
+                Assert.Equal(45, Convert.ToDouble(r["tot"]));
+            });
         }
 
         [Fact]

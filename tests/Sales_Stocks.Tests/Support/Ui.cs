@@ -128,6 +128,25 @@ namespace Sales_Stocks.Tests
             finally { t.Stop(); t.Dispose(); }
         }
 
+        /// <summary>
+        /// Runs the action on a new main window, then undoes what the window hooks and sets (the program's
+        /// static timers, the thread's culture), so that the later tests don't run against it.
+        /// </summary>
+        public static void InMainForm(Action<MainForm> use)
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture, uiCulture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            using (MainForm m = new MainForm())
+                try { use(m); }
+                finally
+                {
+                    foreach (Form f in m.MdiChildren) f.Close();
+                    MainForm.showFormAlert.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_1");
+                    MainForm.changeCashMode.Tick -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "showFormAlert_Tick_2");
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = uiCulture;
+                }
+        }
+
         /// <summary>How long a modal window may wait for an answer before Watch closes it.</summary>
         static readonly TimeSpan Unanswered = TimeSpan.FromSeconds(15);
         static bool watching;
