@@ -23,6 +23,8 @@ namespace Sales_Stocks.Tests
                 if (f.FieldType.IsValueType)
                     f.SetValue(null, Activator.CreateInstance(f.FieldType));
             new Versions(licence);
+            // Sale_Stock keeps parts of the edition in static fields from its first use: as at a new start, from this one.
+            typeof(Sale_Stock).TypeInitializer.Invoke(null, null);
             // A new start has no window waiting for the main window's timers.
             MainForm.showFormAlert.Enabled = false;
             MainForm.changeCashMode.Enabled = false;
