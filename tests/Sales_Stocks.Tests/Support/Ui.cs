@@ -167,13 +167,14 @@ namespace Sales_Stocks.Tests
             {
                 Form m = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
                 if (m != top) { top = m; since = DateTime.Now; }
-                else if (m != null && DateTime.Now - since > Unanswered)
+                // once one went unanswered, it and every modal window under it or after it are closed: the test has failed
+                if (m != null && (left != null || DateTime.Now - since > Unanswered))
                 {
                     // Mono's message box keeps its text in msgbox_text
                     FieldInfo text = m.GetType().GetField("msgbox_text", Any);
                     left = left ?? m.GetType().Name + " \"" + m.Text + "\" " + (text == null ? "" : text.GetValue(m));
-                    top = null;
-                    m.DialogResult = DialogResult.Cancel;
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToArray())
+                        open.DialogResult = DialogResult.Cancel;
                 }
             };
             watching = true;
