@@ -3,11 +3,10 @@
 // its shift, a reservation received on its own table, a table order's presenter, the call centre's
 // edits in the edited-orders report and a loyalty customer of the call-centre edition.
 using System;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static Sales_Stocks.Tests.Pos;
 using static Sales_Stocks.Tests.Ui;
 
 namespace Sales_Stocks.Tests
@@ -22,18 +21,6 @@ namespace Sales_Stocks.Tests
             Session.SignIn();
         }
 
-        // an item of one unit (and of VAT when given), made as the items screen makes it
-        item NewItem(string name, double price, double vat = 0)
-        {
-            new groups().SendGroup(new group { groupname = "مجموعة " + name });
-            int g = db.Int("select groupcode from groups where groupname=@p0", "مجموعة " + name);
-            db.Exec("insert into units (unitname, quantity, classid, refid) values (@p0, 1, 0, 0)", "وحدة " + name);
-            int u = db.Int("select unitid from units where unitname=@p0", "وحدة " + name);
-            item x = new item { itemname = name, item_note = "", groupcode = g, sales = true, unitstype = 0, VAT = vat > 0, VAT_Value = vat };
-            x.units = new[] { new itemunit { unitid = u, price = price, barcode = "Auto..." } };
-            return new items().GetItem(new items().SendItem(x));
-        }
-
         int SaveOrder(int type, int table, item it, double price, int status = 0, int cust = 0)
         {
             order o = new order { OrderType = type, OrderStatus = status, tableno = table, DeliveryCustID = cust, billsum = price, Bankid = 1, Branchid = 1, check_notes = "", worthdatetime = DateTime.Now.AddHours(1) };
@@ -43,36 +30,9 @@ namespace Sales_Stocks.Tests
 
         int Table(string name)
         {
-            if (db.Int("select count(*) from sections") == 0)
-                new sections().SendSection(new section { sectionname = "الصالة", branchid = 1, notes = "" });
+            // the branch's hall of database/data.sql
             new tables().SendTable(new table { tablename = name, sectionid = db.Int("select max(sectionid) from sections"), descrpition = "" });
             return db.Int("select tableid from tables where tablename=@p0", name);
-        }
-
-        // the shift the cashier screens sell in, of a shift whose closing password is 55
-        void OpenShift()
-        {
-            if (db.Int("select count(*) from shifts") == 0)
-                new shifts().SendShift(new shift { shiftname = "صباحى", openpass = "", closepass = "55", notes = "" });
-            logs l = new logs();
-            if (!l.AopenShift()) l.shiftstart(1, "صباحى");
-            else Assert.True(l.ShiftResume());
-        }
-
-        // answers every modal window: the password dialog with its text, the payment dialog paid, message boxes with Yes
-        static void AnswerAll(Action action, string text = "")
-        {
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += delegate
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray())
-                    if (m is dialogpass) { Set(m, "pass", text); Press(m, "ok_Click"); }
-                    else if (m is CashierPaymentFrm) { Set(m, "paid_txt", "500"); Press(m, "Save_Click"); }
-                    else m.DialogResult = DialogResult.Yes;
-            };
-            t.Start();
-            try { action(); }
-            finally { t.Stop(); t.Dispose(); }
         }
 
         static void Tap(Form f, item it, string amount = "")
@@ -88,16 +48,16 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void CashierScreen_ItemAddedByBarcode_IsSavedWithItsVat()   // M-74
         {
-            item tea = NewItem("شاى س", 5), cola = NewItem("كولا س", 10), juice = NewItem("عصير س", 20, 14);
+            item tea = db.NewItem("شاى س", 5), cola = db.NewItem("كولا س", 10), juice = db.NewItem("عصير س", 20, 14);
             Table("طاولة س");
-            OpenShift();
+            db.OpenShift();
             using (casheirform f = Show(new casheirform()))
             {
                 Tap(f, tea, "2");
                 Tap(f, cola);
                 Set(f, "barcode", juice.units[0].barcode);
                 Press(f, "barcode_KeyPress", new KeyPressEventArgs('\r'));
-                AnswerAll(() => Press(f, "Btakeaway_Click"));
+                AnswerAll(() => Press(f, "Btakeaway_Click"), "", m => Pay(m, "500"));
                 Assert.Equal(0, Grid(f, "Bill_Items_GV").Rows.Count);
             }
             Assert.Equal(2.8, db.Scalar("select VAT_Value from orderDetail where orderid=@p0 and compoundid=@p1", LastOrder(), juice.compoundid));
@@ -108,18 +68,18 @@ namespace Sales_Stocks.Tests
         public void TouchMarketScreen_NewBillsLines_AreSavedWithTheirNetPrices()   // M-74
         {
             Session.SignIn(Session.Edition + ";MarketCashInsteadOfCashier=true;touch_sale=true");
-            item cheese = NewItem("جبن س", 30), milk = NewItem("لبن س", 12);
+            item cheese = db.NewItem("جبن س", 30), milk = db.NewItem("لبن س", 12);
             foreach (item it in new[] { cheese, milk })
                 new items().SetItemStartValue(it.itemcode, new[] { new BillItem { itemcode = it.itemcode, stockid = 1, unitid = it.units[0].unitid, quantity = 10, price = 5 } });
-            OpenShift();
+            db.OpenShift();
             using (totuchMarketCashScreen f = Show(new totuchMarketCashScreen()))
             {
-                AnswerAll(() => { Tap(f, cheese); Tap(f, cheese); Tap(f, milk); });
+                AnswerAll(() => { Tap(f, cheese); Tap(f, cheese); Tap(f, milk); }, "");
                 Press(f, "add_btn_Click");
                 // delivery clears the shown total and rebuilds it from the bill's sum
                 Get<CheckBox>(f, "Bdelivery").Checked = true;
                 Assert.Equal("84", Text(f, "total"));
-                AnswerAll(() => Press(f, "Btakeaway_Click"));
+                AnswerAll(() => Press(f, "Btakeaway_Click"), "", m => Pay(m, "500"));
             }
             Assert.Equal(84, db.Int("select debit from orders where orderid=@p0", LastOrder()));
             Assert.Equal(2, db.Int("select count(*) from orderDetail where orderid=@p0 and netprice=price and price>0", LastOrder()));
@@ -129,7 +89,7 @@ namespace Sales_Stocks.Tests
         public void CloseShift_ClosesTheCashierScreenOfTheShift()   // M-82
         {
             Table("طاولة ش");
-            OpenShift();
+            db.OpenShift();
             InMainForm(m =>
             {
                 Press(m, "cashierscreen_Click");
@@ -145,12 +105,12 @@ namespace Sales_Stocks.Tests
         {
             int t2 = Table("ط2");
             db.Exec("insert into Delivery_customers (custname, tel1) values (@p0, '0155')", "عميل الحجز");
-            int id = SaveOrder(3, t2, NewItem("مشويات س", 90), 90, 7, db.Int("select max(custid) from Delivery_customers"));
+            int id = SaveOrder(3, t2, db.NewItem("مشويات س", 90), 90, 7, db.Int("select max(custid) from Delivery_customers"));
             using (CallCenter.ReceivingCallCenterReserverations f = Show(new CallCenter.ReceivingCallCenterReserverations()))
             {
                 Cell(f, "orders", "show_order_col", Row(Grid(f, "orders"), "orderid_col", id));
                 Assert.Equal("ط2", Text(f, "tables_name"));
-                AnswerAll(() => Press(f, "BsaveDelivery_Click"));
+                AnswerAll(() => Press(f, "BsaveDelivery_Click"), "");
             }
             Assert.Equal(9, db.Int("select orderstatus from orders where orderid=@p0", id));
         }
@@ -158,7 +118,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void SettlingATableOrder_StoresItsServicePresenter()   // O-17
         {
-            item it = NewItem("فتة س", 40);
+            item it = db.NewItem("فتة س", 40);
             int id = SaveOrder(3, Table("طاولة م"), it, 40);
             new mndobins().AddingMndob(new Mndob { mndobName = "مقدم س", notes = "" });
             int m = db.Int("select mndobid from mndobins where mndobname=@p0", "مقدم س");
@@ -170,7 +130,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void CallCentreEdit_IsListedInTheEditedOrdersReport()   // M-143
         {
-            int id = SaveOrder(2, 0, NewItem("كشرى س", 25), 25);
+            int id = SaveOrder(2, 0, db.NewItem("كشرى س", 25), 25);
             new CallCenterOrders().FinishEdit(id);
             using (edited_orders f = Show(new edited_orders()))
             {

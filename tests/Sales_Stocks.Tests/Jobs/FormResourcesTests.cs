@@ -2,8 +2,6 @@
 // casheirform.resx, table_move.resx, DeliveryChooseBankPaymentFrm.resx) are built as the program
 // builds them, and show the captions and the layout those resources give.
 using System;
-using System.Globalization;
-using System.Threading;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;

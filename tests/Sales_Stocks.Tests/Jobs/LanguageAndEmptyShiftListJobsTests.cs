@@ -2,7 +2,6 @@
 // shifts (M-111) and the text a label keeps of its show-price flag, each driven as MainForm or
 // the screen drives it against the SQL Server stand-in with the database of database/.
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;

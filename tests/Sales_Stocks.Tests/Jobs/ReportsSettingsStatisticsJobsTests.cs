@@ -3,9 +3,7 @@
 // driven through its own screen against the SQL Server stand-in with the database of database/.
 using System;
 using System.Data;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static Sales_Stocks.Tests.Ui;

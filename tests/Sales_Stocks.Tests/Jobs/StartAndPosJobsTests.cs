@@ -6,6 +6,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Sales_Stocks.Tests.Pos;
 using static Sales_Stocks.Tests.Ui;
 
 namespace Sales_Stocks.Tests
@@ -18,18 +19,6 @@ namespace Sales_Stocks.Tests
         {
             this.db = db;
             Session.SignIn();
-        }
-
-        // an item of one unit, made as the items screen makes it
-        item NewItem(string name, double price)
-        {
-            new groups().SendGroup(new group { groupname = "مجموعة " + name });
-            int g = db.Int("select groupcode from groups where groupname=@p0", "مجموعة " + name);
-            db.Exec("insert into units (unitname, quantity, classid, refid) values (@p0, 1, 0, 0)", "وحدة " + name);
-            int u = db.Int("select unitid from units where unitname=@p0", "وحدة " + name);
-            item x = new item { itemname = name, item_note = "", groupcode = g, sales = true, unitstype = 0 };
-            x.units = new[] { new itemunit { unitid = u, price = price, barcode = "Auto..." } };
-            return new items().GetItem(new items().SendItem(x));
         }
 
         // an order saved as the POS screens save it, with one line
@@ -60,45 +49,12 @@ namespace Sales_Stocks.Tests
             return db.Int("select count(*) from custsdatalogs where orderid=@p0 and notes=@p1", orderid, note) == 1;
         }
 
-        // answers every modal window the action opens: the reason and password dialogs with their
-        // text and their own button, message boxes with Yes
-        static void AnswerAll(Action action, string text, Action<Form> other = null)
-        {
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += delegate
-            {
-                foreach (Form m in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray())
-                    if (m is EnterRejectReason) { Set(m, "reason", text); Press(m, "CaneclOrder_Click"); }
-                    else if (m is dialogpass) { Set(m, "pass", text); Press(m, "ok_Click"); }
-                    else if (other != null && m.GetType().Assembly != typeof(Form).Assembly) other(m);
-                    else m.DialogResult = DialogResult.Yes;
-            };
-            t.Start();
-            try { action(); }
-            finally { t.Stop(); t.Dispose(); }
-        }
-
-        // the shift the cashier screens sell in
-        static void OpenShift()
-        {
-            logs l = new logs();
-            if (!l.AopenShift()) l.shiftstart(1, "صباحى");
-            else Assert.True(l.ShiftResume());
-        }
-
-        // pays the order in the payment dialog with the cash box of the station
-        static void Pay(Form m, string paid)
-        {
-            Set(m, "paid_txt", paid);
-            Press(m, "Save_Click");
-        }
-
         [Fact]
         public void RestaurantCashier_TakeAwayOfAnItemTappedTwice_IsSavedPaid()   // O-10
         {
-            item it = NewItem("كشرى ك", 20);
+            item it = db.NewItem("كشرى ك", 20);
             Section();
-            OpenShift();
+            db.OpenShift();
             using (casheirform f = Show(new casheirform()))
             {
                 Press(f, "group_Click", null, new Button { Name = "group_" + it.groupcode });
@@ -125,9 +81,9 @@ namespace Sales_Stocks.Tests
         public void MarketCashier_ScannedItemWithATypedCount_IsSavedPaidByTheDotKey()   // O-11
         {
             Session.SignIn(Session.Edition + ";MarketCashInsteadOfCashier=true");
-            item it = NewItem("ارز م", 12.5);
+            item it = db.NewItem("ارز م", 12.5);
             new items().SetItemStartValue(it.itemcode, new[] { new BillItem { itemcode = it.itemcode, stockid = 1, unitid = it.units[0].unitid, quantity = 10, price = 10 } });
-            OpenShift();
+            db.OpenShift();
             GeneralSetting.Settings.ItemsDefaultEntery = 3;        // scanning mode: a scan sells one
             using (MarketCashScreen f = Show(new MarketCashScreen()))
             {
@@ -147,9 +103,9 @@ namespace Sales_Stocks.Tests
         public void TouchMarketCashier_ItemTappedTwice_IsSavedPaid()   // O-12
         {
             Session.SignIn(Session.Edition + ";MarketCashInsteadOfCashier=true;touch_sale=true");
-            item it = NewItem("مكرونة ل", 7.5);
+            item it = db.NewItem("مكرونة ل", 7.5);
             new items().SetItemStartValue(it.itemcode, new[] { new BillItem { itemcode = it.itemcode, stockid = 1, unitid = it.units[0].unitid, quantity = 10, price = 5 } });
-            OpenShift();
+            db.OpenShift();
             using (totuchMarketCashScreen f = Show(new totuchMarketCashScreen()))
             {
                 Press(f, "group_Click", null, new Button { Name = "group_" + it.groupcode });
@@ -166,7 +122,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void OrderItemsEdit_DeletingALine_SavesTheRestAndPutsTheOrderBackToWaiting()   // O-25
         {
-            item pizza = NewItem("بيتزا ع", 50), cola = NewItem("كولا ع", 10);
+            item pizza = db.NewItem("بيتزا ع", 50), cola = db.NewItem("كولا ع", 10);
             order o = new order { OrderType = 2, billsum = 110, Bankid = 1, Branchid = 1, check_notes = "" };
             int id = new orders().Saveorder(out o.Processno, o,
                 new SaleBill_Item { compoundid = pizza.compoundid, unitid = pizza.units[0].unitid, stockid = 1, quantity = 2, price = 50, netprice = 50, unitnetprice = 50 },
@@ -210,7 +166,7 @@ namespace Sales_Stocks.Tests
         {
             int sec = Section();
             int t1 = NewTable(sec, "طاولة ن1"), t2 = NewTable(sec, "طاولة ن2");
-            int id = SaveOrder(3, t1, NewItem("قهوة ن", 10), 2, 10);
+            int id = SaveOrder(3, t1, db.NewItem("قهوة ن", 10), 2, 10);
 
             using (table_move f = Show(new table_move(id, t1)))
             {
@@ -226,7 +182,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void TableOrderEdit_TakingOneOffALine_SavesTheLessQuantityAndTotal()   // O-16
         {
-            int id = SaveOrder(3, 0, NewItem("عصير ت", 5), 3, 5);
+            int id = SaveOrder(3, 0, db.NewItem("عصير ت", 5), 3, 5);
             editactivetableorders f = Show(new editactivetableorders(id));
             typeof(editactivetableorders).GetField("row", Any).SetValue(f, 0);
             Press(f, "mi_mince");
@@ -281,7 +237,7 @@ namespace Sales_Stocks.Tests
         {
             db.Exec("update settings set setting=@p0 where branchid=1 and property='PassForCancelOrderForDelivery'", "4321");
             GeneralSetting.Settings = new GeneralSetting().GetSets(Stationdata.BranchID);
-            int id = SaveOrder(2, 0, NewItem("بيتزا ت", 50), 1, 50);
+            int id = SaveOrder(2, 0, db.NewItem("بيتزا ت", 50), 1, 50);
             db.Exec("update orders set orderstatus=4, deliverierid=1 where orderid=@p0", id);
 
             Cashier_EditTypeSelect f = Show(new Cashier_EditTypeSelect(id, 4));
@@ -294,7 +250,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void CallCenterOrderChange_CancelsAWaitingOrderAndRecordsTheReason()   // O-24
         {
-            int id = SaveOrder(2, 0, NewItem("شاورما ت", 30), 2, 30);
+            int id = SaveOrder(2, 0, db.NewItem("شاورما ت", 30), 2, 30);
             db.Exec("update orders set orderstatus=9 where orderid=@p0", id);
 
             EditTypeSelect f = new EditTypeSelect(id);
@@ -307,7 +263,7 @@ namespace Sales_Stocks.Tests
         [Fact]
         public void RejectReason_ABlankReasonIsRefused_AndAReasonIsRecorded()   // O-26
         {
-            int id = SaveOrder(2, 0, NewItem("سلطة ت", 12), 1, 12);
+            int id = SaveOrder(2, 0, db.NewItem("سلطة ت", 12), 1, 12);
             int logs = db.Int("select count(*) from custsdatalogs where orderid=@p0", id);
             EnterRejectReason f = Show(new EnterRejectReason(id));
             Set(f, "reason", "   ");
@@ -326,7 +282,7 @@ namespace Sales_Stocks.Tests
             new employees().SendEmployee(new employee { empname = "طيار سعيد", job_id = 1, branch_id = 1, dateofbirth = DateTime.Today, dateofhiring = DateTime.Today,
                 mobile = "", tel = "", status = "", address = "", certification = "", NationalId = "", jobtitle = "", notes = "" });
             int man = db.Int("select empid from employees where empname=@p0", "طيار سعيد");
-            int id = SaveOrder(2, 0, NewItem("برجر ت", 40), 2, 40);
+            int id = SaveOrder(2, 0, db.NewItem("برجر ت", 40), 2, 40);
 
             CallCenter.ChangeDeliveryMan f = Show(new CallCenter.ChangeDeliveryMan(id, true));
             Assert.Equal("80", Text(f, "end_sum"));
