@@ -24,8 +24,11 @@ GO
 -- the main branch's one hall: the tables and the cashier screen of an edition without halls (resturant_depart) use it
 INSERT INTO sections (sectionname, servicepercent, branchid, notes, i) VALUES ('الصالة الرئيسية', 0, 1, '', 0)
 GO
--- a base unit for each class the units screen lists (units.unitstypes 1 to 4), each its own reference
+-- a base unit for each class (units.unitstypes), each its own reference: 5 for the single-unit items of class 0
+-- (بدون وحدات: the purchase bill's new-item dialog and the items screen), 1 to 4 for the classes the units screen lists
 SET IDENTITY_INSERT units ON
+GO
+INSERT INTO units (unitid, unitname, quantity, classid, refid) VALUES (5, 'وحدة', 1, 0, 5)
 GO
 INSERT INTO units (unitid, unitname, quantity, classid, refid) VALUES (1, 'قطعة', 1, 1, 1)
 GO

@@ -165,10 +165,10 @@ namespace Sales_Stocks
                 bill.Processno = 0;
             cn.cmd1.Parameters.Clear();
             string LSQL;
-            LSQL = "insert into orders (customerid,reverseno,reversebillno,processid,edate,substracted,added,credit,debit,mndobid,notes,empid,bankid,stationid,branchid,shiftsn,Total_VAT)";
-            // Branch and shift are written into the SQL text as numbers; all other values are
+            LSQL = "insert into orders (customerid,reverseno,reversebillno,processid,edate,substracted,added,credit,debit,mndobid,notes,empid,bankid,stationid,branchid,shiftsn,Total_VAT,OrderType)";
+            // Branch, shift and order type are written into the SQL text as numbers; all other values are
             // bound as parameters.
-            LSQL = LSQL + " values (@customerid,@reverseno,@reversebillno,@pid,@edate,@substracted,@added,@credit,@debit,@mndobid,@notes,@empid,@bankid,@stationid," + Stationdata.BranchID.ToString() + "," + logs.ShiftSN.ToString() + ",@Total_VAT)";
+            LSQL = LSQL + " values (@customerid,@reverseno,@reversebillno,@pid,@edate,@substracted,@added,@credit,@debit,@mndobid,@notes,@empid,@bankid,@stationid," + Stationdata.BranchID.ToString() + "," + logs.ShiftSN.ToString() + ",@Total_VAT," + ((int)OrderType.MarketRetrun).ToString() + ")";
             cn.pa_int();
             cn.pa.ParameterName = "@customerid";
             cn.pa.Value = bill.Custid;
