@@ -31,17 +31,14 @@ namespace Sales_Stocks.Tests
             item tv = db.NewItem("شاشة", 1050);
             DateTime d = new DateTime(2020, 3, 4);
             int cust = new customers().Sendcustomer(new customer { Custname = "عميل الشاشة", tel = "", mobile = "", fax = "", address = "", email = "", notes = "" });
-            int first = 0;
-            foreach (double sum in new[] { 1050.0, 900 })
-            {
-                int no = new Sales().Send_bill(new CustProcess { processid = (int)processes.SaleBill, Custid = sum == 900 ? cust : 0, cash_sale_or_retrun = sum != 900, bankid = 1,
-                    edate = d, worth_date = d, billsum = sum, notes = "" },
-                    new[] { new SaleBill_Item { compoundid = tv.compoundid, unitid = tv.dunitid, stockid = 1, quantity = 1, price = sum, netprice = sum } }, 0);
-                if (first == 0) first = no;
-            }
+            // one line of the item at the given price, on a bill of that sum (a cash one without a customer)
+            Func<double, SaleBill_Item[]> line = p => new[] { new SaleBill_Item { compoundid = tv.compoundid, unitid = tv.dunitid, stockid = 1, quantity = 1, price = p, netprice = p } };
+            Func<int, double, int> sell = (c, sum) => new Sales().Send_bill(new CustProcess { processid = (int)processes.SaleBill, Custid = c, cash_sale_or_retrun = c == 0, bankid = 1,
+                edate = d, worth_date = d, billsum = sum, notes = "" }, line(sum), 0);
+            int first = sell(0, 1050);
+            sell(cust, 900);
             new SalesRetrun().Send_SaleRetrun(new CustProcess { processid = (int)processes.cashRetrun, cash_sale_or_retrun = true, bankid = 1, reversebillno = first,
-                edate = d, worth_date = d, billsum = 300, notes = "" },
-                new[] { new SaleBill_Item { compoundid = tv.compoundid, unitid = tv.dunitid, stockid = 1, quantity = 1, price = 300, netprice = 300 } }, 0);
+                edate = d, worth_date = d, billsum = 300, notes = "" }, line(300), 0);
 
             DataRow month = new statics().GetPeroidSaleStatic(0, new DateTime(2020, 3, 1), new DateTime(2020, 3, 31), true, 0, 0).Tables[0].Rows[0];
             Assert.Equal(1650.0, Convert.ToDouble(month["tot"]));
