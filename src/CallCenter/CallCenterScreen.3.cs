@@ -215,13 +215,11 @@ namespace Sales_Stocks.CallCenter
         /// </summary>
         private void calls_Tick(object sender, EventArgs e)
         {
-            if (xXback != "-1")
+            string calls = System.Threading.Interlocked.Exchange(ref xXback, "-1");
+            if (calls != "-1")
             {
-                string calls = xXback;
-                xXback = "-1";
                 mange_call(calls);
             }
-            xXback = "-1";
         }
 
 
