@@ -846,7 +846,7 @@ namespace Sales_Stocks.CallCenter
         private void purchasesGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // A click on the header row is ignored.
-            if (e.RowIndex == -1) return;
+            if (e.RowIndex == -1 || e.ColumnIndex < 0) return;
             if (Bill_Items_GV.Columns[e.ColumnIndex].Name == "edit_col")
             {
                 // Edit copies the line back into the entry fields and removes it from the bill;
