@@ -429,8 +429,10 @@ namespace Sales_Stocks.CallCenter
             {
                 // The customer code is set first so AddingAddress can open the add-address dialog
                 // for it.
+                BindCust(cust);
                 code.Text = custid.ToString();
                 AddingAddress();
+                return;
             }
             else if (cust.ALL_address.Length > 1)
             {
@@ -760,7 +762,7 @@ namespace Sales_Stocks.CallCenter
 
         private void purchasesGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 if (Bill_Items_GV.Columns[e.ColumnIndex].Name == "edit_col")
                 {
@@ -945,9 +947,11 @@ namespace Sales_Stocks.CallCenter
             end_sum.Text = Math.Round(bill_sum_ - substracted_ + adds_, 2).ToString();
 
             double substract_prcnt = Math.Round(substracted_ / bill_sum_ * 100, 2);
-            bill_discountprcnt.Text = substract_prcnt.ToString();
+            if (!bill_discountprcnt.Focused)
+                bill_discountprcnt.Text = substract_prcnt.ToString();
             double add_prcnt = Math.Round(adds_ / bill_sum_ * 100, 2);
-            bill_add_prcnt.Text = add_prcnt.ToString();
+            if (!bill_add_prcnt.Focused)
+                bill_add_prcnt.Text = add_prcnt.ToString();
         }
 
         private void bill_discountprcnt_TextChanged(object sender, EventArgs e)
