@@ -531,9 +531,11 @@ namespace Sales_Stocks.CallCenter
             double.TryParse(adds.Text, out added);
             end_sum.Text = Math.Round(billSum - discount + added, 2).ToString();
             double discountPercent = Math.Round(discount / billSum * 100d, 2);
-            bill_discountprcnt.Text = discountPercent.ToString();
+            if (!bill_discountprcnt.Focused)
+                bill_discountprcnt.Text = discountPercent.ToString();
             double addedPercent = Math.Round(added / billSum * 100d, 2);
-            bill_add_prcnt.Text = addedPercent.ToString();
+            if (!bill_add_prcnt.Focused)
+                bill_add_prcnt.Text = addedPercent.ToString();
         }
 
         private void bill_discountprcnt_TextChanged(object sender, EventArgs e)
