@@ -142,8 +142,9 @@ namespace Sales_Stocks.CallCenter
             // The status id comes from the hidden list that runs parallel to the visible one. If
             // the text does not parse, it falls back to 0, the "all orders" entry.
             int.TryParse(orderStatusIDSelect.Text , out select);
-            // panel2.Visible tells the query whether the date range applies to the chosen status.
-            ordersGV.DataSource = fw.GetOrdersDelivery(branch_index, select, panel2.Visible, d1.Value, d2.Value).Tables[0]; 
+            // The date range applies to the same statuses that show panel2 (see orderstatusSelect_SelectedIndexChanged).
+            bool useDates = select == 0 || select == 6 || select == 10 || select == 5;
+            ordersGV.DataSource = fw.GetOrdersDelivery(branch_index, select, useDates, d1.Value, d2.Value).Tables[0]; 
             orders_Count.Text = ordersGV.Rows.Count.ToString();
             orders_Count.Left = order_no.Left +20; orders_Count.Top = order_no.Top - 30;
                 
