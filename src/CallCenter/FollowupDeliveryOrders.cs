@@ -189,7 +189,7 @@ namespace Sales_Stocks.CallCenter
         private void orders_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // RowIndex -1 is the header row.
-            if (e.RowIndex != -1) //Header
+            if (e.RowIndex != -1 && e.ColumnIndex != -1) //Header
             {
                 if (orders.Columns[e.ColumnIndex].Name == "show_order_col")
                 {
