@@ -162,7 +162,7 @@ namespace Sales_Stocks.CallCenter
         private void orders_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Row -1 is the header.
-            if (e.RowIndex == -1) return;
+            if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
             if (orders.Columns[e.ColumnIndex].Name == "show_order_col")
             {
                 string id = orders.Rows[e.RowIndex].Cells["orderid_col"].Value.ToString();
@@ -540,7 +540,9 @@ namespace Sales_Stocks.CallCenter
                         {
                             // Modal, so the closed-shift notice stays until dismissed.
                             Popup_Notifications pp = new Popup_Notifications("لقد تم اغلاق هذا الشفت\nلا يمكن استقبال اوردر",true);
+                            autoRecieveOrders.Stop();
                             pp.ShowDialog();
+                            autoRecieveOrders.Start();
                             return;
                         }
                     }
