@@ -33,7 +33,7 @@ namespace Sales_Stocks
 
         public void CheckConfigPath()
         {
-            ConfigPath = Application.StartupPath;
+            ConfigPath = Application.ExecutablePath;
             if (!File.Exists(ConfigPath))
                 File.Create(ConfigPath);
         }
