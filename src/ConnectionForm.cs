@@ -75,6 +75,8 @@ namespace Sales_Stocks
                     }
 
                     con.ConnectionString = "Data Source= " + Server_Name + " ;Initial Catalog=master;" + password;
+                    try
+                    {
                     con.Open();
 
                     // Lists only user databases the login can open, leaving out the system and
@@ -88,6 +90,12 @@ namespace Sales_Stocks
                     }
                     rd.Close();
                     con.Close();
+                    }
+                    catch
+                    {
+                        if (con.State == ConnectionState.Open) con.Close();
+                        TestError = "حدث خطا فى الاتصال بالسرفر \nيرجى التاكد من عنوان السرفر";
+                    }
 
                     // On a DropDownList this selects the saved name only if the server listed it.
                     database.Text = DefinedDatabaseName;
