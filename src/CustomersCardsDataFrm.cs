@@ -543,6 +543,7 @@ namespace Sales_Stocks
             {
                 if (add.Visible)
                 {
+                    nomode();
                     editmode();
                 }
             }
