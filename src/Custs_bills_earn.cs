@@ -257,7 +257,7 @@ namespace Sales_Stocks
         #region cell events
         private void Purchasing_Qs_GV_CellClick(object sender, DataGridViewCellEventArgs e)
             {
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
                 {
               
 
