@@ -77,14 +77,19 @@ namespace Sales_Stocks
 
             cn.rd = cn.cmd1.ExecuteReader();
             DealersTel objname = new DealersTel();
-            cn.rd.Read();
+            try
+            {
+                cn.rd.Read();
 
 
-            objname.ID = int.Parse(cn.rd["ID"].ToString());
-            objname.tel = cn.rd["tel"].ToString();
-            objname.Dealerid = int.Parse(cn.rd["Dealerid"].ToString());
-            
-            cn.rd.Close();
+                objname.ID = int.Parse(cn.rd["ID"].ToString());
+                objname.tel = cn.rd["tel"].ToString();
+                objname.Dealerid = int.Parse(cn.rd["Dealerid"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
 
             return objname;
 
