@@ -173,13 +173,20 @@ namespace Sales_Stocks
         {
             if (e.RowIndex != -1)
             {
-                // A header click gives RowIndex -1, which falls back to the first row.
+                // A header click gives RowIndex -1, which keeps the highlighted row.
                 this.eraw = e.RowIndex;
             }
             else
             {
-                eraw = 0;
+                if (addresses.CurrentRow != null)
+                    eraw = addresses.CurrentRow.Index;
             }
+        }
+
+        private void addresses_Sorted(object sender, EventArgs e)
+        {
+            if (addresses.CurrentRow != null)
+                this.eraw = addresses.CurrentRow.Index;
         }
 
         private void dataGridView1_CellEnter(object sender, DataGridViewCellEventArgs e)
@@ -527,6 +534,7 @@ namespace Sales_Stocks
             this.addresses.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
             this.addresses.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.addresses_CellDoubleClick);
             this.addresses.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellEnter);
+            this.addresses.Sorted += new System.EventHandler(this.addresses_Sorted);
             //
             // addresscode_col
             //
