@@ -24,6 +24,7 @@ namespace Sales_Stocks
         public Delivery_Customer_Select(params bool [] cust_name)
         {
             InitializeComponent();
+            dataGridView1.Sorted += new EventHandler(dataGridView1_Sorted);
             editmode();
             // Reset because the static value would otherwise keep the previous dialog's result.
             custid = 0;
@@ -298,21 +299,28 @@ namespace Sales_Stocks
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
            
-            // Header clicks give -1, and then the first row is used.
+            // Header clicks give -1, and then the highlighted row is kept.
             if (e.RowIndex != -1)
             {
                 eraw = e.RowIndex;
-                if (dataGridView1.Columns[e.ColumnIndex].Name == "select")
+                if (e.ColumnIndex != -1 && dataGridView1.Columns[e.ColumnIndex].Name == "select")
                 {
                     End_Select();
                 }
             }
             else
             {
-                eraw = 0;
+                if (dataGridView1.CurrentRow != null)
+                    eraw = dataGridView1.CurrentRow.Index;
             }
            
 
+        }
+
+        private void dataGridView1_Sorted(object sender, EventArgs e)
+        {
+            if (dataGridView1.CurrentRow != null)
+                eraw = dataGridView1.CurrentRow.Index;
         }
 
         private void dataGridView1_CellEnter(object sender, DataGridViewCellEventArgs e)
