@@ -9,6 +9,8 @@ namespace Sales_Stocks
     public partial class Delivery_reports : Form
     {
         int mode = 0;
+        // Index of the table row where the next printed page starts.
+        int print_row = 0;
         public Delivery_reports()
         {
             InitializeComponent();
@@ -213,13 +215,16 @@ namespace Sales_Stocks
                 MessageBox.Show("يرجى اختيار الطيار اولاً");
             }
             else if (mode != 0)
+            {
+                print_row = 0;
                 delivery_report.Print();
+            }
         }
 
         private void delivery_report_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            // The whole report is drawn on one page. HasMorePages ends false, so rows that run
-            // past the page bottom do not continue on a second page.
+            // Rows that run past the page bottom continue on the next page. HasMorePages ends
+            // false once every row has been drawn.
             e.HasMorePages = true;
 
             StringFormat sfl = new StringFormat(0, 1);
@@ -301,7 +306,7 @@ namespace Sales_Stocks
             NL += 8;
             e.Graphics.DrawString("======================================", f4bfooter, Brushes.Black, 285, NL, sfl);
             int numrows = dt.Rows.Count;
-            for (int fc = 0; fc < numrows; fc++)
+            for (int fc = print_row; fc < numrows; fc++)
             {
                 // Rows are matched to the chosen driver by name text, not by empid.
                 if (deli_man.Checked)
@@ -309,6 +314,11 @@ namespace Sales_Stocks
                     {
                         continue;
                     }
+                if (fc > print_row && NL + 136 > e.MarginBounds.Bottom)
+                {
+                    print_row = fc;
+                    return;
+                }
                 // The separator depends on the row index, not on what was printed. It is drawn
                 // before every row except the table's first, even when earlier rows were skipped
                 // by the driver filter.
@@ -384,6 +394,7 @@ namespace Sales_Stocks
             
 
 
+            print_row = 0;
             e.HasMorePages = false;
         }
 
