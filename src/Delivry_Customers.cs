@@ -128,9 +128,16 @@ namespace Sales_Stocks
             cn.pa.Value = custid;
             cn.cmd1.Parameters.Add(cn.pa);
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            bool x = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+            bool x;
+            try
+            {
+                cn.rd.Read();
+                x = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return x;
 
         }
@@ -144,16 +151,22 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
             cn.rd = cn.cmd1.ExecuteReader();
             Delivry_Customer c = new Delivry_Customer();
-            cn.rd.Read();
+            try
+            {
+                cn.rd.Read();
 
-            c.custid = int.Parse(cn.rd["custid"].ToString());
-            c.custname = cn.rd["custname"].ToString();
-            c.tel2 = cn.rd["tel2"].ToString();
-            c.tel1 = cn.rd["tel1"].ToString();
-            c.tel3 = cn.rd["tel3"].ToString();
-            c.notes = cn.rd["notes"].ToString();
-            c.i = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+                c.custid = int.Parse(cn.rd["custid"].ToString());
+                c.custname = cn.rd["custname"].ToString();
+                c.tel2 = cn.rd["tel2"].ToString();
+                c.tel1 = cn.rd["tel1"].ToString();
+                c.tel3 = cn.rd["tel3"].ToString();
+                c.notes = cn.rd["notes"].ToString();
+                c.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
 
             // The @custid parameter from the first query is still on cmd1 and is reused here. The
             // reader must be closed before this second ExecuteReader, because cmd1 and rd are
@@ -383,7 +396,7 @@ namespace Sales_Stocks
                 cv += " ,[bulidno], [floor], [flat],[mark] from Delivery_customers ";
             
 
-            cv += " left join delivery_address on delivery_address.custid=Delivery_customers.custid  left join areas on areas.areacode=delivery_address.area where ";
+            cv += " left join delivery_address on delivery_address.custid=Delivery_customers.custid  left join areas on areas.areacode=delivery_address.area where 1=1 " + (name || tel || address ? " and " : "");
             if (name)
             {
                 cv += "   custname like @x ";
