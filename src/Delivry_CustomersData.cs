@@ -145,7 +145,7 @@ namespace Sales_Stocks
         /// </summary>
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 if (dataGridView1.Columns[e.ColumnIndex].Name == "edit")
                 {
@@ -545,6 +545,7 @@ namespace Sales_Stocks
             {
                 if (add.Visible)
                 {
+                    this.nomode();
                     this.editmode();
                 }
             }
@@ -656,7 +657,7 @@ namespace Sales_Stocks
         /// </summary>
         private void addresses_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 if (addresses.Columns[e.ColumnIndex].Name == "deladdress_col")
                 {
