@@ -263,10 +263,10 @@ namespace Sales_Stocks
             s += ", (SELECT  sum(credit+bank2debit) ";
             s += "  FROM orders WHERE processid <>0 ) AS crdit_moves";
 
-            s += ", (SELECT case when( sum(debit)>sum(credit+bank2debit)) then sum(debit)-sum(credit) else 0 end ";
+            s += ", (SELECT case when( sum(debit)>sum(credit+bank2debit)) then sum(debit)-sum(credit+bank2debit) else 0 end ";
             s += "  FROM orders) AS end_debit";
 
-            s += ", (SELECT  case when (sum(credit+bank2debit) >sum(debit) ) then sum(credit)-sum(debit) else 0 end ";
+            s += ", (SELECT  case when (sum(credit+bank2debit) >sum(debit) ) then sum(credit+bank2debit)-sum(debit) else 0 end ";
             s += "  FROM orders  ) AS end_credit";
 
             s += " union all SELECT  'الميزانية' as menu , 'أصول' as item ,'المخزون' as account,sum(start_debit),sum(start_credit),sum(credit_moves),sum(debit_moves),sum(end_debit),sum(end_credit) from (";
