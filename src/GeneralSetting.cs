@@ -274,35 +274,50 @@ namespace Sales_Stocks
             // check for an existing row. It also means any property left null in xs is absent
             // afterwards.
             string ss = " delete  FROM settings WHERE (branchid = @branchid)";
-            cn.cmd1.Parameters.Clear();
-            cn.cmd1.CommandText = ss;
-            cn.pa_int();
-            cn.pa.Value = branchid;
-            cn.pa.ParameterName = "@branchid";
-            cn.cmd1.Parameters.Add(cn.pa);
-            cn.cmd1.ExecuteNonQuery();
-
-            for (int i=0;i<xs.Length;i++)
+            var tr = cn.cmd1.Connection.BeginTransaction();
+            cn.cmd1.Transaction = tr;
+            try
             {
-                // A null entry is skipped rather than stored. GetSets then reads "" for that
-                // property, so it comes back as false, 0 or "", depending on its type.
-                if (xs[i] == null) continue;
-                ss = " insert into settings (branchid,property,setting) values (@branchid,@property,@setting)";
                 cn.cmd1.Parameters.Clear();
                 cn.cmd1.CommandText = ss;
                 cn.pa_int();
                 cn.pa.Value = branchid;
                 cn.pa.ParameterName = "@branchid";
                 cn.cmd1.Parameters.Add(cn.pa);
-                cn.pa_Varchar();
-                cn.pa.Value = SETS[i];
-                cn.pa.ParameterName = "@property";
-                cn.cmd1.Parameters.Add(cn.pa);
-                cn.pa_Varchar();
-                cn.pa.Value = xs[i];
-                cn.pa.ParameterName = "@setting";
-                cn.cmd1.Parameters.Add(cn.pa);
-                cn.cmd1.ExecuteNonQuery();               
+                cn.cmd1.ExecuteNonQuery();
+
+                for (int i=0;i<xs.Length;i++)
+                {
+                    // A null entry is skipped rather than stored. GetSets then reads "" for that
+                    // property, so it comes back as false, 0 or "", depending on its type.
+                    if (xs[i] == null) continue;
+                    ss = " insert into settings (branchid,property,setting) values (@branchid,@property,@setting)";
+                    cn.cmd1.Parameters.Clear();
+                    cn.cmd1.CommandText = ss;
+                    cn.pa_int();
+                    cn.pa.Value = branchid;
+                    cn.pa.ParameterName = "@branchid";
+                    cn.cmd1.Parameters.Add(cn.pa);
+                    cn.pa_Varchar();
+                    cn.pa.Value = SETS[i];
+                    cn.pa.ParameterName = "@property";
+                    cn.cmd1.Parameters.Add(cn.pa);
+                    cn.pa_Varchar();
+                    cn.pa.Value = xs[i];
+                    cn.pa.ParameterName = "@setting";
+                    cn.cmd1.Parameters.Add(cn.pa);
+                    cn.cmd1.ExecuteNonQuery();               
+                }
+                tr.Commit();
+            }
+            catch
+            {
+                tr.Rollback();
+                throw;
+            }
+            finally
+            {
+                cn.cmd1.Transaction = null;
             }
 
             // Saving the station's own branch reloads the cached statics so the running program
