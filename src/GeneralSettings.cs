@@ -368,7 +368,7 @@ namespace Sales_Stocks
                     label48.Visible = false;
                 }                               
             }
-            else tabControl1.TabPages[2].Dispose();
+            else tabControl1.TabPages[Versions.ProgramVersion.CustSystem ? 2 : 1].Dispose();
             // This runs after the cashier block, so it can hide controls even when that block left
             // them visible.
             if (Versions.ProgramVersion.MarketCashInsteadOfCashier)
