@@ -235,17 +235,23 @@ namespace Sales_Stocks
 			cn.cmd1.CommandText = str;
 			cn.rd = cn.cmd1.ExecuteReader();
 			var result = new IncomingProcess();
-			cn.rd.Read();
-			// This assumes the row exists. With no match, Read returns false and the field access
-			// throws.
-			result.edate = DateTime.Parse(cn.rd["edate"].ToString());
-			result.processno = int.Parse(cn.rd["processno"].ToString());
-			result.bankid = int.Parse(cn.rd["bankid"].ToString());
-			result.incomingid = int.Parse(cn.rd["incomingid"].ToString());
-			result.person = cn.rd["person"].ToString();
-			result.notes = cn.rd["notes"].ToString();
-			result.amount = double.Parse(cn.rd["amount"].ToString());
-			cn.rd.Close();
+			try
+			{
+				cn.rd.Read();
+				// This assumes the row exists. With no match, Read returns false and the field access
+				// throws.
+				result.edate = DateTime.Parse(cn.rd["edate"].ToString());
+				result.processno = int.Parse(cn.rd["processno"].ToString());
+				result.bankid = int.Parse(cn.rd["bankid"].ToString());
+				result.incomingid = int.Parse(cn.rd["incomingid"].ToString());
+				result.person = cn.rd["person"].ToString();
+				result.notes = cn.rd["notes"].ToString();
+				result.amount = double.Parse(cn.rd["amount"].ToString());
+			}
+			finally
+			{
+				cn.rd.Close();
+			}
 			return result;
 		}
 		public void printIncoming(int processno, string tit)
