@@ -1227,11 +1227,11 @@ namespace Sales_Stocks
                 // 10.00, so a price of 10.00 is not flagged, though unrounded it would be.
                 selectMimium = Math.Round(selectMimium, 2);
                 // All five price tiers are parsed even when their columns are hidden.
-                double netprice = double.Parse(itemSuppsGV.Rows[i].Cells["netprice"].Value.ToString());
-                double hprice = double.Parse(itemSuppsGV.Rows[i].Cells["hprice"].Value.ToString());
-                double tprice = double.Parse(itemSuppsGV.Rows[i].Cells["tprice"].Value.ToString());
-                double custprice = double.Parse(itemSuppsGV.Rows[i].Cells["custprice"].Value.ToString());
-                double minprice = double.Parse(itemSuppsGV.Rows[i].Cells["minprice"].Value.ToString());
+                double netprice = 0; double.TryParse(itemSuppsGV.Rows[i].Cells["netprice"].Value.ToString(), out netprice);
+                double hprice = 0; double.TryParse(itemSuppsGV.Rows[i].Cells["hprice"].Value.ToString(), out hprice);
+                double tprice = 0; double.TryParse(itemSuppsGV.Rows[i].Cells["tprice"].Value.ToString(), out tprice);
+                double custprice = 0; double.TryParse(itemSuppsGV.Rows[i].Cells["custprice"].Value.ToString(), out custprice);
+                double minprice = 0; double.TryParse(itemSuppsGV.Rows[i].Cells["minprice"].Value.ToString(), out minprice);
 
                 if (netprice < selectMimium)
                     itemSuppsGV.Rows[i].Cells["netprice"].Style.BackColor = Color.Red;
