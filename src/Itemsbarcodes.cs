@@ -141,9 +141,9 @@ namespace Sales_Stocks
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
-                if (dataGridView1.Columns[e.ColumnIndex].Name == "edit")
+                if (dataGridView1.Columns[e.ColumnIndex].Name == "edit" && dataGridView1.Rows[e.RowIndex].Cells["groupcode"].Value != null)
                 {
                     // Despite its name, the groupcode column is bound to itemcode.
                     int designationId = int.Parse(dataGridView1.Rows[e.RowIndex].Cells["groupcode"].Value.ToString());
@@ -304,7 +304,7 @@ namespace Sales_Stocks
 
         private void Stock_Qs_GV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 if (Stock_Qs_GV.Columns[e.ColumnIndex].Name == "edit_col")
                 {
