@@ -606,7 +606,7 @@ namespace Sales_Stocks
 
         private void purchasesGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 // Edit takes the row out of the sheet and back into the entry fields, subtracting
                 // its sum from the total; adding it again puts it back.
@@ -1171,18 +1171,17 @@ namespace Sales_Stocks
 
         void SetupBarcode()
         {
-            // The port is shared through Sale_Stock. The handler is attached only when the port is
-            // found closed, and the port is opened only with Fast_Barcode_Reading, so an already
-            // open port gets no handler from this form.
+            // The port is shared through Sale_Stock. The port is opened only with
+            // Fast_Barcode_Reading; each form attaches its handler and detaches it when closed.
             scannerSerialPort = Sale_Stock.scannerSerialPort;
             //open serial port and integrate it
             if (!scannerSerialPort.IsOpen)
             {
                 if (Sale_Stock.Fast_Barcode_Reading)
                     scannerSerialPort.Open();
-                scannerSerialPort.DataReceived += new
-                     SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
             }
+            scannerSerialPort.DataReceived += new
+                 SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
         }
 
         private void scannerSerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
@@ -1193,10 +1192,18 @@ namespace Sales_Stocks
             if (scan.EndsWith("\r\n"))
             {
                 scan = scan.Substring(0, scan.Length - 2);
-                bar(scan);
+                string line = scan;
                 scan = "";
+                BeginInvoke(new Action(() => bar(line)));
             }
 
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (scannerSerialPort != null)
+                scannerSerialPort.DataReceived -= scannerSerialPort_DataReceived;
+            base.OnFormClosed(e);
         }
 
         private void sgroup_SelectedIndexChanged(object sender, EventArgs e)
