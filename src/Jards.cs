@@ -94,7 +94,7 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
             var query =
-                "insert into  jards (edate,JardSum,notes,FullJard,empid,stationid)values(@edate,@JardSum,@notes,@FullJard,@empid,@stationid)";
+                "insert into  jards (edate,JardSum,notes,FullJard,empid,stationid)values(@edate,@JardSum,@notes,@FullJard,@empid,@stationid); select SCOPE_IDENTITY()";
 
             cn.pa_date();
             cn.pa.Value = jards.edate.Date;
@@ -122,13 +122,11 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
 
             cn.cmd1.CommandText = query;
-            cn.cmd1.ExecuteNonQuery();
 
 
-            // The new number is taken as the highest number for this station. This holds only
-            // while no other count is inserted from the same station between the insert and this
-            // read.
-            jards.Processno = MaxProcessNo();
+            // The new number is returned by the same statement that inserts the count, so the
+            // items are attached to this count.
+            jards.Processno = Convert.ToInt32(cn.cmd1.ExecuteScalar());
             SaveItems(jards.Processno, jardsitems);
         }
 
@@ -148,7 +146,7 @@ namespace Sales_Stocks
                 // stock quantity in base units, 3 stock unit, 4 branch net price per base unit, 5
                 // stock unit size, 6 counted quantity in base units, 7 counted price, 8 counted
                 // itemcode, 9 counted expirecode, 10 counted unit, 11 counted unit size.
-                query = "select ddd.* ,jarddetail.quantity*units.quantity as jq ,jarddetail.price,jarddetail.itemcode as jitemcode,jarddetail.expirecode as jexpirecode ,jarddetail.unitid as junitid,units.quantity as juq ";
+                query = "select ddd.* ,jd.jq ,jd.price,jd.jitemcode,jd.jexpirecode ,jd.junitid,jd.juq ";
                 query += " from  (select xx.itemcode,xx.expirecode ,xx.q,items.dunitid,itemsnetprice.netprice,units2.quantity as uq  from  ";
                 query += "items  inner join itemsnetprice on itemsnetprice.itemcode=items.itemcode and itemsnetprice.branchid=" + branchid + "  inner join units units2 on units2.unitid=items.dunitid   inner join (SELECT SUM(jard.q) AS q, jard.itemcode, jard.stockid,jard.expirecode FROM (SELECT q, itemcode, expirecode, stockid  FROM instock ";
                 query += " UNION ALL SELECT q, itemcode, expirecode, stockid FROM outstock  UNION ALL SELECT q, itemcode, expirecode, stockid FROM  taswyastock  UNION ALL SELECT q, itemcode, expirecode, stockid FROM transinstock ";
@@ -162,7 +160,9 @@ namespace Sales_Stocks
                 // The full outer join keeps items that have movements but no count row, and count
                 // rows with no movements. Columns from the side that is missing come back as
                 // DBNull.
-                query += " full outer join  (jarddetail  inner join units on units.unitid=jarddetail.unitid and jarddetail.processno=" + jard_Processno + ") on ddd.itemcode=jarddetail.itemcode   and jarddetail.expirecode=ddd.expirecode ";
+                // Count rows of one item and expiry are summed in base units into a single row,
+                // which keeps the unit and price of the largest counted unit.
+                query += " full outer join  (select jj.jq, jj.price, jj.jitemcode, jj.jexpirecode, jj.junitid, jj.juq from (select sum(jarddetail.quantity*units.quantity) over (partition by jarddetail.itemcode, jarddetail.expirecode) as jq, jarddetail.price, jarddetail.itemcode as jitemcode, jarddetail.expirecode as jexpirecode, jarddetail.unitid as junitid, units.quantity as juq, row_number() over (partition by jarddetail.itemcode, jarddetail.expirecode order by units.quantity desc) as rn from jarddetail inner join units on units.unitid=jarddetail.unitid where jarddetail.processno=" + jard_Processno + ") jj where jj.rn=1) jd on ddd.itemcode=jd.jitemcode   and jd.jexpirecode=ddd.expirecode ";
 
             }
             else
