@@ -150,7 +150,8 @@ namespace Sales_Stocks
             s = cn.cmd1.ExecuteScalar().ToString();
             int f = 0;
             int.TryParse(s, out f);
-            cn.rd.Close();
+            if (cn.rd != null)
+                cn.rd.Close();
             return f;
         }
 
