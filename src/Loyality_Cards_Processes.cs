@@ -5,6 +5,7 @@ namespace Sales_Stocks
     internal class Loyality_Cards_Processes
     {
         con cn = new con();
+        int editOrderId = 0;
 
         public Loyality_Cards_Processes()
         {
@@ -126,7 +127,7 @@ namespace Sales_Stocks
             if (loyalityCard.SpecialCard)
             {
                 cn.cmd1.Parameters.Clear();
-                cn.cmd1.CommandText = "select count(*) from orders where cardid=" + CardID;
+                cn.cmd1.CommandText = "select count(*) from orders where cardid=" + CardID + (editOrderId > 0 ? " and orderid<" + editOrderId : "");
                 string cust_orders_count = cn.cmd1.ExecuteScalar().ToString();
                 int i = 0;
                 int.TryParse(cust_orders_count, out i);
@@ -148,6 +149,7 @@ namespace Sales_Stocks
             double pointstoUse = 0, pointsBalnce = 0, OldBalance;
             bool switched = false;
             pointsBalnce = getCustPointsBalance(custID);
+            editOrderId = (orderid.Length > 0 && orderid[0] > 0) ? orderid[0] : 0;
 
             if (orderid.Length > 0)
                 if (orderid[0] > 0)
@@ -181,7 +183,7 @@ namespace Sales_Stocks
                     if (pointsvalue > OrderAmount)
                     {
                         DiscountedAmount = OrderAmount;
-                        pointstoUse = Math.Round(OrderAmount / pointsToonecash, 2);
+                        pointstoUse = Math.Round(pointsToonecash >= 1 ? OrderAmount * pointsToonecash : OrderAmount / pointsToonecash, 2);
                     }
                     else
                     {
