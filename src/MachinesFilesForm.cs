@@ -144,8 +144,8 @@ using System.Diagnostics;using System.Drawing.Drawing2D;namespace Sales_Stocks
         }
         
         /// <summary>
-        /// Handles both CellClick and CellEnter, so moving with the keyboard also loads the file.
-        /// Row -1 is the header row.
+        /// Handles CellClick, and is called from CellEnter for keyboard moves, so moving with the
+        /// keyboard also loads the file. Row -1 is the header row.
         /// </summary>
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -157,6 +157,13 @@ using System.Diagnostics;using System.Drawing.Drawing2D;namespace Sales_Stocks
                 int fileid = int.Parse(dataGridView1.Rows[e.RowIndex].Cells["fileid_col"].Value.ToString());
                 bindFile(fileid);
             }
+        }
+
+        private void dataGridView1_CellEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            // Only keyboard moves inside the grid load here; mouse clicks go through CellClick.
+            if (dataGridView1.Focused && Control.MouseButtons == MouseButtons.None)
+                dataGridView1_CellClick(sender, e);
         }
         
         /// <summary>
@@ -638,7 +645,7 @@ using System.Diagnostics;using System.Drawing.Drawing2D;namespace Sales_Stocks
             this.dataGridView1.Size = new System.Drawing.Size(422, 480);
             this.dataGridView1.TabIndex = 4;
             this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
-            this.dataGridView1.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
+            this.dataGridView1.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellEnter);
             // 
             // custid_col
             // 
