@@ -115,6 +115,7 @@ namespace Sales_Stocks
 
                             orders ords = new orders();
                             SaleBill_Item[] items = ODs();
+                            odr.Total_VAT = Double.Parse(Total_VAT.Text.ToString());
 
                             this.Cursor = Cursors.WaitCursor;
                             // Saveorder also fills the order's Processno through the out argument.
@@ -541,6 +542,7 @@ namespace Sales_Stocks
                 orders o = new orders();
                 int ty = 0;
                 SaleBill_Item[] items = ODs();
+                editorder.Total_VAT = Double.Parse(Total_VAT.Text.ToString());
                 // Only types 1 and 2 are passed to print. Any other order type prints with type 0.
                 if (editorder.OrderType == 2)
                 {
@@ -814,14 +816,14 @@ namespace Sales_Stocks
             {
                 ClassingMode();
             }
-            else if (e.KeyData.ToString() == Keys.F3.ToString())
+            else if (editordernumber == 0 && e.KeyData.ToString() == Keys.F3.ToString())
             {
                 if (Bdelivery.Checked)
                     savedelivery();
                 else
                     saveTakeAway(false);
             }
-            else if (e.KeyData.ToString() == Keys.F4.ToString())
+            else if (editordernumber == 0 && e.KeyData.ToString() == Keys.F4.ToString())
             {
                 if (Bdelivery.Checked)
                     savedelivery();
