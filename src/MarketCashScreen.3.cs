@@ -118,6 +118,9 @@ namespace Sales_Stocks
 
                 if (s != '0'.ToString()) unitid.Text = s;
 
+                if (expirecode != 0 && expiredate.Enabled)
+                    expirecodeC.Text = expirecode.ToString();
+
                 AddToBill();
 
                 // A weighed line always goes into the bill immediately, whatever the form mode.
