@@ -307,9 +307,8 @@ namespace Sales_Stocks
         }
         private void Bill_Items_GV_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
-            // Double-clicking a header row is ignored. A cell with a null value throws on
-            // ToString.
-            if (e.RowIndex != -1)
+            // Double-clicking a header row is ignored. A cell with no value is ignored too.
+            if (e.RowIndex != -1 && !string.IsNullOrEmpty(Convert.ToString(Bill_Items_GV.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)))
                 System.Windows.Forms.Clipboard.SetText(Bill_Items_GV.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
 
 
@@ -586,9 +585,9 @@ namespace Sales_Stocks
                 MessageBox.Show("لا يوجد شفت فعال لهذا الجهاز \nلا يمكن تنفيذ اوردر");
                 return ok;
             }
-            // The discount percent field must hold a parseable number. Anything else throws here,
-            // after the shift and row checks have already passed.
-            double DisPrcnt = double.Parse(subep.Text.ToString());
+            // An empty or unparseable discount percent field counts as 0.
+            double DisPrcnt = 0;
+            double.TryParse(subep.Text.ToString(), out DisPrcnt);
             if (DisPrcnt > maxDiscountPercent)
             {
                 MessageBox.Show(MainForm.TextString("DiscountMoreThanAllowed") + "\n" + maxDiscountPercent.ToString());
@@ -612,7 +611,8 @@ namespace Sales_Stocks
                 if (pooo >= GeneralSetting.Settings.FixedDiscountAfterTotal)
                 {
                     double CashPrcnt = GeneralSetting.Settings.CashierFixedDiscountPrcntVal;
-                    double reslt = double.Parse(subep.Text.ToString());
+                    double reslt = 0;
+                    double.TryParse(subep.Text.ToString(), out reslt);
                     // Any percent that differs from the configured fixed value is replaced. The
                     // percent is cleared and the amount is set to bill_sum times the fixed
                     // percent, so 250 at 10% gives 25.00. calcMain then recomputes the totals
@@ -811,8 +811,8 @@ namespace Sales_Stocks
         private bool checkstockedit()
         {
             Sales Sl = new Sales();
-            // Only items already on the saved bill are checked here. Items newly added to the grid
-            // in this edit are not part of Ostks.
+            // Items already on the saved bill are checked against Ostks. Items newly added to the
+            // grid in this edit are not part of Ostks and are checked afterwards.
             SaleBill_Item[] Ostks = Sl.Sumedbill(Sl.billNo(editordernumber));
             items is_ = new items();
             foreach (SaleBill_Item Ostk in Ostks)
@@ -841,6 +841,31 @@ namespace Sales_Stocks
                 {
                     MessageBox.Show("إن رصيد الصنف الحالى لا يسمح بــبيع تلك الكمية من الصنف " + "\n"
                         + Ostk.item + "\nحيث يسبب ذلك فى تحويل رصيد الصنف بالسالب");
+                    return false;
+                }
+            }
+            foreach (SaleBill_Item g in sum_bill())
+            {
+                bool onBill = false;
+                foreach (SaleBill_Item Ostk in Ostks)
+                {
+                    if (Ostk.compoundid == g.compoundid && Ostk.stockid == g.stockid
+                        && (!Versions.ProgramVersion.units_separated || Ostk.unitid == g.unitid)
+                        && (Ostk.expirecode == 0 && !g.expiring || Ostk.expiredate == g.expiredate))
+                        onBill = true;
+                }
+                if (onBill || (Versions.ProgramVersion.Saudia_Jbs_units_compoundsBill && is_.GetItem(g.compoundid).compound))
+                    continue;
+                int gexpirecode = is_.GetExpireCode(g.compoundid, g.expiredate);
+                double gQ = 0;
+                if (!Versions.ProgramVersion.units_separated)
+                    gQ = is_.GetItem_Stock_Expires_onestock(g.compoundid, g.stockid, gexpirecode);
+                else
+                    gQ = is_.GetItem_Stock_Expires_onestocks_separtedUnits(g.compoundid, g.stockid, gexpirecode, g.unitid);
+                if (gQ < g.quantity)
+                {
+                    MessageBox.Show("إن رصيد الصنف الحالى لا يسمح بــبيع تلك الكمية من الصنف " + "\n"
+                        + g.item + "\nحيث يسبب ذلك فى تحويل رصيد الصنف بالسالب");
                     return false;
                 }
             }
@@ -936,20 +961,27 @@ namespace Sales_Stocks
                 Ordr.check_notes = check_note.Text.ToString();
                 orders Ord = new orders();
                 SaleBill_Item[] ss = ODs();
+                Ordr.Total_VAT = double.Parse(Total_VAT.Text.ToString());
                 this.Cursor = Cursors.WaitCursor;
                 int billnumber = Ord.Saveorder(out Ordr.Processno, Ordr, ss);
                 this.Cursor = Cursors.Default;
                 Ordr.orderid = billnumber;
-                cashier_print prin_t = new cashier_print();
-                // When printing fails, the grid and accounts are kept, even though the order is
-                // already saved.
+                // When printing fails (print throws), the grid and accounts are still cleared,
+                // since the order is already saved.
                 if (print)
                 {
-                    if (prin_t.print(1, true, Ordr, ss))
+                    try
+                    {
+                        cashier_print prin_t = new cashier_print();
+                        if (prin_t.print(1, true, Ordr, ss))
+                        {
+                            if (GeneralSetting.Settings.EnterPaidCashInCashierRecipit)
+                                MessageBox.Show("باقى الحساب : " + Ordr.change_print.ToString());
+                        }
+                    }
+                    finally
                     {
                         last_checkNo.Text = billnumber.ToString();
-                        if (GeneralSetting.Settings.EnterPaidCashInCashierRecipit)
-                            MessageBox.Show("باقى الحساب : " + Ordr.change_print.ToString());
                         Bill_Items_GV.Rows.Clear();
                         clear_accs();
                         nomode();
