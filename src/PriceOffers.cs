@@ -395,9 +395,9 @@ namespace Sales_Stocks
 
             foreach (SaleBill_Item bi in billitems)
             {
-                // expirecode is declared outside the loop and only reassigned for expiring lines,
-                // so a non-expiring line after an expiring one is saved with the previous line's
-                // expire code, not 0.
+                // expirecode is declared outside the loop, so it is reset to 0 for each line and
+                // only set from the expire date for expiring lines.
+                expirecode = 0;
                 if (bi.expiring)
                 {
                     items it = new items();
