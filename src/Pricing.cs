@@ -28,7 +28,7 @@ namespace Sales_Stocks
             }
             if (departid > 0)
             {
-                sql = sql + " where groupcode in (select groupcode from groups where departid =" + departid.ToString() + ")";
+                sql = sql + (sql == "" ? " where" : " and") + " groupcode in (select groupcode from groups where departid =" + departid.ToString() + ")";
             }
 
             // where_txt is later appended after the joins, so it must start with " where" or be
@@ -110,7 +110,7 @@ namespace Sales_Stocks
             }
             if (departid > 0)
             {
-                sql = sql + " where groupcode in (select groupcode from groups where departid =" + departid.ToString() + ")";
+                sql = sql + (sql == "" ? " where" : " and") + " groupcode in (select groupcode from groups where departid =" + departid.ToString() + ")";
             }
 
             where_txt = sql;
