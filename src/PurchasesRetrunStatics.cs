@@ -907,7 +907,7 @@ namespace Sales_Stocks {
             this.label7.Size = new Size(0x2f, 13);
             this.label7.TabIndex = 0xac;
             this.label7.Text = "الـفـــرع";
-            this.label7.Visible = false;
+            this.label7.Visible = true;
             this.branchid.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.branchid.FormattingEnabled = true;
             this.branchid.Location = new Point(985, 20);
@@ -926,7 +926,7 @@ namespace Sales_Stocks {
             this.branch.RightToLeft = RightToLeft.Yes;
             this.branch.Size = new Size(0xab, 0x15);
             this.branch.TabIndex = 170;
-            this.branch.Visible = false;
+            this.branch.Visible = true;
             this.branch.SelectedIndexChanged += new EventHandler(this.branch_SelectedIndexChanged);
             this.all_stocks.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.all_stocks.AutoSize = true;
