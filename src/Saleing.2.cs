@@ -420,9 +420,11 @@ namespace Sales_Stocks
                         // summ is read again from the sum box, so it holds only the newly added
                         // line's sum and not the merged total.
                         double.TryParse(this.sum.Text.ToString(), out summ);
-                        this.bill_sum.Text = (unitnetprice - old_vat_value + summ).ToString();
+                        this.bill_sum.Text = (unitnetprice + summ).ToString();
                         this.countItems();
                     }
+                    else
+                        return false;
                 }
             }
             else
