@@ -793,9 +793,12 @@ namespace Sales_Stocks
             SaleBill_Item[] sumed = sum_bill();
             foreach (SaleBill_Item it in sumed)
             {
-                // Items from the old bill are matched by compound id only and were checked in the
-                // loop above. Only new items are checked against plain stock here.
-                if (old.Where(o => o.compoundid == it.compoundid).Count() > 0) continue;
+                // Items from the old bill are matched by compound id, stock, unit and expiry and
+                // were checked in the loop above. Only new items are checked against plain stock here.
+                int ec = item.GetExpireCode(it.compoundid, it.expiredate);
+                if (old.Where(o => o.compoundid == it.compoundid && o.stockid == it.stockid
+                    && (!ProgramVersion.units_separated || o.unitid == it.unitid)
+                    && o.expirecode == ec).Count() > 0) continue;
                 if (ProgramVersion.Saudia_Jbs_units_compoundsBill)
                 {
                     if (item.GetItem(it.compoundid).compound)
@@ -803,7 +806,6 @@ namespace Sales_Stocks
                         continue;
                     }
                 }
-                int ec = item.GetExpireCode(it.compoundid, it.expiredate);
                 double qqqq = 0;
                 if (!ProgramVersion.units_separated)
                     qqqq = item.GetItem_Stock_Expires_onestock(it.compoundid, it.stockid, ec);
