@@ -1380,7 +1380,25 @@ orderDetail.compoundid = compoundsdata.compoundid INNER JOIN  items ON compounds
                                         // The bill is loaded again from the database, so the QR
                                         // holds stored totals and not unsaved edits.
                                         int billno = getBillNoByorderid(orderid);
-                                        SaleBill_Item[] billitems = GetBill(billno, out SBill);
+                                        SaleBill_Item[] billitems;
+                                        if (billno != 0)
+                                            billitems = GetBill(billno, out SBill);
+                                        else
+                                        {
+                                            // A sale order is stored with billno 0, so its header is read by orderid.
+                                            cn.cmd1.Parameters.Clear();
+                                            cn.cmd1.CommandText = "select edate,debit,Total_VAT from orders where orderid=@orderid";
+                                            cn.pa_int();
+                                            cn.pa.ParameterName = "@orderid";
+                                            cn.pa.Value = orderid;
+                                            cn.cmd1.Parameters.Add(cn.pa);
+                                            cn.rd = cn.cmd1.ExecuteReader();
+                                            cn.rd.Read();
+                                            SBill.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                                            SBill.billsum = double.Parse(cn.rd["debit"].ToString());
+                                            SBill.Total_VAT = double.Parse(cn.rd["Total_VAT"].ToString());
+                                            cn.rd.Close();
+                                        }
                                         qrBill.DateTimeStr = SBill.edate;
                                         qrBill.TotalAmt = SBill.billsum;
                                       
