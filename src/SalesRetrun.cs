@@ -1230,8 +1230,18 @@ namespace Sales_Stocks
                             CustProcess cp = new CustProcess();
                             // Total and VAT for the QR are read back from the saved return, so
                             // they match the stored invoice.
-                            int reverseno = getReverseNoByorderid(orderid);
-                            SaleBill_Item[] bill = GetRetrun(reverseno, out cp);
+                            cn.cmd1.Parameters.Clear();
+                            cn.cmd1.CommandText = "select edate,credit,Total_VAT from orders where orderid=@orderid";
+                            cn.pa_int();
+                            cn.pa.ParameterName = "@orderid";
+                            cn.pa.Value = orderid;
+                            cn.cmd1.Parameters.Add(cn.pa);
+                            cn.rd = cn.cmd1.ExecuteReader();
+                            cn.rd.Read();
+                            cp.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                            cp.billsum = double.Parse(cn.rd["credit"].ToString());
+                            cp.Total_VAT = double.Parse(cn.rd["Total_VAT"].ToString());
+                            cn.rd.Close();
 
                             QR.DateTimeStr = cp.edate;
                             QR.TotalAmt = cp.billsum;
