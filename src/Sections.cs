@@ -88,14 +88,20 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
             cn.rd = cn.cmd1.ExecuteReader();
             section y = new section();
-            cn.rd.Read();
-            y.sectionid = int.Parse(cn.rd["sectionid"].ToString());
-            y.branchid = int.Parse(cn.rd["branchid"].ToString());
-            y.sectionname = cn.rd["sectionname"].ToString();
-            y.servicepercent = double.Parse(cn.rd["servicepercent"].ToString());
-            y.notes = cn.rd["notes"].ToString();
-            y.i = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                y.sectionid = int.Parse(cn.rd["sectionid"].ToString());
+                y.branchid = int.Parse(cn.rd["branchid"].ToString());
+                y.sectionname = cn.rd["sectionname"].ToString();
+                y.servicepercent = double.Parse(cn.rd["servicepercent"].ToString());
+                y.notes = cn.rd["notes"].ToString();
+                y.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return y;
 
         }
