@@ -172,7 +172,7 @@ namespace Sales_Stocks
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // RowIndex is -1 for a header click.
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
             if (SerialDs.Columns[e.ColumnIndex].Name == del_col.Name)
             {
@@ -285,15 +285,24 @@ namespace Sales_Stocks
 
         private void Sales_Serials_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
-            // Serials moved from the offered list skip the duplicate and stock checks in
-            // addtoserials.
+            // Serials moved from the offered list skip the stock checks in addtoserials.
             if (Sales_Serials.Columns[e.ColumnIndex].Name == addtoSerials_col.Name)
             {
                 int rows = SerialDs.Rows.Count;
-                SerialDs.Rows.Add();
-                SerialDs.Rows[rows].Cells[Serial_col.Name].Value = Sales_Serials.Rows[e.RowIndex].Cells[Sales_Serial_col.Name].Value.ToString();
+                string offered = Sales_Serials.Rows[e.RowIndex].Cells[Sales_Serial_col.Name].Value.ToString();
+                bool exists = false;
+                for (int i = 0; i < rows; i++)
+                {
+                    if (offered == SerialDs.Rows[i].Cells[Serial_col.Name].Value.ToString())
+                        exists = true;
+                }
+                if (!exists)
+                {
+                    SerialDs.Rows.Add();
+                    SerialDs.Rows[rows].Cells[Serial_col.Name].Value = offered;
+                }
                 // The row is removed only after its value has been copied.
                 Sales_Serials.Rows.RemoveAt(e.RowIndex);
                 countItems();
@@ -309,8 +318,17 @@ namespace Sales_Stocks
             {
               
                 int rows = SerialDs.Rows.Count;
+                string offered = Sales_Serials.Rows[ii].Cells[Sales_Serial_col.Name].Value.ToString();
+                bool exists = false;
+                for (int i = 0; i < rows; i++)
+                {
+                    if (offered == SerialDs.Rows[i].Cells[Serial_col.Name].Value.ToString())
+                        exists = true;
+                }
+                if (exists)
+                    continue;
                 SerialDs.Rows.Add();
-                SerialDs.Rows[rows].Cells[Serial_col.Name].Value = Sales_Serials.Rows[ii].Cells[Sales_Serial_col.Name].Value.ToString();
+                SerialDs.Rows[rows].Cells[Serial_col.Name].Value = offered;
             }
             Sales_Serials.Rows.Clear();
             countItems();
