@@ -52,6 +52,8 @@ namespace Sales_Stocks
             // selected_row is a row index from the constructor fill, or -1 when nothing matched.
             if (this.selected_row != -1)
             {
+                this.addresses.CurrentCell = this.addresses.Rows[this.selected_row].Cells["name_col"];
+                this.eraw = this.selected_row;
                 this.addresses.Rows[this.selected_row].Selected = true;
                 this.addresses.FirstDisplayedScrollingRowIndex = this.selected_row;
             }
@@ -171,15 +173,22 @@ namespace Sales_Stocks
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // A header click gives RowIndex -1, so the choice falls back to row 0.
+            // A header click gives RowIndex -1, which keeps the highlighted row.
             if (e.RowIndex != -1)
             {
                 this.eraw = e.RowIndex;
             }
             else
             {
-                this.eraw = 0;
+                if (this.addresses.CurrentRow != null)
+                    this.eraw = this.addresses.CurrentRow.Index;
             }
+        }
+
+        private void addresses_Sorted(object sender, EventArgs e)
+        {
+            if (this.addresses.CurrentRow != null)
+                this.eraw = this.addresses.CurrentRow.Index;
         }
 
         private void dataGridView1_CellEnter(object sender, DataGridViewCellEventArgs e)
@@ -296,6 +305,7 @@ namespace Sales_Stocks
             this.addresses.CellClick += new DataGridViewCellEventHandler(this.dataGridView1_CellClick);
             this.addresses.CellDoubleClick += new DataGridViewCellEventHandler(this.addresses_CellDoubleClick);
             this.addresses.CellEnter += new DataGridViewCellEventHandler(this.dataGridView1_CellEnter);
+            this.addresses.Sorted += new EventHandler(this.addresses_Sorted);
 
             // columns
             a.Alignment = DataGridViewContentAlignment.MiddleCenter;
