@@ -123,7 +123,7 @@ namespace Sales_Stocks
             // fires their handlers. The last one wins: the form opens in all-items mode with both
             // list panels hidden, and departs_groups returns an empty array.
             cDepart.Checked = true;
-            allStocks.Checked = true;
+            allStocks.Checked = !Sale_Stock.NoBillStocks;
 
             cgroup.Checked = true;
             all_items.Checked = true;
