@@ -405,6 +405,9 @@ namespace Sales_Stocks
             {
                 suppcashes ch = new suppcashes();
                 SuppProcess s=ch.GetCheck(CheckNo);
+                // The old amount is reversed only against the box it was saved in.
+                bool samebox = s.bankid == int.Parse(bankid.Text.ToString());
+                double oldsum = samebox ? s.billsum : 0;
                 // The type is unchanged, so the old amount is reversed before the new one is
                 // applied.
                 if (pid == s.processid)
@@ -413,7 +416,7 @@ namespace Sales_Stocks
                     {
                         // Payment example: balance 100, old 80 and new 150 give 30, so the edit is
                         // allowed.
-                        if (balance+s.billsum - paidsum < 0)
+                        if (balance+oldsum - paidsum < 0)
                         {
                             MessageBox.Show("لا يمكن تنفيذ العملية حيث ان المبلغ اكبر من رصيد الخزينة"); paid.Focus(); return false;
                         }
@@ -423,7 +426,7 @@ namespace Sales_Stocks
                     {
                         // Receipt example: balance 50, old 100 and new 30 give -20, so lowering
                         // the receipt is refused.
-                        if (balance - s.billsum + paidsum < 0)
+                        if (balance - oldsum + paidsum < 0)
                         {
                             MessageBox.Show("لا يمكن تنفيذ هذه العملية ، حتى لا يكون رصيد الخزينة بالسالب"); paid.Focus(); return false;
                         }
@@ -438,7 +441,7 @@ namespace Sales_Stocks
                     if (pid == 11 && s.processid == 12)
                     {
                         // تغيير العملية من سند إلى دفع مبلغ وقبضه من الخزينة مرة أخرى
-                        if (balance - s.billsum - paidsum < 0)
+                        if (balance - oldsum - paidsum < 0)
                         {
                             MessageBox.Show("لا يمكن تنفيذ هذه العملية ، حتى لا يكون رصيد الخزينة بالسالب"); paid.Focus(); return false;
                         }
