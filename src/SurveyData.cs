@@ -639,6 +639,8 @@ namespace Sales_Stocks
             subMenu.Checked = false;
 
             menu.Checked = false;
+            menu.Enabled = true;
+            subMenu.Enabled = true;
             this.departname.SelectedIndex = -1;
             this.code.Text = "Auto";
             this.name.ResetText();
