@@ -53,15 +53,14 @@ namespace Sales_Stocks
             }
         }
         /// <summary>
-        /// Only rows whose code appears in surveying.SurveyItemCode count as used. Used rows are
-        /// hidden by setting i rather than deleted, so past answers keep their name in reports. A
-        /// main channel referenced only through surveying.SurveyMenuID, or one that has
-        /// sub-channels, still gets deleted.
+        /// Rows whose code appears in surveying.SurveyItemCode or surveying.SurveyMenuID, or that
+        /// have sub-channels, count as used. Used rows are hidden by setting i rather than deleted,
+        /// so past answers keep their name in reports and sub-channels keep their parent.
         /// </summary>
         public void DeleteSurveyItem(int eSurveyItemCode)
         {
             cn.cmd1.Parameters.Clear();
-            string cmdtext = "select * from  surveying   where SurveyItemCode=@SurveyItemCode";
+            string cmdtext = "select 1 from  surveying   where SurveyItemCode=@SurveyItemCode or SurveyMenuID=@SurveyItemCode union all select 1 from SurveyItems where SurveyMenuID=@SurveyItemCode";
             cn.pa_int();
             cn.pa.ParameterName = "@SurveyItemCode";
             cn.pa.Value = eSurveyItemCode;
@@ -142,12 +141,18 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader ();
 
             SurveyItem sd =new SurveyItem();
-            cn.rd.Read();
-            sd.SurveyItemCode = int.Parse(cn.rd["SurveyItemCode"].ToString());
-            sd.SurveyItemName = (cn.rd["SurveyItemName"].ToString());
-            sd.SurveyMenuID = int.Parse(cn.rd["SurveyMenuID"].ToString());
-            sd.i = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                sd.SurveyItemCode = int.Parse(cn.rd["SurveyItemCode"].ToString());
+                sd.SurveyItemName = (cn.rd["SurveyItemName"].ToString());
+                sd.SurveyMenuID = int.Parse(cn.rd["SurveyMenuID"].ToString());
+                sd.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return sd;
         }
 
