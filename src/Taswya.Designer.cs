@@ -1109,6 +1109,30 @@ namespace Sales_Stocks
                 }
 
             }
+            Taswya_Item[] newItems = sum_taswya_ajaz();
+            foreach (Taswya_Item cheit in newItems)
+            {
+                bool inOld = false;
+                foreach (Taswya_Item old in Items)
+                {
+                    if (old.stockid == stockid2 && old.itemcode == cheit.itemcode
+                        && (Versions.ProgramVersion.units_separated == false || old.unitid == cheit.unitid)
+                        && (old.expirecode == 0 && cheit.expiring == false || old.expiredate == cheit.expiredate))
+                        inOld = true;
+                }
+                if (inOld) continue;
+                int res = 0;
+                if (cheit.expiring) res = ni.GetExpireCode(cheit.itemcode, cheit.expiredate);
+                double remain = 0;
+                if (Versions.ProgramVersion.units_separated == false)
+                    remain = ni.GetItem_Stock_Expires_onestock(cheit.itemcode, cheit.stockid, res);
+                else remain = ni.GetItem_Stock_Expires_onestocks_separtedUnits(cheit.itemcode, cheit.stockid, res, cheit.unitid);
+                if (remain < cheit.quantity)
+                {
+                    System.Windows.Forms.MessageBox.Show("إن رصيد الصنف الحالى لا يسمح بخصم تلك الكمية من الصنف  \n" + cheit.item + "\nحيث يسبب ذلك فى تحويل رصيد الصنف بالسالب");
+                    return false;
+                }
+            }
             return true;
 
         }
@@ -1305,19 +1329,23 @@ namespace Sales_Stocks
             if (scannerSerialPort.IsOpen == false)
             {
                 if (Sales_Stocks.Sale_Stock.Fast_Barcode_Reading) scannerSerialPort.Open();
-                scannerSerialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
             }
+            scannerSerialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
         }
         string scan = "";
         void scannerSerialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
-            scan += scannerSerialPort.ReadExisting();
-            if (scan.EndsWith("\r\n"))
+            string data = scannerSerialPort.ReadExisting();
+            this.BeginInvoke((MethodInvoker)delegate
             {
-                scan = scan.Substring(0, scan.Length - 2);
-                bar(scan);
-                scan = "";
-            }
+                scan += data;
+                if (scan.EndsWith("\r\n"))
+                {
+                    scan = scan.Substring(0, scan.Length - 2);
+                    bar(scan);
+                    scan = "";
+                }
+            });
         }
         private void sgroup_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -1519,6 +1547,10 @@ namespace Sales_Stocks
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && scannerSerialPort != null)
+            {
+                scannerSerialPort.DataReceived -= scannerSerialPort_DataReceived;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
