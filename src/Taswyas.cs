@@ -101,7 +101,7 @@ namespace Sales_Stocks
         private void AddTaswya(ref Taswya_Process Taswya, Taswya_Item[] Taswyaitems)
         {
             cn.cmd1.Parameters.Clear();
-            string st = "insert into  taswya (processid,edate,ajaz,zyda,notes,empid,stationid)values(@pid,@edate,@ajaz,@zyda,@notes,@empid,@stationid)";
+            string st = "insert into  taswya (processid,edate,ajaz,zyda,notes,empid,stationid)values(@pid,@edate,@ajaz,@zyda,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
             cn.pa_int();
             cn.pa.ParameterName = "@pid";
             cn.pa.Value = Taswya.processid;
@@ -131,11 +131,9 @@ namespace Sales_Stocks
             cn.pa.Value = Stationdata.StationID;
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = st;
-            cn.cmd1.ExecuteNonQuery();
-            // The new Processno is taken as the largest number for this station rather than from
-            // the insert itself. If another insert for the same station lands between these two
-            // statements, the items would be attached to the wrong record.
-            Taswya.Processno = MaxProcessNo();
+            // The new Processno is returned by the same statement that inserts the record, so
+            // the items are attached to this record.
+            Taswya.Processno = Convert.ToInt32(cn.cmd1.ExecuteScalar());
             SaveItems(Taswya.Processno, Taswyaitems);
         }
         /// <summary>
