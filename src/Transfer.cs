@@ -258,24 +258,30 @@ namespace Sales_Stocks
             if (!scannerSerialPort.IsOpen)
             {
                 // The port is opened here only with Fast_Barcode_Reading. The handler is attached
-                // only when the port was found closed.
+                // for every form and detached when the form closes.
                 if (Sale_Stock.Fast_Barcode_Reading)
                     scannerSerialPort.Open();
-                scannerSerialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
             }
+            scannerSerialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
+            FormClosed += delegate { scannerSerialPort.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(scannerSerialPort_DataReceived); };
         }
 
         void scannerSerialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             // Scanner data can arrive in pieces. Text is collected until CR LF ends a code, so
             // "123" then "45\r\n" gives "12345".
-            scan += scannerSerialPort.ReadExisting();
-            if (scan.EndsWith("\r\n"))
+            string data = scannerSerialPort.ReadExisting();
+            if (!IsHandleCreated) return;
+            BeginInvoke((MethodInvoker)delegate
             {
-                scan = scan.Substring(0, scan.Length - 2);
-                bar(scan);
-                scan = "";
-            }
+                scan += data;
+                if (scan.EndsWith("\r\n"))
+                {
+                    scan = scan.Substring(0, scan.Length - 2);
+                    bar(scan);
+                    scan = "";
+                }
+            });
         }
         #endregion
         private void itemslist_SelectedIndexChanged(object sender, EventArgs e)
@@ -968,6 +974,9 @@ namespace Sales_Stocks
             // saves() parses OutStockID just before calling this, so it must be set first.
             Transfer_Item[] transfrs = sum_transfer();
             items s = new items();
+            // An edited transfer from the same source already took its stored quantities out of
+            // that stock, so they are counted back as available.
+            Transfer_Item[] stored = (Edit && OutStockID == outstockid_edit) ? new Transfers().GetSumedTransfer(ProcessNo) : new Transfer_Item[0];
             foreach (Transfer_Item i in transfrs)
             {
                 int expirecode = s.GetExpireCode(i.itemcode, i.expiredate);
@@ -976,6 +985,10 @@ namespace Sales_Stocks
                     stock = s.GetItem_Stock_Expires_onestock(i.itemcode, OutStockID, expirecode);
                 else
                     stock = s.GetItem_Stock_Expires_onestocks_separtedUnits(i.itemcode, OutStockID, expirecode, i.unitid);
+                foreach (Transfer_Item old in stored)
+                    if (old.itemcode == i.itemcode && old.expirecode == expirecode &&
+                        (!Versions.ProgramVersion.units_separated || old.unitid == i.unitid))
+                        stock += old.quantity;
                 if (stock < i.quantity)
                 {
                     MessageBox.Show("إن رصيد هذا المخزن لا يسمح بنقل تلك الكمية من الصنف \n" + i.item + "\nحيث يسبب ذلك فى تحويل رصيد الصنف بالسالب");
