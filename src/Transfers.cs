@@ -122,9 +122,9 @@ namespace Sales_Stocks
             sql = "insert into transferdatalogs (Processno,empid,stationid,notes) values (@Processno,@empid,@stationid,@notes)";
             cn.pa_int();
             cn.pa.ParameterName = "@Processno";
-            // This log row is stored under Processno 0, not under the transfer's number, so GetLog
-            // and GetTransferlogCount for that transfer do not include it.
-            cn.pa.Value = 0;
+            // This log row is stored under the transfer's number, so GetLog and
+            // GetTransferlogCount for that transfer include it.
+            cn.pa.Value = Processno;
             cn.cmd1.Parameters.Add(cn.pa);
 
             cn.pa_int();
@@ -228,7 +228,7 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
             string sql = "insert into transfer (edate,instockid,outstockid,notes,empid,stationid)" +
-                "values(@edate,@instockid,@outstockid,@notes,@empid,@stationid)";
+                "values(@edate,@instockid,@outstockid,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
             cn.pa_date();
             cn.pa.Value = Transfer.edate.Date;
             cn.pa.ParameterName = "@edate";
@@ -259,11 +259,9 @@ namespace Sales_Stocks
             cn.pa.Value = Stationdata.StationID;
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
-            cn.cmd1.ExecuteNonQuery();
-            // Reads back the number of the row just inserted. This is the highest number for this
-            // station, so it relies on the database assigning Processno and on this station
-            // inserting nothing else in between.
-            Transfer.Processno = MaxProcessNo();
+            // The new number is returned by the same statement that inserts the row, so the
+            // items are attached to this transfer.
+            Transfer.Processno = Convert.ToInt32(cn.cmd1.ExecuteScalar());
             // SaveItems reads only Processno, so the stock ids are cleared on the caller's object
             // after the header is written.
             Transfer.instockid = 0;
@@ -441,7 +439,7 @@ namespace Sales_Stocks
             sql = "insert into transferdatalogs (Processno,empid,stationid,notes) values (@Processno,@empid,@stationid,@notes)";
             cn.pa_int();
             cn.pa.ParameterName = "@Processno";
-            // The deletion log row also uses Processno 0. The transfer's own log rows were removed
+            // The deletion log row uses Processno 0. The transfer's own log rows were removed
             // just above, so this row is the only record left.
             cn.pa.Value = 0;
             cn.cmd1.Parameters.Add(cn.pa);
