@@ -572,7 +572,7 @@ namespace Sales_Stocks
             str1 = str1 +  " ( SELECT 0 AS processno, banks_3.bankname, orders.edate, processes.process,sum( orders.credit) AS inamount, 0 AS outamount, 0 as balance,orders.processid ,'"+payFrom+"' as notes" ;
             str1 = str1 + " FROM ((orders INNER JOIN banks banks_3 ON orders.BankID = banks_3.bankid) INNER JOIN processes ON orders.processid = processes.proessid) " +
             " WHERE (orders.processid = 5 " +
-            " OR ((orders.processid in (6)" +
+            " OR ((orders.processid in (6,28)" +
             "and orders.customerid=0))) and orders.bankid= " + bankid.ToString();
             if (peroid)
             {
@@ -581,7 +581,7 @@ namespace Sales_Stocks
             str1 = str1 + " GROUP BY orders.processid, orders.edate, banks_3.bankname, processes.process HAVING (SUM(orders.credit) > 0) ";
 
             str1 = str1 + " UNION ALL SELECT 0 AS processno, banks_3.bankname, orders.edate, processes.process,sum( orders.bank2debit) AS inamount, 0 AS outamount, 0 as balance,orders.processid,'" + payFrom + "' as notes";
-            str1 = str1 + " FROM ((orders INNER JOIN banks banks_3 ON orders.BankID = banks_3.bankid) INNER JOIN processes ON orders.processid = processes.proessid) " +
+            str1 = str1 + " FROM ((orders INNER JOIN banks banks_3 ON orders.Bank2ID = banks_3.bankid) INNER JOIN processes ON orders.processid = processes.proessid) " +
             " WHERE orders.processid = 5  and orders.bank2id= " + bankid.ToString();
             if (peroid)
             {
@@ -914,7 +914,7 @@ namespace Sales_Stocks
             str1 = str1 + " ( SELECT 0 AS processno, banks_3.bankname, orders.edate, processes.process,sum( orders.credit) AS inamount, 0 AS outamount,orders.processid ,'"+payFrom+"' as notes" ;
             str1 = str1 + " FROM ((orders INNER JOIN banks banks_3 ON orders.BankID = banks_3.bankid) INNER JOIN processes ON orders.processid = processes.proessid) " +
              "  WHERE (orders.processid = 5 " +
-            " OR ((orders.processid in (6)" +
+            " OR ((orders.processid in (6,28)" +
             "and orders.customerid=0))) and orders.bankid= " + bankid.ToString();
             if (peroid)
             {
@@ -924,7 +924,7 @@ namespace Sales_Stocks
 
 
             str1 = str1 + " UNION ALL SELECT 0 AS processno, banks_3.bankname, orders.edate, processes.process,sum( orders.bank2debit) AS inamount, 0 AS outamount, orders.processid ,'" + payFrom + "' as notes";
-            str1 = str1 + " FROM ((orders INNER JOIN banks banks_3 ON orders.BankID = banks_3.bankid) INNER JOIN processes ON orders.processid = processes.proessid) " +
+            str1 = str1 + " FROM ((orders INNER JOIN banks banks_3 ON orders.Bank2ID = banks_3.bankid) INNER JOIN processes ON orders.processid = processes.proessid) " +
             "  WHERE orders.processid = 5  and orders.bank2id= " + bankid.ToString();
             if (peroid)
             {
