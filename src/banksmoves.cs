@@ -265,6 +265,8 @@ namespace Sales_Stocks
             {
                 bankmoves bm = new bankmoves();
                 BankProcess bp = bm.GetMove(ProcessNo);
+                // The stored amount only affects the balance of the cash box it was recorded in.
+                if (bp.bankid != int.Parse(bankid.Text.ToString())) bp.amount = 0;
                 if (pid == bp.processid)
                 {
                     if (pid == 21 || pid == 20)
