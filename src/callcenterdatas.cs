@@ -46,6 +46,7 @@ namespace Sales_Stocks
         /// </summary>
         public void DeleteExpense(int serviceitemid)
         {
+            cn.cmd1.Parameters.Clear();
             string sql = "select * from  servicing   where serviceitemid=@serviceitemid";
             cn.pa_int(); cn.pa.ParameterName = "@serviceitemid"; cn.pa.Value = serviceitemid; cn.cmd1.Parameters.Add(cn.pa); cn.cmd1.CommandText = sql;cn.rd = cn.cmd1.ExecuteReader();cn.rd.Read();
             bool ok = cn.rd.HasRows;cn.rd.Close();
@@ -88,14 +89,22 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Clear();
             string sql = "select * from Servicesitems  where serviceitemid=@x";
             cn.pa_int(); cn.pa.ParameterName = "@x"; cn.pa.Value = serviceitemid; cn.cmd1.Parameters.Add(cn.pa);
-            cn.cmd1.CommandText = sql;cn.rd = cn.cmd1.ExecuteReader();ServiceItem x = new ServiceItem();cn.rd.Read();
-            x.serviceitemid = int.Parse(cn.rd["serviceitemid"].ToString());
-            x.serviceitem = (cn.rd["serviceitem"].ToString());
-            x.Serviceid  = int.Parse(cn.rd["Serviceid"].ToString());
-            // The value is parsed from its text form, so the column must hold a value that
-            // bool.Parse accepts.
-            x.i = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();return x;
+            cn.cmd1.CommandText = sql;cn.rd = cn.cmd1.ExecuteReader();ServiceItem x = new ServiceItem();
+            try
+            {
+                cn.rd.Read();
+                x.serviceitemid = int.Parse(cn.rd["serviceitemid"].ToString());
+                x.serviceitem = (cn.rd["serviceitem"].ToString());
+                x.Serviceid  = int.Parse(cn.rd["Serviceid"].ToString());
+                // The value is parsed from its text form, so the column must hold a value that
+                // bool.Parse accepts.
+                x.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
+            return x;
         }
 
         /// <summary>
