@@ -548,8 +548,10 @@ namespace Sales_Stocks
                     {
                         // GetUnitPrice prices from Selected_item, so it must point at this item
                         // before the price is read.
+                        item keepSelected = Selected_item;
                         Selected_item = group_item[b];
                         bt.Text = group_item[b].itemname + "_" + GetUnitPrice(group_item[b].units[0].unitid);
+                        Selected_item = keepSelected;
                     }
                     else
                     {
@@ -606,10 +608,10 @@ namespace Sales_Stocks
 
                 double unitprice = GetUnitPrice(Selected_item.units[0].unitid);
                 // In money mode the typed value is money, not a count. It is divided by the unit's
-                // stored price to get a quantity.
+                // charged price to get a quantity.
                 if ((!saleeamount) && (amountitem != 0))
                 {
-                    amountitem = Math.Round(amountitem / Selected_item.units[0].price, 3);
+                    amountitem = Math.Round(amountitem / unitprice, 3);
                 }
                 // An empty, zero or unparsable entry means one unit.
                 if (amountitem == 0) amountitem = 1;
@@ -1458,6 +1460,7 @@ namespace Sales_Stocks
             Bdelivery.Checked = false;
             Brestaurant.Checked = false;
             addep.Text = GeneralSetting.Settings.takeAwaySerivcePercent.ToString();
+            addprct();
             calcMain();
             if (checkorders())
             {
@@ -1501,16 +1504,24 @@ namespace Sales_Stocks
                 newuu.check_notes = check_note.Text.ToString();
                 orders os1 = new orders();
                 SaleBill_Item[] sbi = ODs();
+                newuu.Total_VAT = double.Parse(Total_VAT.Text.ToString());
                 this.Cursor = Cursors.WaitCursor;
                 int orderidx = os1.Saveorder(out newuu.Processno, newuu, sbi);
                 this.Cursor = Cursors.Default;
                 newuu.orderid = orderidx;
-                cashier_print p1 = new cashier_print();
-                if (p1.print(1, true, newuu, sbi))
+                // The order is saved, so the bill is cleared even when printing throws.
+                try
+                {
+                    cashier_print p1 = new cashier_print();
+                    if (p1.print(1, true, newuu, sbi))
+                    {
+                        if (GeneralSetting.Settings.EnterPaidCashInCashierRecipit)
+                            MessageBox.Show(MainForm.TextString("Change_msg") + newuu.change_print);
+                    }
+                }
+                finally
                 {
                     last_checkNo.Text = orderidx.ToString();
-                    if (GeneralSetting.Settings.EnterPaidCashInCashierRecipit)
-                        MessageBox.Show(MainForm.TextString("Change_msg") + newuu.change_print);
                     Bill_Items_GV.Rows.Clear();
                     clear_accs();
                     CLRcust();
@@ -1809,6 +1820,7 @@ namespace Sales_Stocks
                 newuu.check_notes = check_note.Text.ToString();
                 orders os1 = new orders();
                 SaleBill_Item[] sbi = ODs();
+                newuu.Total_VAT = double.Parse(Total_VAT.Text);
                 this.Cursor = Cursors.WaitCursor;
                 int orderidx = os1.Saveorder(out newuu.Processno, newuu, sbi);
                 newuu.orderid = orderidx;
@@ -2017,6 +2029,7 @@ namespace Sales_Stocks
                 if (editorder.OrderType == 1)
                 {
                     addep.Text = GeneralSetting.Settings.takeAwaySerivcePercent.ToString();
+                    addprct();
                     calcMain();
                 }
                 if (editorder.OrderType == 3)
@@ -2120,7 +2133,7 @@ namespace Sales_Stocks
         {
             orders os1 = new orders();
             editorder = os1.GetRecalcedOrder(editordernumber);
-            first_total.Text = (editorder.billsum + editorder.substracted - editorder.added - editorder.servicecost).ToString();
+            first_total.Text = Math.Round(editorder.billsum + editorder.substracted - editorder.added - editorder.servicecost - editorder.Total_VAT, 2).ToString();
             servicecost.Text = editorder.servicecost.ToString();
             //VAT edits
             Total_VAT.Text = editorder.Total_VAT.ToString();
@@ -2235,6 +2248,7 @@ namespace Sales_Stocks
             orders os1 = new orders();
             int adtab = 0;
             SaleBill_Item[] sbi = ODs();
+            editorder.Total_VAT = double.Parse(Total_VAT.Text.ToString());
             // Print codes follow the new-order paths: 1 for takeaway, 2 for delivery and 5 for
             // hosting. Table orders use 6, the table-finish code.
             if (editorder.OrderType == 2)
@@ -2406,13 +2420,13 @@ namespace Sales_Stocks
         private void SetupBarcode()
         {
             scannerSerialPort = Sale_Stock.scannerSerialPort;
-            // The handler is attached only when the shared port is not yet open. The port is
-            // opened here only when fast reading is on.
+            // Each form attaches its own handler and detaches it when closed. The port is opened
+            // here only when it is not yet open and fast reading is on.
             if (scannerSerialPort.IsOpen == false)
             {
                 if (Sale_Stock.Fast_Barcode_Reading) scannerSerialPort.Open();
-                scannerSerialPort.DataReceived += new SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
             }
+            scannerSerialPort.DataReceived += new SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
         }
 
         private void scannerSerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
@@ -2423,7 +2437,7 @@ namespace Sales_Stocks
             if (scan.EndsWith("\r\n")) //Data must have carriage return and new line
             {
                 scan = scan.Substring(0, scan.Length - 2);
-                bar(scan);
+                this.BeginInvoke(new SetTextCallback(bar), new object[] { scan });
                 scan = "";
             }
         }
@@ -3520,6 +3534,8 @@ namespace Sales_Stocks
         private void casheirform_FormClosed(object sender, FormClosedEventArgs e)
         {
             disconnect();
+            if (scannerSerialPort != null)
+                scannerSerialPort.DataReceived -= new SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
         }
 
         private void Bill_Items_GV_KeyDown(object sender, KeyEventArgs e)
