@@ -275,8 +275,8 @@ namespace Sales_Stocks
                     controlSheek = true;
                     if (GeneralSetting.Settings.sheekDesginID == 1)
                     {
-                        // This points the receipt document at the control printer. The name is not
-                        // set back here.
+                        // This points the receipt document at the control printer. The name is set
+                        // back after the control slips print.
                         printsheek2.PrinterSettings.PrinterName = GeneralSetting.control_sheek_printer;
                         printsheek2.Print();
                         // A second control copy prints only in mode 2 and only when
@@ -306,6 +306,7 @@ namespace Sales_Stocks
                             printsheek.Print();
                     }
                     controlSheek = false;
+                    setDefaultPrinter();
                 }
                 else
                 {
