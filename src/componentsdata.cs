@@ -306,7 +306,7 @@ namespace Sales_Stocks
                 {
                     compontentsGV.Rows.Add();
                     
-                    compontentsGV.Rows[rc].Cells[0].Value = itemcode_txt.Text.ToString();
+                    compontentsGV.Rows[rc].Cells[0].Value = itemcompoundid_txt.Text.ToString();
                     compontentsGV.Rows[rc].Cells[1].Value = unitid.Text.ToString();
                     compontentsGV.Rows[rc].Cells[2].Value = sanf.Text.ToString();
                     compontentsGV.Rows[rc].Cells[3].Value = quantitytxt.Text.ToString();
@@ -637,6 +637,7 @@ namespace Sales_Stocks
 
         private void group_code_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (group_code.SelectedIndex == -1) return;
             group.SelectedIndex = group_code.SelectedIndex;
             items xitems = new items();
             itemsGV.DataSource = xitems.GetGroupItemsDS(int.Parse(group_code.Text), 0,true)
