@@ -465,6 +465,7 @@ namespace Sales_Stocks
 
             int item_width = items.Width / (colcount-1) - 6;
             int item_height = (items.Height - 5) / (rowcount-1) - 6;
+            item picked_item = Selected_item;
             // Thread priority is raised while the buttons are built and set back to normal at the
             // end.
             System.Threading.Thread.CurrentThread.Priority = System.Threading.ThreadPriority.Highest;
@@ -500,6 +501,7 @@ namespace Sales_Stocks
                 if (Sale_Stock.CostControlSystem == false)
                 { group_item[x].compoundid = group_item[x].itemcode; }
             }
+            Selected_item = picked_item;
             items.Visible = true;
             System.Threading.Thread.CurrentThread.Priority = System.Threading.ThreadPriority.Normal;
         }
@@ -1703,8 +1705,8 @@ namespace Sales_Stocks
             }
         }
         /// <summary>
-        /// SetupBarcode uses the shared port from Sale_Stock. The handler is attached only when the
-        /// port is not already open, and the port is opened only with Fast_Barcode_Reading.
+        /// SetupBarcode uses the shared port from Sale_Stock. Each form attaches its handler and
+        /// detaches it when closed; the port is opened only with Fast_Barcode_Reading.
         /// </summary>
         private void SetupBarcode()
         {
@@ -1713,9 +1715,9 @@ namespace Sales_Stocks
             {
                 if (Sale_Stock.Fast_Barcode_Reading)
                     scannerSerialPort.Open();
-                scannerSerialPort.DataReceived +=
-                    new SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
             }
+            scannerSerialPort.DataReceived +=
+                new SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
         }
 
         private void scannerSerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
@@ -1725,9 +1727,9 @@ namespace Sales_Stocks
             scan += scannerSerialPort.ReadExisting();
             if (scan.EndsWith("\r\n"))
             {
-                scan = scan.Substring(0, scan.Length - 2);
-                bar(scan);
+                string code = scan.Substring(0, scan.Length - 2);
                 scan = "";
+                BeginInvoke(new MethodInvoker(delegate { bar(code); }));
             }
         }
         #endregion
@@ -2350,6 +2352,27 @@ namespace Sales_Stocks
                     return false;
                 }
             }
+            // Lines in the grid that the stored bill did not have are checked as on a new bill.
+            foreach (SaleBill_Item n in sum_bill())
+            {
+                bool stored = false;
+                foreach (SaleBill_Item s in sbs)
+                {
+                    if (s.compoundid == n.compoundid && s.stockid == n.stockid
+                        && (!(s.expirecode != 0 || n.expiring) || s.expiredate == n.expiredate))
+                        stored = true;
+                }
+                if (stored) continue;
+                int expcode = ii.GetExpireCode(n.compoundid, n.expiredate);
+                double balance2 = ii.GetItem_Stock_Expires_onestock(n.compoundid, n.stockid, expcode);
+                if (balance2 < n.quantity)
+                {
+                    MessageBox.Show("إن رصيد الصنف الحالى لا يسمح بــبيع تلك الكمية من الصنف \n"
+                    + n.item
+                    + "\nحيث يسبب ذلك فى تحويل رصيد الصنف بالسالب");
+                    return false;
+                }
+            }
             return true;
         }
         /// <summary>
@@ -2479,6 +2502,8 @@ namespace Sales_Stocks
             items its = new items();
             item rrrr = its.GetItem(s);
             Selected_item = rrrr;
+            if (Sale_Stock.CostControlSystem == false)
+            { Selected_item.compoundid = Selected_item.itemcode; }
             item_units.Controls.Clear();
             if (Selected_item.units.Length == 1)
             {
@@ -2656,6 +2681,8 @@ namespace Sales_Stocks
             {
                 components.Dispose();
             }
+            if (disposing && scannerSerialPort != null)
+                scannerSerialPort.DataReceived -= new SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
             base.Dispose(disposing);
         }
 
