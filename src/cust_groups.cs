@@ -189,13 +189,15 @@ namespace Sales_Stocks
             this.cn.cmd1.CommandText = cmdText;
             this.cn.rd = this.cn.cmd1.ExecuteReader();
             cust_group group = new cust_group();
-            // Read's result is not checked, so an id with no row makes the field reads below throw
-            // instead of returning an empty group.
-            this.cn.rd.Read();
-            group.cust_groupid = int.Parse(this.cn.rd["cust_groupid"].ToString());
-            group.cust_groupname = this.cn.rd["cust_groupname"].ToString();
-            group.notes = this.cn.rd["notes"].ToString();
-            group.i = bool.Parse(this.cn.rd["i"].ToString());
+            // Read's result is checked, so an id with no row returns an empty group instead of
+            // making the field reads below throw.
+            if (this.cn.rd.Read())
+            {
+                group.cust_groupid = int.Parse(this.cn.rd["cust_groupid"].ToString());
+                group.cust_groupname = this.cn.rd["cust_groupname"].ToString();
+                group.notes = this.cn.rd["notes"].ToString();
+                group.i = bool.Parse(this.cn.rd["i"].ToString());
+            }
             this.cn.rd.Close();
             return group;
         }
