@@ -163,6 +163,8 @@ namespace Sales_Stocks
 
             // Read is not checked. If no customer has this id, reading the columns throws instead
             // of returning an empty customer.
+            try
+            {
             cn.rd.Read();
             n_cust.Custid = int.Parse(cn.rd["custid"].ToString());
             n_cust.cust_groupid = int.Parse(cn.rd["cust_groupid"].ToString());
@@ -175,7 +177,11 @@ namespace Sales_Stocks
             n_cust.notes = cn.rd["notes"].ToString();
             n_cust.i = bool.Parse(cn.rd["i"].ToString());
             n_cust.ByBill_Payment = bool.Parse(cn.rd["bybill"].ToString());
-            cn.rd.Close();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
 
             return n_cust;
         }
@@ -191,10 +197,17 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
             cn.rd = cn.cmd1.ExecuteReader();
             // Read is not checked here either, so an id with no row throws instead of returning a
-            // name.
-            cn.rd.Read();
-            string cust_name = cn.rd["custname"].ToString();
-            cn.rd.Close();
+            // name; the reader is closed first.
+            string cust_name;
+            try
+            {
+                cn.rd.Read();
+                cust_name = cn.rd["custname"].ToString();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
 
             return cust_name;
         }
