@@ -252,6 +252,7 @@ namespace Sales_Stocks
             // Leaving edit mode resets the payment method to by-total, overriding the designer's
             // by-bill default.
             byTotal.Checked = true;
+            payment_method.Enabled = true;
             //End
         }
         private void add_Click(object sender, EventArgs e)
