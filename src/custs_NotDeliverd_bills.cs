@@ -222,8 +222,8 @@ namespace Sales_Stocks
 
         private void Purchasing_Qs_GV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // A header click has RowIndex -1.
-            if (e.RowIndex == -1)
+            // A column header click has RowIndex -1, a row header click has ColumnIndex -1.
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
             {
                 return;
             }
