@@ -235,7 +235,7 @@ namespace Sales_Stocks
         private void Purchasing_Qs_GV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Header clicks arrive with row index -1.
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 // Only the button column opens the customer's details.
                 if (Purchasing_Qs_GV.Columns[e.ColumnIndex].Name.ToString() == "show_dd")
@@ -375,6 +375,7 @@ namespace Sales_Stocks
             {
                 cust_group.Focus();
                 MessageBox.Show("يرجى تحديد مجموعة أولاً");
+                return;
             }
             
             int groupid = 0;
