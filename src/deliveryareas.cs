@@ -132,16 +132,22 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             DeliveryArea X = new DeliveryArea();
-            cn.rd.Read();
-            // Throws if no row has this areacode, because Read returned false and the fields are
-            // then read anyway.
-            X.Areacode = (int.Parse(cn.rd["areacode"].ToString()));
-            X.areaname = cn.rd["areaname"].ToString();
-            X.deliveryCost=double.Parse(cn.rd["deliveryCost"].ToString());
-            X.deliveryTimeM=int.Parse(cn.rd["deliveryTimeM"].ToString());
-            X.branchid = int.Parse(cn.rd["branchid"].ToString());
-            X.i = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                // Throws if no row has this areacode, because Read returned false and the fields are
+                // then read anyway.
+                X.Areacode = (int.Parse(cn.rd["areacode"].ToString()));
+                X.areaname = cn.rd["areaname"].ToString();
+                X.deliveryCost=double.Parse(cn.rd["deliveryCost"].ToString());
+                X.deliveryTimeM=int.Parse(cn.rd["deliveryTimeM"].ToString());
+                X.branchid = int.Parse(cn.rd["branchid"].ToString());
+                X.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return X;
         }
 
