@@ -45,7 +45,7 @@ namespace Sales_Stocks
             else if (emptypeID == 1) strsql2 += "and deliverierid =" + empid;
             else if (emptypeID == 2) strsql2 += "and miterid =" + empid;
             else if (emptypeID == 3) strsql2 += "and orders.empid =" + empid;
-            else strsql2 += " where orders.empid =" + empid;
+            else strsql2 += (emptypeID == 4 ? " where" : " and") + " orders.empid =" + empid;
 
             if (!rightNow)
             {
@@ -129,7 +129,7 @@ namespace Sales_Stocks
             }
             else
             {
-                strsql2 += " where orders.empid =" + empid;
+                strsql2 += (emptypeID == 4 ? " where" : " and") + " orders.empid =" + empid;
                 strTitle = "تقرير اوردرات ايجنت";
                 strTitle = strTitle + '\n' + text;
 
@@ -179,7 +179,7 @@ namespace Sales_Stocks
             else if (emptypeID == 1) strsql2 = strsql2 + "and deliverierid =" + empid;
             else if (emptypeID == 2) strsql2 = strsql2 + "and miterid =" + empid;
             else if (emptypeID == 3) strsql2 = strsql2 + "and orders.empid =" + empid;
-            else  strsql2 = strsql2 + " where orders.empid =" + empid;
+            else  strsql2 = strsql2 + (emptypeID == 4 ? " where" : " and") + " orders.empid =" + empid;
             if (shiftserial == 0)
             {
                 strsql2 += " and edate between @d1  and  @d2";
