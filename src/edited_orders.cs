@@ -215,8 +215,8 @@ namespace Sales_Stocks
 
         private void Result_GV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // RowIndex -1 is the header row.
-            if (e.RowIndex == -1)
+            // RowIndex -1 is the header row; ColumnIndex -1 is the row header.
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
             if (Result_GV.Columns[e.ColumnIndex].Name == show.Name)
             {
