@@ -93,7 +93,8 @@ namespace Sales_Stocks
 		
 		private void items_statics_Load(object sender, EventArgs e)
 		{
-			empType.SelectedIndex = 0;
+			if (empType.Items.Count > 0)
+				empType.SelectedIndex = 0;
 			WindowState = FormWindowState.Maximized;
 			barnchs b = new barnchs();
 			Branch[] Branchs;
