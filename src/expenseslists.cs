@@ -120,10 +120,16 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             ExpenseList l = new ExpenseList();
             // Read's result is not checked, so an id with no row fails at the column read below.
-            cn.rd.Read();
-            l.expenselisttid = int.Parse(cn.rd["expenselistid"].ToString());
-            l.expenselist = cn.rd["expenselist"].ToString();
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                l.expenselisttid = int.Parse(cn.rd["expenselistid"].ToString());
+                l.expenselist = cn.rd["expenselist"].ToString();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return l;
         }
 
