@@ -88,6 +88,8 @@ namespace Sales_Stocks
             group agroup = new group();
             // The result of Read is not checked, so when no group has this code the first field
             // access throws instead of returning an empty group.
+            try
+            {
             cn.rd.Read();
                 agroup.groupcode = int.Parse(cn.rd["groupcode"].ToString());
                 agroup.groupname = cn.rd["groupname"].ToString();
@@ -97,8 +99,12 @@ namespace Sales_Stocks
                 // here rather than mapping to zero.
                 agroup.departid = int.Parse(cn.rd["departid"].ToString());
                 agroup.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
             
             cn.rd.Close();
+            }
             return agroup;
         }
         public group[] GetGroups()
