@@ -291,11 +291,11 @@ namespace Sales_Stocks
         {
             try
             {
-                // When nothing is selected, SelectedValue is null and the exception is swallowed,
-                // leaving custid at its previous value.
+                // When nothing is selected, SelectedValue is null and the exception is caught,
+                // clearing custid.
                 Int32.TryParse(custname.SelectedValue.ToString(), out custid);
             }
-            catch { }
+            catch { custid = 0; }
         }
         private void d_cust_CheckedChanged(object sender, EventArgs e)
         {
