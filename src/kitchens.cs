@@ -163,14 +163,15 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = sqlstring;
             cn.rd = cn.cmd1.ExecuteReader();
             kitchen kit = new kitchen();
-            // The result of Read is not checked, so an id with no matching row makes the field
-            // reads below throw instead of returning an empty kitchen.
-            cn.rd.Read();
-            kit.kitchenid = int.Parse(cn.rd["kitchenid"].ToString());
-            kit.kitchenname = cn.rd["kitchenname"].ToString();
-            kit.notes = cn.rd["notes"].ToString();
-            // The bit column comes back as "True" or "False", which bool.Parse accepts.
-            kit.i = bool.Parse(cn.rd["i"].ToString());
+            // An id with no matching row skips the field reads and returns an empty kitchen.
+            if (cn.rd.Read())
+            {
+                kit.kitchenid = int.Parse(cn.rd["kitchenid"].ToString());
+                kit.kitchenname = cn.rd["kitchenname"].ToString();
+                kit.notes = cn.rd["notes"].ToString();
+                // The bit column comes back as "True" or "False", which bool.Parse accepts.
+                kit.i = bool.Parse(cn.rd["i"].ToString());
+            }
             cn.rd.Close();
             return kit;
         }
