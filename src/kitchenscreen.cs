@@ -33,6 +33,8 @@ namespace Sales_Stocks
                 txt += ",";
             if (inprogress)
                 txt += 2.ToString();
+            if (!inprogress && !ready)
+                txt += "NULL";
             txt += ")  ORDER BY orders.OrderID ";
             cn.cmd1.CommandText = txt;
             cn.da.SelectCommand = cn.cmd1;
