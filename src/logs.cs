@@ -569,14 +569,14 @@ SqlString +=" and (orders.ordertype <>"  + 4.ToString() + ")";
             int serial = 0;
             int.TryParse(SqlString, out serial);
             ShiftSN = serial;
+            if (serial == 0) return false;
 
             cn.cmd1.Parameters.Clear();
 
-            // This is a separate query, so with several open shifts the opener read here may
-            // belong to a different row than the serial above.
-            SqlString = "select openempid from shiftslog where closed=@c ";
-            cn.pa_bool();cn.pa.ParameterName = "@c";
-            cn.pa.Value = false;
+            // This is a separate query that reads the opener of the serial attached above.
+            SqlString = "select openempid from shiftslog where shiftserial=@c ";
+            cn.pa_int();cn.pa.ParameterName = "@c";
+            cn.pa.Value = ShiftSN;
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = SqlString;
             try
