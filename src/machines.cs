@@ -1145,7 +1145,7 @@ namespace Sales_Stocks
             int orderid = GetCustlastProcess_orderid(custid , 30 , fileid);
             cn.cmd1.Parameters.Clear();
             cn.cmd1.CommandText = "select notes from orders where orderid=" + orderid.ToString() ;
-            return cn.cmd1.ExecuteScalar().ToString();
+            return Convert.ToString(cn.cmd1.ExecuteScalar());
         }
         /// <summary>
         /// A CustProcess.orderid of 0 means a first delivery. It sends the bill, points the file's
@@ -1257,7 +1257,7 @@ namespace Sales_Stocks
                 }
                 else
                 {
-                    ss = ss + "fileno like @x or filename like @x or filecode like @x ";
+                    ss = ss + "(fileno like @x or filename like @x or filecode like @x) ";
                     cn.pa_Varchar();
                     cn.pa.ParameterName = "@x";
                     cn.pa.Value = "%" + txt + "%";
@@ -1293,7 +1293,7 @@ namespace Sales_Stocks
             }
             else
             {
-                ss = ss + "fileno like @x or filename like @x ";
+                ss = ss + "(fileno like @x or filename like @x) ";
                 cn.pa_Varchar();
                 cn.pa.ParameterName = "@x";
                 cn.pa.Value = "%" + txt + "%";
