@@ -161,18 +161,15 @@ namespace Sales_Stocks
                 cn.cmd1.Parameters.Clear();
                 // Copies the order row as-is, so it gets a new identity value. The column list
                 // must match the select list below, column for column.
-                s = "insert into orders (billno,custid,deliveryaddressid,processid,edate,servicecost,substracted,added,debit,credit,bank2debit,notes,empid,stationid,OrderType,orderStatus,tableno,branchid,checknote,orderdate,ordertime,worthdate,Total_VAT)";
-                s = s + " select billno,custid,deliveryaddressid,processid,edate,servicecost,substracted,added,debit,credit,bank2debit,notes,empid,stationid,OrderType,orderStatus,tableno,branchid,checknote,orderdate,ordertime,worthdate,Total_VAT from orders where orderid=" + ord.ToString();
-                cn.cmd1.CommandText = s;
-                cn.cmd1.ExecuteNonQuery();
-
-                cn.cmd1.Parameters.Clear();
-                // Ident_current gives the last identity issued for the table by any session, so
-                // the new id is read straight after the insert, before other work on this
-                // connection.
-                s = " select  Ident_current('orders') ";
+                s = "insert into orders (billno,custid,deliveryaddressid,processid,edate,servicecost,substracted,added,debit,credit,bank2debit,notes,empid,stationid,OrderType,orderStatus,tableno,branchid,checknote,orderdate,ordertime,worthdate,Total_VAT,bankid,Bank2id,CardID,newPoints,usedPoints,DiscountForPoints,shiftsn,miterid,DeliverierID,mndobid,sequenceid)";
+                s = s + " select billno,custid,deliveryaddressid,processid,edate,servicecost,substracted,added,debit,credit,bank2debit,notes,empid,stationid,OrderType,orderStatus,tableno,branchid,checknote,orderdate,ordertime,worthdate,Total_VAT,bankid,Bank2id,CardID,newPoints,usedPoints,DiscountForPoints,shiftsn,miterid,DeliverierID,mndobid,sequenceid from orders where orderid=" + ord.ToString();
+                // SCOPE_IDENTITY runs in the same batch as the insert, so it gives the identity
+                // issued by this insert and not one issued by another session.
+                s = s + "; select SCOPE_IDENTITY()";
                 cn.cmd1.CommandText = s;
                 s = cn.cmd1.ExecuteScalar().ToString();
+
+                cn.cmd1.Parameters.Clear();
                 int newOrdrid = int.Parse(s);
                 cn.cmd1.Parameters.Clear();
                 // The old row is deleted before its children are repointed. orderDetail and the
@@ -1132,6 +1129,7 @@ namespace Sales_Stocks
             s += " orders ON tables.[tableid] = orders.tableno) INNER JOIN sections ON tables.sectionid = sections.sectionid) ";
             s += " WHERE (orders.credit+orders.bank2debit <> orders.debit) AND (orders.OrderType = 3) and orders.branchid=" + Stationdata.BranchID.ToString() + " ORDER BY tables.tablename";
             // @ot is added but the query text uses the literal 3.
+            cn.cmd1.Parameters.Clear();
             cn.pa_int();
             cn.pa.Value = 3;
             cn.pa.ParameterName = "@ot";
@@ -1314,8 +1312,8 @@ namespace Sales_Stocks
             int shiftsn = 0;
             if (available)
             {
-                // Once the order exists, its shift must exist in shiftslog too. Reading "closed"
-                // with no row found throws, and so does a missing order with shift 0.
+                // The order's shift is looked up below; only a closed shift makes it unavailable.
+                // A missing order stays unavailable.
                 shiftsn = int.Parse(cn.rd["shiftsn"].ToString());
                 if (int.Parse(cn.rd["OrderType"].ToString()) == (int)OrderType.resturant)
                 {
@@ -1337,7 +1335,7 @@ namespace Sales_Stocks
 
             cn.rd = cn.cmd1.ExecuteReader();
             cn.rd.Read();
-            if (bool.Parse(cn.rd["closed"].ToString()))
+            if (cn.rd.HasRows && bool.Parse(cn.rd["closed"].ToString()))
             {
                 available = false;
             }
@@ -1842,6 +1840,8 @@ namespace Sales_Stocks
             // callers must pass a shift or the current-shift flag.
             if (shiftsn > 0)
                 s += " and ( shiftsn=" + shiftsn.ToString();
+            else if (currentShift)
+                s += " and ( 1=0";
             if (currentShift)
                 s += " or shiftsn=0";
             s += ")";
@@ -1984,7 +1984,7 @@ namespace Sales_Stocks
         /// <summary>
         /// Deletes an order with its lines and logs only when its shift is closed but not finally
         /// closed. It returns false otherwise, and also when the order or shift is missing, because
-        /// the flags then parse as false.
+        /// the flags then stay false.
         /// </summary>
         public bool DeleteOrder(int orderid)
         {
@@ -1994,9 +1994,11 @@ namespace Sales_Stocks
             bool closed = false;
             bool finallyclosed = false;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            bool.TryParse(cn.rd["Closed"].ToString().ToString(), out closed);
-            bool.TryParse(cn.rd["FinallyClosed"].ToString().ToString(), out finallyclosed);
+            if (cn.rd.Read())
+            {
+                bool.TryParse(cn.rd["Closed"].ToString().ToString(), out closed);
+                bool.TryParse(cn.rd["FinallyClosed"].ToString().ToString(), out finallyclosed);
+            }
             cn.rd.Close();
 
             if (!closed || finallyclosed)
