@@ -77,11 +77,13 @@ namespace Sales_Stocks
 
             cn.cmd1.CommandText = mainsql;
 
-            // The reader stays open on the shared command until the Close call. If any parse below
-            // throws, it is left open, and the next query on the connection can fail.
+            // The reader stays open on the shared command until the Close call, which runs even
+            // if a parse below throws.
             cn.rd = cn.cmd1.ExecuteReader();
 
             CustProcess c = new CustProcess();
+            try
+            {
             // The return value of Read is not checked. With no matching order, the first field
             // access throws instead of returning an empty result.
             cn.rd.Read();
@@ -99,7 +101,11 @@ namespace Sales_Stocks
           c.added = double.Parse(cn.rd["added"].ToString());
           c.debit = double.Parse(cn.rd["debit"].ToString());
 
-            cn.rd.Close();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return c;
         }
 
