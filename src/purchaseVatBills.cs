@@ -37,9 +37,9 @@ namespace Sales_Stocks
             System.Data.DataSet ds = new System.Data.DataSet();
             cn.da.Fill(ds);
 
-            // The sum has no Total_VAT>0 condition, so entries with negative VAT also reduce
-            // vatTot. With no matching rows the sum is NULL and parses to 0.
-            q = "SELECT sum(Total_VAT) from suppliersaccounts";
+            // The sum uses the same supplier join and Total_VAT>0 condition as the listed
+            // entries. With no matching rows the sum is NULL and parses to 0.
+            q = "SELECT sum(xx.Total_VAT) from suppliersaccounts xx INNER JOIN suppliers ON xx.supplierid = suppliers.suppid and xx.Total_VAT>0";
             q = q + q1;
             cn.cmd1.CommandText = q;
             string res = cn.cmd1.ExecuteScalar().ToString();
