@@ -544,12 +544,12 @@ namespace Sales_Stocks
             }
             else
             {
-                additemtobill();
+                if (additemtobill())
+                    clearAfterAdd();
             }
-            clearAfterAdd();
         }
 
-        private void additemtobill()
+        private bool additemtobill()
         {
             if (item_discount_prcnt.Text == "")
                 item_discount_prcnt.Text = "0";
@@ -655,7 +655,10 @@ namespace Sales_Stocks
                     bill_sum.Text = (q + s).ToString();
                     countItems();
                 }
+                else
+                    return false;
             }
+            return true;
         }
 
         private void clearAfterAdd()
@@ -1467,6 +1470,7 @@ namespace Sales_Stocks
             Bill_Items_GV.Rows.Clear();
             countItems();
             suppid.SelectedIndex = -1;
+            Total_VAT.ResetText();
             bill_sum.ResetText();
             substracted.ResetText();
             adds.ResetText();
@@ -1752,8 +1756,8 @@ namespace Sales_Stocks
             {
                 if (Sale_Stock.Fast_Barcode_Reading)
                     scannerSerialPort.Open();
-                scannerSerialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
             }
+            scannerSerialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(scannerSerialPort_DataReceived);
         }
 
         private void scannerSerialPort_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
@@ -1762,8 +1766,9 @@ namespace Sales_Stocks
             if (scan.EndsWith("\r\n"))
             {
                 scan = scan.Substring(0, scan.Length - 2);
-                bar(scan);
+                string code = scan;
                 scan = "";
+                BeginInvoke(new Action(() => bar(code)));
             }
         }
 
@@ -2015,6 +2020,8 @@ namespace Sales_Stocks
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && scannerSerialPort != null)
+                scannerSerialPort.DataReceived -= scannerSerialPort_DataReceived;
             if (disposing && (components != null))
             {
                 components.Dispose();
