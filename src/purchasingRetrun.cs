@@ -435,6 +435,7 @@ namespace Sales_Stocks
         }
         private void AddToBill()
         {
+            if (check_addtobill() == false) return;
             if (expiredate.Enabled == true && repeatedserial() == true)
             {
                 expiredate.Focus();
@@ -442,11 +443,11 @@ namespace Sales_Stocks
             }
             else
             {
-                additemtobill();
-                clearAfterAdd();
+                if (additemtobill())
+                    clearAfterAdd();
             }
         }
-        private void additemtobill()
+        private bool additemtobill()
         {
             // A blank discount is written as "0" so that the text comparison in Addable matches
             // rows stored with a 0 discount.
@@ -525,8 +526,11 @@ namespace Sales_Stocks
                         bill_sum.Text = (total + item_tot).ToString();
                         countItems();
                     }
+                    else
+                        return false;
                 }
             #endregion
+            return true;
         }
         private void clearAfterAdd()
         {
@@ -1907,8 +1911,8 @@ namespace Sales_Stocks
             }
         }
         /// <summary>
-        /// The serial port is shared through Sale_Stock. The handler is attached only when the port
-        /// is not already open, and the port is opened only in fast reading mode.
+        /// The serial port is shared through Sale_Stock. Each form attaches its handler and detaches
+        /// it when closed; the port is opened only in fast reading mode.
         /// </summary>
         private void SetupBarcode()
         {
@@ -1917,9 +1921,9 @@ namespace Sales_Stocks
             {
                 if (Sale_Stock.Fast_Barcode_Reading)
                     scannerSerialPort.Open();
-                scannerSerialPort.DataReceived +=
-                    scannerSerialPort_DataReceived;
             }
+            scannerSerialPort.DataReceived +=
+                scannerSerialPort_DataReceived;
         }
         /// <summary>
         /// Scanner data arrives in pieces. It is buffered until a CR LF pair arrives, the two
@@ -1931,9 +1935,9 @@ namespace Sales_Stocks
             scan += scannerSerialPort.ReadExisting();
             if (scan.EndsWith("\r\n"))
             {
-                scan = scan.Substring(0, scan.Length - 2);
-                bar(scan);
+                string code = scan.Substring(0, scan.Length - 2);
                 scan = "";
+                BeginInvoke((MethodInvoker)delegate { bar(code); });
             }
         }
         private void sgroup_SelectedIndexChanged(object sender, EventArgs e)
@@ -2309,6 +2313,10 @@ namespace Sales_Stocks
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && scannerSerialPort != null)
+            {
+                scannerSerialPort.DataReceived -= scannerSerialPort_DataReceived;
             }
             base.Dispose(disposing);
         }
