@@ -823,6 +823,8 @@ namespace Sales_Stocks
         // this func is to add the item to purchasing list by (addable) or not by using the message box
         private void AddToBill()
         {
+            if (!check_addtobill())
+                return;
             if (expiredate.Enabled)
             {
                 if (repeatedserial())
@@ -832,11 +834,11 @@ namespace Sales_Stocks
                     return;
                 }
             }
-            additemtobill();
-            clearAfterAdd();
+            if (additemtobill())
+                clearAfterAdd();
         }
 
-        private void additemtobill()
+        private bool additemtobill()
         {
             {
                 // this sub func is used in when addable is false it s used by adding the thing to where it s already added
@@ -844,7 +846,7 @@ namespace Sales_Stocks
                 if (item_discount_prcnt.Text == "") item_discount_prcnt.Text = "0";
 
 
-                if (!Q_allowed()) return;
+                if (!Q_allowed()) return false;
                 items ii = new items();
                 double qq = 0;
                 double.TryParse(quantitytxt.Text.ToString(), out qq);
@@ -873,7 +875,7 @@ namespace Sales_Stocks
                                         MessageBoxButtons.YesNo);
                                 // Answering No leaves the grid unchanged.
                                 if (r == DialogResult.No)
-                                    return;
+                                    return false;
                                 quantitytxt.Text = va.ToString();
                                 calc();
                                 qq = va;
@@ -1029,8 +1031,11 @@ namespace Sales_Stocks
                         bill_sum.Text = (qq + sum1).ToString();
                         countItems();
                     }
+                    else
+                        return false;
                 }
             }
+            return true;
         }
 
         /// <summary>
@@ -2587,15 +2592,15 @@ namespace Sales_Stocks
         {
             scannerSerialPort = Sale_Stock.scannerSerialPort;
 
-            // The handler is attached only while the shared port is still closed, and the port is
+            // Each form attaches its handler and detaches it when closed; the shared port is
             // opened only when Fast_Barcode_Reading is set.
             if (!(
                       scannerSerialPort.IsOpen))
             {
                 if (Sale_Stock.Fast_Barcode_Reading) scannerSerialPort.Open();
-                scannerSerialPort.DataReceived +=
-                    scannerSerialPort_DataReceived;
             }
+            scannerSerialPort.DataReceived +=
+                scannerSerialPort_DataReceived;
         }
 
         private void scannerSerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
@@ -2605,9 +2610,9 @@ namespace Sales_Stocks
             scan += scannerSerialPort.ReadExisting();
             if (scan.EndsWith("\r\n"))
             {
-                scan = scan.Substring(0, scan.Length - 2);
-                bar(scan);
+                string code = scan.Substring(0, scan.Length - 2);
                 scan = "";
+                BeginInvoke((MethodInvoker) delegate { bar(code); });
             }
         }
 
@@ -3093,6 +3098,8 @@ namespace Sales_Stocks
             {
                 components.Dispose();
             }
+            if (disposing && scannerSerialPort != null)
+                scannerSerialPort.DataReceived -= scannerSerialPort_DataReceived;
             base.Dispose(disposing);
         }
 
