@@ -293,7 +293,8 @@ namespace Sales_Stocks
             {
                 // If the text doesn't parse, custid becomes 0, which the report methods treat as
                 // "no customer chosen". If SelectedValue is null, the exception is swallowed and
-                // custid keeps its previous value.
+                // custid stays 0.
+                custid = 0;
                 int.TryParse(custname.SelectedValue.ToString(), out custid);
             }
             catch
