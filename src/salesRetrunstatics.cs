@@ -278,12 +278,12 @@ namespace Sales_Stocks
             {
                 q = q + " where departid =" + departid;
             }
-            // If departid and groupid are both set and the flag is off, this appends a second
-            // WHERE to the departs query. The groups query below does the same under its own
-            // conditions.
+            // If departid and groupid are both set and the flag is off, the group condition is
+            // joined to the departs query with AND. The groups query below does the same under its
+            // own conditions.
             if ((groupid > 0) && (!Versions.ProgramVersion.groups_Separated_from_Departs))
             {
-                q = q + " where departid in (select departid from groups where groupcode=" + groupid + ")";
+                q = q + (departid > 0 ? " and" : " where") + " departid in (select departid from groups where groupcode=" + groupid + ")";
             }
             cn.cmd1.CommandText = q;
             cn.da.SelectCommand = cn.cmd1;
@@ -297,7 +297,7 @@ namespace Sales_Stocks
             }
             if (groupid > 0)
             {
-                q = q + " where groupcode=" + groupid;
+                q = q + ((departid > 0 && !Versions.ProgramVersion.groups_Separated_from_Departs) ? " and" : " where") + " groupcode=" + groupid;
             }
             cn.cmd1.CommandText = q;
             cn.da.SelectCommand = cn.cmd1;
@@ -377,10 +377,10 @@ namespace Sales_Stocks
             double.TryParse(cn.rd["cost"].ToString(), out cost1);
             earn = ernn;
             cost = cost1;
-            // When a group or department filter applies, adds and subs are summed from the order
-            // lines. Without one they are taken from the order headers below (servicecost + added
-            // and substracted), which also counts header-level charges.
-            if (departid > 0 || groupid > 0)
+            // When a group, department or item filter applies, adds and subs are summed from the
+            // order lines. Without one they are taken from the order headers below (servicecost +
+            // added and substracted), which also counts header-level charges.
+            if (departid > 0 || groupid > 0 || itemscodes != "")
             {
                 double.TryParse(cn.rd["adds"].ToString(), out adds);
                 double.TryParse(cn.rd["subs"].ToString(), out subs);
@@ -391,7 +391,7 @@ namespace Sales_Stocks
                 subs = 0;
             }
             cn.rd.Close();
-            if (departid == 0 && groupid == 0)
+            if (departid == 0 && groupid == 0 && itemscodes == "")
             {
 
                 q = "select sum(servicecost+added) as adds ,sum(substracted) as subs from orders ";
@@ -423,7 +423,7 @@ namespace Sales_Stocks
         }
         /// <summary>
         /// Lists items with a nonzero summed quantity across the five stock movement tables, whose
-        /// itemcode matches no compoundid sold (within the period if one is given). The blank
+        /// itemcode matches no item sold (within the period if one is given). The blank
         /// columns match the shape of GetSaleStatic so both results can be shown in the same grid.
         /// </summary>
         public System.Data.DataSet GetUNSaleItems(DateTime str, DateTime end, bool peroid)
@@ -445,12 +445,12 @@ namespace Sales_Stocks
                 cn.cmd1.Parameters.Add(cn.pa);
             }
             string q = "SELECT items.itemname,'' as expiredate,'' as q,'' as unitname,'' as tot,''as cost,''as adds,''as subs,''as earn,'' as stockname,'' as countall ,'' as percnt ";
-            q = q + " FROM items LEFT OUTER JOIN (SELECT DISTINCT orderDetail.compoundid FROM orderDetail INNER JOIN ";
-            q = q + " orders ON orderDetail.orderid = orders.OrderID " + q1 + ") AS s ON items.itemcode = s.compoundid INNER JOIN (SELECT itemcode ";
+            q = q + " FROM items LEFT OUTER JOIN (SELECT DISTINCT compoundsdata.itemcode FROM orderDetail INNER JOIN compoundsdata ON orderDetail.compoundid = compoundsdata.compoundid INNER JOIN ";
+            q = q + " orders ON orderDetail.orderid = orders.OrderID " + q1 + ") AS s ON items.itemcode = s.itemcode INNER JOIN (SELECT itemcode ";
             q = q + " FROM (SELECT q, itemcode, expirecode, stockid FROM instock UNION ALL SELECT q, itemcode, expirecode, stockid FROM outstock UNION ALL ";
             q = q + " SELECT q, itemcode, expirecode, stockid FROM taswyastock UNION ALL SELECT q, itemcode, expirecode, stockid FROM transinstock ";
             q = q + " UNION ALL SELECT q, itemcode, expirecode, stockid FROM transoutstock) AS jard GROUP BY itemcode HAVING (SUM(q) <> 0))";
-            q = q + " AS derivedtbl_1 ON derivedtbl_1.itemcode = items.itemcode WHERE (s.compoundid IS NULL)";
+            q = q + " AS derivedtbl_1 ON derivedtbl_1.itemcode = items.itemcode WHERE (s.itemcode IS NULL)";
             cn.cmd1.CommandText = q;
             cn.da.SelectCommand = cn.cmd1;
             System.Data.DataSet ds = new System.Data.DataSet();
