@@ -82,14 +82,8 @@ namespace Sales_Stocks
                 }
                 
                 // When d1 is after the last shift opened before d2, the two serials cross.
-                // Swapping them keeps the BETWEEN below from matching nothing.
-                if (shiftfrom > shiftend)
-                {
-                    //switch 
-                    int t = shiftfrom;
-                    shiftfrom = shiftend;
-                    shiftend = t;
-                }
+                // No shift was opened inside the range then; they are left crossed, so the
+                // queries below match nothing, the grid is empty and the total is 0.
 
                 // Only shiftend was found, so the range shrinks to that single shift instead of
                 // running from serial 0.
