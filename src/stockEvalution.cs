@@ -126,14 +126,13 @@ namespace Sales_Stocks
             // Zero and negative stock are never valued.
             Where_fillter += "  having Sum(jard.q)>0) xxx )cx  ";
 
-            if (expires)
+            if (expires && !totally && Sale_Stock.Expiring_Items)
             {
                 // Expiry dates are compared on day 28 of their month: the cutoff is moved to day
                 // 28 of endExpiredate's month, e.g. 2024-03-15 becomes 2024/03/28. This matches
                 // expiredate2, which appends "/28" to the stored year/month value. The filter
                 // reads cx.expiredate2, which exists only when totally is false and
-                // Sale_Stock.Expiring_Items is true; otherwise the column is missing from the
-                // query.
+                // Sale_Stock.Expiring_Items is true; otherwise the filter is not applied.
                 Where_fillter += " where cx.expiredate2 <='" + endExpiredate.AddDays(28 - endExpiredate.Day).ToString("yyyy/MM/dd") + "'";
             }
 
@@ -261,7 +260,7 @@ namespace Sales_Stocks
 
 
 
-            if (expires)
+            if (expires && !totally && Sale_Stock.Expiring_Items)
             {
                 Where_fillter += " where cx.expiredate2 <='" + endExpiredate.AddDays(28 - endExpiredate.Day).ToString("yyyy/MM/dd") + "'";
             }
@@ -306,9 +305,8 @@ namespace Sales_Stocks
             }
             if (departs && Departs_groups.Length != 0)
             {
-                // This clause has no leading space handling of its own. If groups had already
-                // added a where, a second where would be appended after it.
-                Select_Sentense += " where departid in ( ";
+                // If groups had already added a where, this clause is joined to it with and.
+                Select_Sentense += (groups ? " and" : " where") + " departid in ( ";
                 foreach (int dd in Departs_groups)
                 {
                     Select_Sentense += dd.ToString() + ",";
@@ -334,7 +332,7 @@ namespace Sales_Stocks
             }
             if (groups && Departs_groups.Length != 0)
             {
-                Select_Sentense += "where departid in ( select departid from groups where groupcode in ( ";
+                Select_Sentense += (departs ? " and" : " where") + " departid in ( select departid from groups where groupcode in ( ";
                 foreach (int gg in Departs_groups)
                 {
                     Select_Sentense += gg.ToString() + ",";
