@@ -349,9 +349,8 @@ namespace Sales_Stocks
                     pr_debits = 0;
                 } else if (minb < 0)
                 {
-                    // Unlike GetSuppStr_val, a negative balance is kept with its sign here rather
-                    // than taken as a magnitude.
-                    pr_debits = minb;
+                    // As in GetSuppStr_val, a negative balance is taken as a magnitude.
+                    pr_debits = Math.Abs(minb);
                     pr_credits = 0;
                 }
             } else
