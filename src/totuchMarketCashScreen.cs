@@ -124,6 +124,13 @@ namespace Sales_Stocks
 
             if (Selected_item.units.Length == 1)
             {
+                unavaliableitems ua = new unavaliableitems();
+                if (!ua.IsAvaliable(Selected_item.itemcode, Stationdata.BranchID))
+                {
+                    MessageBox.Show("عفوا هذا الصنف غير متاح حاليا فى هذا الفرع");
+                    return;
+                }
+
                 int expirecode = 0;
                 string expiredate = "";
 
@@ -587,6 +594,7 @@ namespace Sales_Stocks
 
             s = s.Remove(0, 6);
             int x = int.Parse(s);
+            item_units.Controls.Clear();
             fillitems(x);
         }
         void depart_Click(object sender, EventArgs e)
@@ -1007,8 +1015,10 @@ namespace Sales_Stocks
             string sum = this.bill_sum.Text;
 
             string note = this.check_note.Text;
+            string vat = this.Total_VAT.Text;
             clear_accs();
             this.bill_sum.Text = sum.ToString();
+            this.Total_VAT.Text = vat;
          
             this.check_note.Text = note;
 
@@ -1049,8 +1059,8 @@ namespace Sales_Stocks
 
                 Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
-                // The order is saved before printing. If print returns false, the grid and totals
-                // stay on screen.
+                // The order is saved before printing, so the grid and totals are cleared even when
+                // printing throws.
                 int x = o.Saveorder(out or.Processno,or, bill);
 
                 Cursor = System.Windows.Forms.Cursors.Default;
@@ -1058,16 +1068,22 @@ namespace Sales_Stocks
                 or.orderid = x;
                 
 
-                cashier_print cm = new cashier_print();
                 if (print)
                 {
                     // New orders pass true. saveeditedorder passes false. Type 1 is used for
                     // takeaway, 2 for delivery and 5 for hosting.
-                    if (cm.print(1, true, or, bill))
+                    try
+                    {
+                        cashier_print cm = new cashier_print();
+                        if (cm.print(1, true, or, bill))
+                        {
+                            if (GeneralSetting.Settings.EnterPaidCashInCashierRecipit)
+                                MessageBox.Show("باقى الحساب : " + or.change_print.ToString());
+                        }
+                    }
+                    finally
                     {
                         this.last_checkNo.Text = x.ToString();
-                        if (GeneralSetting.Settings.EnterPaidCashInCashierRecipit)
-                            MessageBox.Show("باقى الحساب : " + or.change_print.ToString());
                         Bill_Items_GV.Rows.Clear();
                         clear_accs();
                     }
@@ -1524,6 +1540,7 @@ namespace Sales_Stocks
             this.bill_sum.Text = "0";
             this.servicecost.Text = "0";
             this.total.Text = "0";
+            this.Total_VAT.Text = "0";
             this.check_note.ResetText();
         }
 
@@ -2014,6 +2031,7 @@ namespace Sales_Stocks
                 {
 
                     bill_sum.Text = (double.Parse(bill_sum.Text.ToString()) - double.Parse(Bill_Items_GV.Rows[row].Cells["sum_col"].Value.ToString())).ToString();
+                    Total_VAT.Text = (double.Parse(Total_VAT.Text.ToString()) - double.Parse(Bill_Items_GV.Rows[row].Cells[VAT_Value_Col.Name].Value.ToString())).ToString();
                     Bill_Items_GV.Rows.RemoveAt(row);
                     // row -1 makes the plus, minus and delete buttons do nothing until another row
                     // is clicked.
