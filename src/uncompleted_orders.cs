@@ -195,6 +195,8 @@ namespace Sales_Stocks
                 this.end_date.Value = this.strt_date.Value;
                 this.strt_date.Value = bdate;
             }
+            this.strt_date.Value = this.strt_date.Value.Date;
+            this.end_date.Value = this.end_date.Value.Date.AddDays(1.0).AddSeconds(-1.0);
             int type = 0;
             if (cancelled_orders.Checked)
                 type = 6;
