@@ -164,7 +164,7 @@ namespace Sales_Stocks
         private void Stock_Qs_GV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // RowIndex is -1 for a click on the column header, which has no barcode to delete.
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
             if (Stock_Qs_GV.Columns[e.ColumnIndex].Name == "edit_col")
             {
