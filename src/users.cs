@@ -155,11 +155,13 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = Requet;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            x.empid = int.Parse(cn.rd["empid"].ToString());
-            x.loginname = cn.rd["loginname"].ToString();
-            x.loginpass = cn.rd["loginpass"].ToString();
-            x.i = bool.Parse(cn.rd["i"].ToString());
+            if (cn.rd.Read())
+            {
+                x.empid = int.Parse(cn.rd["empid"].ToString());
+                x.loginname = cn.rd["loginname"].ToString();
+                x.loginpass = cn.rd["loginpass"].ToString();
+                x.i = bool.Parse(cn.rd["i"].ToString());
+            }
             cn.rd.Close();
             return x;
         }
