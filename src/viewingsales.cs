@@ -367,7 +367,7 @@ namespace Sales_Stocks
 
         private void orders_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
             int x = 0;
             int.TryParse(orders.Rows[e.RowIndex].Cells["orderid"].Value.ToString(), out x);
@@ -542,8 +542,8 @@ namespace Sales_Stocks
         }
         private void bindAddress(Delivery_Address xx)
         {
-            // A zero address code binds nothing, so the address boxes keep what the previous order
-            // showed.
+            // A zero address code means the customer has no address, so the address boxes are
+            // cleared.
             if (xx.addresscode != 0)
             {
                 address_code.Text = xx.addresscode.ToString();
@@ -556,6 +556,17 @@ namespace Sales_Stocks
                 floor_no.Text = xx.floor.ToString();
                 flat_no.Text = xx.flatno.ToString();
                 mark.Text = xx.mark.ToString();
+            }
+            else
+            {
+                address_code.ResetText();
+                areacode.SelectedIndex = -1;
+                areaname.SelectedIndex = -1;
+                address_.ResetText();
+                build_no.ResetText();
+                floor_no.ResetText();
+                flat_no.ResetText();
+                mark.ResetText();
             }
         }
         private void viewingsales_Resize(object sender, System.EventArgs e)
