@@ -1,5 +1,5 @@
 // Stand-in for Microsoft SQL Server: one client connection (PRELOGIN with optional TLS, LOGIN7,
-// SQL batches, RPC calls of sp_executesql with typed parameters, ATTENTION).
+// SQL batches, RPC calls of sp_executesql with typed parameters, transaction requests, ATTENTION).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -54,6 +54,7 @@ namespace SqlServerStandIn
                     if (msg == null) return;
                     if (type == 0x01) Batch(msg);
                     else if (type == 0x03) Rpc(msg);
+                    else if (type == 0x0E) Transaction(msg);
                     else if (type == 0x06)
                     {
                         TokenWriter w = new TokenWriter();
@@ -71,7 +72,12 @@ namespace SqlServerStandIn
             }
             catch (IOException) { }
             catch (Exception e) { Console.Error.WriteLine("session: " + e); }
-            finally { client.Close(); }
+            finally
+            {
+                try { if (transaction != 0) server.Storage.Transaction(this, "rollback"); }
+                catch (Exception e) { Console.Error.WriteLine("session: " + e.Message); }
+                client.Close();
+            }
         }
 
         static byte PreloginEncryption(byte[] m)
@@ -182,6 +188,47 @@ namespace SqlServerStandIn
             {
                 ExecResult r = server.Storage.Execute(this, text, null);
                 WriteResult(w, r, TokenWriter.Done, 0);
+            }
+            catch (TdsError e)
+            {
+                w = new TokenWriter();
+                w.Error(e, ServerName);
+                w.DoneToken(TokenWriter.Done, TokenWriter.DoneError, 0);
+            }
+            tds.WriteMessage(0x04, w.ToArray());
+        }
+
+        // A transaction manager request: begin (5), commit (7) or rollback (8) of the session's
+        // transaction, answered with the transaction's descriptor as SQL Server does.
+        long transaction;
+
+        void Transaction(byte[] m)
+        {
+            int p = SkipHeaders(m);
+            int request = BitConverter.ToUInt16(m, p);
+            TokenWriter w = new TokenWriter();
+            try
+            {
+                byte[] none = new byte[0];
+                if (request == 5)
+                {
+                    server.Storage.Transaction(this, "begin");
+                    transaction = DateTime.UtcNow.Ticks;
+                    w.EnvChange(8, BitConverter.GetBytes(transaction), none);
+                }
+                else if (request == 7 || request == 8)
+                {
+                    if (transaction == 0)
+                        throw request == 7
+                            ? new TdsError(3902, 16, 1, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.")
+                            : new TdsError(3903, 16, 1, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+                    server.Storage.Transaction(this, request == 7 ? "commit" : "rollback");
+                    w.EnvChange((byte)(request == 7 ? 9 : 10), none, BitConverter.GetBytes(transaction));
+                    transaction = 0;
+                }
+                else
+                    throw new TdsError(40000, 16, 1, "The stand-in does not serve transaction request " + request + ".");
+                w.DoneToken(TokenWriter.Done, 0, 0);
             }
             catch (TdsError e)
             {

@@ -210,6 +210,20 @@ namespace SqlServerStandIn
             return result;
         }
 
+        // The database's connection is shared by the sessions, so a session's transaction holds
+        // what every session writes until it ends.
+        public void Transaction(Session session, string verb)
+        {
+            SqliteConnection c = Connection(session.Database);
+            lock (c)
+                using (SqliteCommand cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = verb;
+                    try { cmd.ExecuteNonQuery(); }
+                    catch (SqliteException e) { throw ToTdsError(e); }
+                }
+        }
+
         static void Bind(SqliteCommand cmd, string sql, Dictionary<string, object> pars)
         {
             string bare = Regex.Replace(sql, "'(?:[^']|'')*'", "''");

@@ -403,6 +403,8 @@ namespace SqlServerStandIn
                         rep = Parse(Now); break;
                     case "newid":
                         rep = Parse("tsql_newid()"); break;
+                    case "scope_identity":
+                        rep = Parse("last_insert_rowid()"); break;
                     case "isnull":
                         rep = new List<Tok> { W("ifnull"), l[i + 1] }; break;
                     case "len":

@@ -211,6 +211,17 @@ namespace SqlServerStandIn
             BVarChar(oldValue);
         }
 
+        public void EnvChange(byte type, byte[] newValue, byte[] oldValue)
+        {
+            Byte(0xE3);
+            UShort(1 + 1 + newValue.Length + 1 + oldValue.Length);
+            Byte(type);
+            Byte((byte)newValue.Length);
+            Bytes(newValue);
+            Byte((byte)oldValue.Length);
+            Bytes(oldValue);
+        }
+
         public void EnvChangeCollation()
         {
             Byte(0xE3);
