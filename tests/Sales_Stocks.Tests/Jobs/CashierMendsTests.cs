@@ -1,4 +1,4 @@
-// Mends of issue 22 on the cashier screens and the orders and kitchens data classes, each on a
+// Faults mended in the cashier screens and the orders and kitchens data classes, each on a
 // fresh database: the takeaway service percent saved with the order, the open orders moved by a new
 // numbering with their shift and presenter, order look-ups of no shift or of a missing order, and
 // the kitchen look-ups of a missing kitchen or of no status.
@@ -44,6 +44,28 @@ namespace Sales_Stocks.Tests
             }
             Assert.Equal(5, db.Int("select added from orders where orderid=@p0", LastOrder()));
             Assert.Equal(55, db.Int("select debit from orders where orderid=@p0", LastOrder()));
+        }
+
+        [Fact]
+        public void CashierScreen_TakeawayWhosePrintFails_ClearsTheSavedBill()   // MarketCashScreen 944, casheirform
+        {
+            item meal = db.NewItem("وجبة ط", 40);
+            db.OpenShift();
+            string printer = Sale_Stock.default_Cashier_bill_printer;
+            try
+            {
+                using (casheirform f = Show(new casheirform()))
+                {
+                    Tap(f, meal);
+                    Sale_Stock.default_Cashier_bill_printer = "no printer of this name";
+                    int before = db.Int("select count(*) from orders where debit=40");
+                    Assert.ThrowsAny<Exception>(() => AnswerAll(() => Press(f, "Btakeaway_Click"), "", m => Pay(m, "500")));
+                    Assert.Equal(before + 1, db.Int("select count(*) from orders where debit=40"));
+                    // the order is saved: pressing takeaway again must not save it once more
+                    Assert.Equal(0, Grid(f, "Bill_Items_GV").Rows.Count);
+                }
+            }
+            finally { Sale_Stock.default_Cashier_bill_printer = printer; }
         }
 
         [Fact]
