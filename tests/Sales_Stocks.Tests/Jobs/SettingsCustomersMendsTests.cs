@@ -1,7 +1,7 @@
-// Mends of issue 22 for the customers, loyalty cards, customer groups and users: a new customer
-// started with F2 on the loyalty customers screen, the points a loyalty order spends and earns,
-// and the lookups of a row that is not there, each on a fresh database through the program's
-// screen or data class.
+// Faults mended in the connection settings, customers, loyalty cards, customer groups and
+// users: the connection settings on an unreachable server, a new customer started with F2 on the
+// loyalty customers screen, the points a loyalty order spends and earns, and the lookups of a row
+// that is not there, each on a fresh database through the program's screen or data class.
 using System;
 using System.Windows.Forms;
 using Xunit;
@@ -121,6 +121,43 @@ namespace Sales_Stocks.Tests
             Assert.True(usable());
             Assert.ThrowsAny<Exception>(() => new customers().GetcustomerName(none));
             Assert.True(usable());
+        }
+        // The connection settings opened from the main window (ConnectionForm(false)) while the
+        // saved server can't be reached: the form shows its settings with the reason instead of
+        // failing in its start timer.
+        [Fact]
+        public void ConnectionSettings_WithTheSavedServerUnreachable_ShowTheSettingsWithTheReason()
+        {
+            ConnectionForm f = new ConnectionForm(false);
+            f.Server_Name = "127.0.0.1,1";
+            try
+            {
+                Panel panel = Get<Panel>(f, "panel1");
+                string error = null;
+                DateTime end = DateTime.Now.AddSeconds(60);
+                using (Timer watch = new Timer { Interval = 100 })
+                {
+                    watch.Tick += (s, e) =>
+                    {
+                        if (panel.Visible && error == null)
+                        {
+                            error = Get<Label>(f, "error_txt").Text;
+                            f.Close();
+                        }
+                        else if (DateTime.Now > end)
+                            f.Close();
+                    };
+                    watch.Start();
+                    Watch(() => f.ShowDialog());
+                }
+                f.Dispose();
+                Assert.NotNull(error);
+                Assert.StartsWith("حدث خطا فى الاتصال بالسرفر", error);
+            }
+            finally
+            {
+                StandIn.UseDatabase(db.ServerName, StandIn.Database);
+            }
         }
     }
 }
