@@ -126,7 +126,7 @@ namespace Sales_Stocks
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Header clicks arrive with RowIndex -1 and carry no customer.
-            if (e.RowIndex == -1) return;
+            if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
             if (dataGridView1.Columns[e.ColumnIndex].Name == "edit")
             {
                 int custid = int.Parse(dataGridView1.Rows[e.RowIndex].Cells["custcode"].Value.ToString());
@@ -625,7 +625,7 @@ namespace Sales_Stocks
 
         private void Cards_GV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1) return;
+            if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
             int cardid = 0;
             // The hidden id cell may hold no value. The try stops a null cell from throwing and
             // leaves cardid 0, which makes both buttons do nothing.

@@ -26,7 +26,7 @@ namespace Sales_Stocks
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1 && dataGridView1.Columns[e.ColumnIndex].Name == "edit")
+            if (e.RowIndex != -1 && e.ColumnIndex != -1 && dataGridView1.Columns[e.ColumnIndex].Name == "edit")
             {
                 customers c = new customers();
                 int cod = int.Parse(this.dataGridView1.Rows[e.RowIndex].Cells["custid_col"].Value.ToString());

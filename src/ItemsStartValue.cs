@@ -104,7 +104,7 @@ namespace Sales_Stocks
 
         private void Stock_Qs_GV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1 && Stock_Qs_GV.Columns[e.ColumnIndex].Name == "del_col")
+            if (e.RowIndex != -1 && e.ColumnIndex != -1 && Stock_Qs_GV.Columns[e.ColumnIndex].Name == "del_col")
                 Stock_Qs_GV.Rows.RemoveAt(e.RowIndex);
         }
 

@@ -1178,7 +1178,7 @@ namespace Sales_Stocks
         private void itemSuppsGV_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
             // A click on the header row has RowIndex -1 and has no row to read.
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
             if (itemSuppsGV.Columns[e.ColumnIndex].Name == "editUnitPrice")
             {

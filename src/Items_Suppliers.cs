@@ -459,7 +459,7 @@ namespace Sales_Stocks
         private void itemSuppsGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // A RowIndex of -1 is the header row, so clicks there are ignored.
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 if (itemSuppsGV.Columns[e.ColumnIndex].Name == "del")//حذف الصنف/المورد
                 {

@@ -82,7 +82,7 @@ namespace Sales_Stocks
         {
 
             // A click on the header row comes in with RowIndex -1 and is ignored.
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 if (Bill_Items_GV.Columns[e.ColumnIndex].Name == "edit_col")
                 {

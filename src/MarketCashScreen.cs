@@ -308,7 +308,7 @@ namespace Sales_Stocks
         private void Bill_Items_GV_CellMouseDoubleClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
             // Double-clicking a header row is ignored. A cell with no value is ignored too.
-            if (e.RowIndex != -1 && !string.IsNullOrEmpty(Convert.ToString(Bill_Items_GV.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)))
+            if (e.RowIndex != -1 && e.ColumnIndex != -1 && !string.IsNullOrEmpty(Convert.ToString(Bill_Items_GV.Rows[e.RowIndex].Cells[e.ColumnIndex].Value)))
                 System.Windows.Forms.Clipboard.SetText(Bill_Items_GV.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
 
 

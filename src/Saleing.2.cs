@@ -668,7 +668,7 @@ namespace Sales_Stocks
         /// </summary>
         private void purchasesGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
             if (this.Bill_Items_GV.Columns[e.ColumnIndex].Name == "edit_col")
             {

@@ -239,7 +239,7 @@ namespace Sales_Stocks
         private void Purchasing_Qs_GV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // A row index of -1 is the header row.
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
             { }
             else
             {

@@ -242,7 +242,7 @@ namespace Sales_Stocks
         private void Purchasing_Qs_GV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // RowIndex -1 is the header row.
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
             if (Purchasing_Qs_GV.Columns[e.ColumnIndex].Name.ToString() == "show_dd")
             {

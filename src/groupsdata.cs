@@ -78,7 +78,7 @@ namespace Sales_Stocks
         }
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1) return;
+            if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
             string column = dataGridView1.Columns[e.ColumnIndex].Name;
             int id = int.Parse(dataGridView1.Rows[e.RowIndex].Cells["groupcode"].Value.ToString());
             groups gg = new groups();

@@ -89,7 +89,7 @@ namespace Sales_Stocks
 
         private void itemsGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1) return;
+            if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
             int code = int.Parse(itemsGV.Rows[e.RowIndex].Cells["code_col"].Value.ToString());
             items it = new items();
             if (itemsGV.Columns[e.ColumnIndex].Name == "edit_col")
@@ -162,7 +162,7 @@ namespace Sales_Stocks
 
         private void unitsGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1 || unitsGV.Columns[e.ColumnIndex].Name != "udel_col") return;
+            if (e.RowIndex == -1 || e.ColumnIndex == -1 || unitsGV.Columns[e.ColumnIndex].Name != "udel_col") return;
             int unitcode = int.Parse(unitsGV.Rows[e.RowIndex].Cells["unitcode_col"].Value.ToString());
             if (unitcode != 0)
             {

@@ -734,7 +734,7 @@ namespace Sales_Stocks
 		private void Purchasing_Qs_GV_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
 			// A header click has row index -1.
-			if(e.RowIndex == -1)
+			if(e.RowIndex == -1 || e.ColumnIndex == -1)
 				return;
 			if (this.Purchasing_Qs_GV.Columns[e.ColumnIndex].Name.ToString() == "show_bill")
 			{

@@ -84,7 +84,7 @@ namespace Sales_Stocks
 
         private void labelsGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1 && labelsGV.Columns[e.ColumnIndex].Name == "del_col")
+            if (e.RowIndex != -1 && e.ColumnIndex != -1 && labelsGV.Columns[e.ColumnIndex].Name == "del_col")
                 labelsGV.Rows.RemoveAt(e.RowIndex);
         }
 

@@ -808,7 +808,7 @@ namespace Sales_Stocks
 
         private void purchasesGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 if (Bill_Items_GV.Columns[e.ColumnIndex].Name == "edit_col")
                 {

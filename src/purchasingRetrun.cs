@@ -716,7 +716,7 @@ namespace Sales_Stocks
         /// </summary>
         private void purchasesGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1) return;
+            if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
             if (Bill_Items_GV.Columns[e.ColumnIndex].Name == "edit")
             {
                 string item_name = Bill_Items_GV.Rows[e.RowIndex].Cells["item_col"].Value.ToString();

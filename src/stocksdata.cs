@@ -52,7 +52,7 @@ namespace Sales_Stocks
         }
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1) return;
+            if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
             string column = dataGridView1.Columns[e.ColumnIndex].Name;
             int id = int.Parse(dataGridView1.Rows[e.RowIndex].Cells["stockcode"].Value.ToString());
             stocks st = new stocks();

@@ -99,7 +99,7 @@ namespace Sales_Stocks
 
         private void unitsd_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != -1)
+            if (e.RowIndex != -1 && e.ColumnIndex != -1)
             {
                 int iddd = 0;
                 int.TryParse(unitsd.Rows[e.RowIndex].Cells["id"].Value.ToString(), out iddd);

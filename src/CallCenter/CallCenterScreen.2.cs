@@ -652,7 +652,7 @@ namespace Sales_Stocks.CallCenter
 
         private void orders_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
             if (orders_GV.Columns[e.ColumnIndex].Name == "show_order_col")
             {

@@ -150,7 +150,7 @@ namespace Sales_Stocks.CallCenter
         private void orders_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // RowIndex is -1 for a click on the header row.
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
 
 

@@ -257,7 +257,7 @@ namespace Sales_Stocks.CallCenter
         private void orders_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Row index -1 is the column header row.
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
             if(orders.Columns[e.ColumnIndex].Name== "show_order_col")
             {

@@ -154,7 +154,7 @@ namespace Sales_Stocks.CallCenter
         private void orders_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Row -1 is the column header row.
-            if (e.RowIndex == -1)
+            if (e.RowIndex == -1 || e.ColumnIndex == -1)
                 return;
             // Only the button column loads an order; clicks on other cells are ignored.
             if (orders.Columns[e.ColumnIndex].Name == "show_order_col")
