@@ -188,13 +188,19 @@ namespace Sales_Stocks
           
             // Read is not checked, so an unknown code makes the field reads below throw rather
             // than return an empty printer.
-            cn.rd.Read();
+            try
+            {
+                cn.rd.Read();
 
-            y.PrinterCode = int.Parse(cn.rd["printercode"].ToString());
-            y.PrinterName = cn.rd["printername"].ToString();
-            y.PrinterDevice =cn.rd["PrinterDevice"].ToString();
+                y.PrinterCode = int.Parse(cn.rd["printercode"].ToString());
+                y.PrinterName = cn.rd["printername"].ToString();
+                y.PrinterDevice =cn.rd["PrinterDevice"].ToString();
 
-            cn.rd.Close();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return y;
         }
         public CashierPrinter[] GetAllCashierPrinters()

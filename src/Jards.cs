@@ -687,16 +687,22 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             var x = default(Jard_Process)
                 ;
-            cn.rd.Read();
-            x.Processno = int.Parse(cn.rd["Processno"].ToString());
-            x.FullJard = bool.Parse(cn.rd["FullJard"].ToString());
-            x.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            x.notes = cn.rd["notes"].ToString();
-            x.JardSum = double.Parse(cn.rd["JardSum"].ToString());
-            x.taswyaNo = int.Parse(cn.rd["taswyano"].ToString());
+            try
+            {
+                cn.rd.Read();
+                x.Processno = int.Parse(cn.rd["Processno"].ToString());
+                x.FullJard = bool.Parse(cn.rd["FullJard"].ToString());
+                x.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                x.notes = cn.rd["notes"].ToString();
+                x.JardSum = double.Parse(cn.rd["JardSum"].ToString());
+                x.taswyaNo = int.Parse(cn.rd["taswyano"].ToString());
 
 
-            cn.rd.Close();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             bill = x;
             return GetJardItems(x.Processno);
         }

@@ -107,19 +107,25 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             LoyalityCard oLoyalityCard;
             oLoyalityCard = new LoyalityCard();
-            cn.rd.Read();    
+            try
+            {
+                cn.rd.Read();
            
             
             
-            oLoyalityCard.LoyalityCardid = int.Parse(cn.rd["LoyalityCardid"].ToString());
-            oLoyalityCard.LoyalityCardNo =cn.rd["LoyalityCardNo"].ToString();
-            oLoyalityCard.CardsCategoryid = int.Parse(cn.rd["CardsCategoryid"].ToString());
-            oLoyalityCard.CustID = int.Parse(cn.rd["CustID"].ToString());
-            oLoyalityCard.AddingDate = DateTime.Parse(cn.rd["AddingDate"].ToString());
-            oLoyalityCard.SpecialCard = bool.Parse(cn.rd["SpecialCard"].ToString());
+                oLoyalityCard.LoyalityCardid = int.Parse(cn.rd["LoyalityCardid"].ToString());
+                oLoyalityCard.LoyalityCardNo =cn.rd["LoyalityCardNo"].ToString();
+                oLoyalityCard.CardsCategoryid = int.Parse(cn.rd["CardsCategoryid"].ToString());
+                oLoyalityCard.CustID = int.Parse(cn.rd["CustID"].ToString());
+                oLoyalityCard.AddingDate = DateTime.Parse(cn.rd["AddingDate"].ToString());
+                oLoyalityCard.SpecialCard = bool.Parse(cn.rd["SpecialCard"].ToString());
              
            
-            cn.rd.Close();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return oLoyalityCard;
         }
         /// <summary>
@@ -133,9 +139,15 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             int f = 0;
-            cn.rd.Read();
-            f = int.Parse(cn.rd["Cardid"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                f = int.Parse(cn.rd["Cardid"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return f;
         }
 

@@ -276,25 +276,31 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             BankProcess x;
             x = new BankProcess();
-            cn.rd.Read();
-           x.edate  = DateTime.Parse(cn.rd["edate"].ToString());
-           x.processno = int.Parse(cn.rd["processno"].ToString());
-           x.bankid  = int.Parse(cn.rd["bankid"].ToString());
-           x.processid = int.Parse(cn.rd["processid"].ToString());
-           x.balance = double.Parse(cn.rd["balance"].ToString());
-           x.shiftSN = int.Parse(cn.rd["shiftSN"].ToString());
-           x.notes = cn.rd["notes"].ToString();
-          // The single amount field is taken from inamount or outamount by the same process-id
-          // split that AddMove used to store it.
-          if (x.processid == 19 || x.processid == 22)
-          {
-              x.amount = double.Parse(cn.rd["inamount"].ToString());
-          }
-          else
-          {
-              x.amount = double.Parse(cn.rd["outamount"].ToString());
-          }
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+               x.edate  = DateTime.Parse(cn.rd["edate"].ToString());
+               x.processno = int.Parse(cn.rd["processno"].ToString());
+               x.bankid  = int.Parse(cn.rd["bankid"].ToString());
+               x.processid = int.Parse(cn.rd["processid"].ToString());
+               x.balance = double.Parse(cn.rd["balance"].ToString());
+               x.shiftSN = int.Parse(cn.rd["shiftSN"].ToString());
+               x.notes = cn.rd["notes"].ToString();
+              // The single amount field is taken from inamount or outamount by the same process-id
+              // split that AddMove used to store it.
+              if (x.processid == 19 || x.processid == 22)
+              {
+                  x.amount = double.Parse(cn.rd["inamount"].ToString());
+              }
+              else
+              {
+                  x.amount = double.Parse(cn.rd["outamount"].ToString());
+              }
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
          return x;
         }
         /// <summary>

@@ -204,15 +204,21 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = sql1;
             cn.rd = cn.cmd1.ExecuteReader();
             Bank bank = new Bank();
-            cn.rd.Read();
-            // Assumes the row exists; for a missing bankid the reader has no current row and this
-            // throws.
-            bank.bankid = int.Parse(cn.rd["bankid"].ToString());
-            bank.bankname = cn.rd["bankname"].ToString();
-            bank.branchid = int.Parse(cn.rd["branchid"].ToString());
-            bank.notes = cn.rd["notes"].ToString();
-            bank.i = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                // Assumes the row exists; for a missing bankid the reader has no current row and this
+                // throws.
+                bank.bankid = int.Parse(cn.rd["bankid"].ToString());
+                bank.bankname = cn.rd["bankname"].ToString();
+                bank.branchid = int.Parse(cn.rd["branchid"].ToString());
+                bank.notes = cn.rd["notes"].ToString();
+                bank.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return bank;
         }
         /// <summary>
@@ -360,12 +366,18 @@ namespace Sales_Stocks
             sql1 += " FROM banksmoves WHERE (processid = 0)) derivedtbl_1 ON banks.bankid = derivedtbl_1.bankid) where banks.bankid=" + bankid.ToString() + " ";
             cn.cmd1.CommandText = sql1;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            // Read is not checked, so an unknown bankid makes this indexer throw.
-            res.bankid = int.Parse(cn.rd["bankid"].ToString());
-            res.bankname = cn.rd["bankname"].ToString();
-            double.TryParse(cn.rd["inamount"].ToString(), out res.StartValue);
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                // Read is not checked, so an unknown bankid makes this indexer throw.
+                res.bankid = int.Parse(cn.rd["bankid"].ToString());
+                res.bankname = cn.rd["bankname"].ToString();
+                double.TryParse(cn.rd["inamount"].ToString(), out res.StartValue);
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return res;
         }
 

@@ -137,11 +137,19 @@ namespace Sales_Stocks
            string ss = "select * from  bankstransfers where Processno=@Processno" ;
             cn.pa_int(); cn.pa.ParameterName = "@Processno"; cn.pa.Value = Processno ; cn.cmd1.Parameters.Add(cn.pa);
            cn.cmd1.CommandText = ss;
-           cn.rd = cn.cmd1.ExecuteReader(); cn.rd.Read();
-           // If no row matches, Read() returns false and reading the column throws. Callers should
-           // check ExistTransfer first.
-           bool b= bool.Parse( cn.rd["Recieved"].ToString());
-           cn.rd.Close();
+           cn.rd = cn.cmd1.ExecuteReader();
+           bool b;
+           try
+           {
+               cn.rd.Read();
+               // If no row matches, Read() returns false and reading the column throws. Callers should
+               // check ExistTransfer first.
+               b= bool.Parse( cn.rd["Recieved"].ToString());
+           }
+           finally
+           {
+               cn.rd.Close();
+           }
            return b;
         }
         public int GetTransferlogCount(int Processno)
@@ -203,18 +211,24 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = ss;
             cn.rd = cn.cmd1.ExecuteReader();
             BankTransfer Move = new BankTransfer(); 
-            cn.rd.Read();
-            // Every column is parsed from its string form, so a NULL in any of them makes the
-            // matching Parse throw. As with GetTransferStatus, a missing processno throws at the
-            // first column read.
-            Move.edate = DateTime.Parse (cn.rd["edate"].ToString());
-            Move.processno=int.Parse ( cn.rd["processno"].ToString());
-            Move.inbankid=int.Parse ( cn.rd["inbankid"].ToString());
-            Move.outbankid=int.Parse ( cn.rd["outbankid"].ToString());
-            Move.Recieved = bool.Parse(cn.rd["Recieved"].ToString());
-            Move.notes = cn.rd["notes"].ToString();
-            Move.amount=double.Parse (  cn.rd["amount"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                // Every column is parsed from its string form, so a NULL in any of them makes the
+                // matching Parse throw. As with GetTransferStatus, a missing processno throws at the
+                // first column read.
+                Move.edate = DateTime.Parse (cn.rd["edate"].ToString());
+                Move.processno=int.Parse ( cn.rd["processno"].ToString());
+                Move.inbankid=int.Parse ( cn.rd["inbankid"].ToString());
+                Move.outbankid=int.Parse ( cn.rd["outbankid"].ToString());
+                Move.Recieved = bool.Parse(cn.rd["Recieved"].ToString());
+                Move.notes = cn.rd["notes"].ToString();
+                Move.amount=double.Parse (  cn.rd["amount"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return Move;
         }
         /// <summary>

@@ -191,14 +191,20 @@ namespace Sales_Stocks
             Branch E = new Branch ();
             // The result of Read is not checked, so a missing id throws when the columns are read
             // instead of returning an empty branch.
-            cn.rd.Read();
-            E.Branchid = Convert.ToInt32(cn.rd["branchid"].ToString());
-            E.Branchtname = cn.rd["branchname"].ToString();
-            E.notes = cn.rd["notes"].ToString();
-            // The i column is read as text, so it must come back as "True" or "False" for
-            // Convert.ToBoolean to accept it.
-            E.i = Convert.ToBoolean (cn.rd["i"].ToString()); 
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                E.Branchid = Convert.ToInt32(cn.rd["branchid"].ToString());
+                E.Branchtname = cn.rd["branchname"].ToString();
+                E.notes = cn.rd["notes"].ToString();
+                // The i column is read as text, so it must come back as "True" or "False" for
+                // Convert.ToBoolean to accept it.
+                E.i = Convert.ToBoolean (cn.rd["i"].ToString()); 
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return E;
         }
 

@@ -423,27 +423,34 @@ namespace Sales_Stocks
                 cn.pa.Value = x;
                 cn.cmd1.Parameters.Add(cn.pa);
                 cn.cmd1.CommandText = a;
-                cn.rd = cn.cmd1.ExecuteReader(); cn.rd.Read();
+                cn.rd = cn.cmd1.ExecuteReader();
+                try
+                {
+                    cn.rd.Read();
 
-                p.empid = int.Parse(cn.rd["empid"].ToString());
-                p.empname = cn.rd["empname"].ToString();
-                p.mobile = cn.rd["mobile"].ToString();
-                p.tel = cn.rd["tel"].ToString();
-                p.status = cn.rd["status"].ToString();
-                p.address = cn.rd["address"].ToString();
-                p.dateofbirth =DateTime.Parse( cn.rd["dateofbirth"].ToString());
-                p.certification = cn.rd["certification"].ToString();
-                p.dateofhiring = DateTime.Parse(cn.rd["dateofhiring"].ToString());
-                p.salary = double.Parse(cn.rd["salary"].ToString());
-                p.NationalId = cn.rd["NationalId"].ToString();
-                p.User = bool.Parse(cn.rd["cashier"].ToString());
-                p.job_id = int.Parse(cn.rd["jobid"].ToString());
-                p.branch_id = int.Parse(cn.rd["branch_id"].ToString());
-                p.jobtitle = cn.rd["jobtitle"].ToString();
-                p.notes = cn.rd["notes"].ToString();
-                p.i = bool.Parse(cn.rd["i"].ToString());
+                    p.empid = int.Parse(cn.rd["empid"].ToString());
+                    p.empname = cn.rd["empname"].ToString();
+                    p.mobile = cn.rd["mobile"].ToString();
+                    p.tel = cn.rd["tel"].ToString();
+                    p.status = cn.rd["status"].ToString();
+                    p.address = cn.rd["address"].ToString();
+                    p.dateofbirth =DateTime.Parse( cn.rd["dateofbirth"].ToString());
+                    p.certification = cn.rd["certification"].ToString();
+                    p.dateofhiring = DateTime.Parse(cn.rd["dateofhiring"].ToString());
+                    p.salary = double.Parse(cn.rd["salary"].ToString());
+                    p.NationalId = cn.rd["NationalId"].ToString();
+                    p.User = bool.Parse(cn.rd["cashier"].ToString());
+                    p.job_id = int.Parse(cn.rd["jobid"].ToString());
+                    p.branch_id = int.Parse(cn.rd["branch_id"].ToString());
+                    p.jobtitle = cn.rd["jobtitle"].ToString();
+                    p.notes = cn.rd["notes"].ToString();
+                    p.i = bool.Parse(cn.rd["i"].ToString());
+                }
+                finally
+                {
+                    cn.rd.Close();
+                }
 
-                cn.rd.Close();
                 return p;
             }
 
@@ -769,13 +776,19 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
 
             Department GDepart = new Department();
-            cn.rd.Read();
+            try
+            {
+                cn.rd.Read();
 
-            GDepart.departid = int.Parse(cn.rd["departid"].ToString());
-            GDepart.departname = cn.rd["departname"].ToString();
-            GDepart.notes = cn.rd["notes"].ToString();
-            GDepart.i = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+                GDepart.departid = int.Parse(cn.rd["departid"].ToString());
+                GDepart.departname = cn.rd["departname"].ToString();
+                GDepart.notes = cn.rd["notes"].ToString();
+                GDepart.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return GDepart;
 
         }

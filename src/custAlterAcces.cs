@@ -312,27 +312,33 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = insorder;
             cn.rd = cn.cmd1.ExecuteReader();
             CustProcess Alter = new CustProcess();
-            cn.rd.Read();
-            Alter.orderid = int.Parse(cn.rd["orderid"].ToString());
-            Alter.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            Alter.Processno =int.Parse( cn.rd["orderid"].ToString());
-            Alter.Custid = int.Parse(cn.rd["customerid"].ToString());
-            Alter.MndobId = int.Parse(cn.rd["MndobId"].ToString());
-            Alter.processid = int.Parse(cn.rd["processid"].ToString());
-            Alter.notes = cn.rd["notes"].ToString();
+            try
+            {
+                cn.rd.Read();
+                Alter.orderid = int.Parse(cn.rd["orderid"].ToString());
+                Alter.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                Alter.Processno =int.Parse( cn.rd["orderid"].ToString());
+                Alter.Custid = int.Parse(cn.rd["customerid"].ToString());
+                Alter.MndobId = int.Parse(cn.rd["MndobId"].ToString());
+                Alter.processid = int.Parse(cn.rd["processid"].ToString());
+                Alter.notes = cn.rd["notes"].ToString();
 
-                // Process 18 keeps its amount in credit, and the others keep it in debit. This
-                // matches the column that printAlter shows as receiptcost.
-                if (Alter.processid == 18)
-                {
-                    Alter.billsum = double.Parse(cn.rd["credit"].ToString());
-                }
-                else
-                {
-                    Alter.billsum = double.Parse(cn.rd["debit"].ToString());
-                }
+                    // Process 18 keeps its amount in credit, and the others keep it in debit. This
+                    // matches the column that printAlter shows as receiptcost.
+                    if (Alter.processid == 18)
+                    {
+                        Alter.billsum = double.Parse(cn.rd["credit"].ToString());
+                    }
+                    else
+                    {
+                        Alter.billsum = double.Parse(cn.rd["debit"].ToString());
+                    }
            
-            cn.rd.Close();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
 
             customers cust = new customers();
             // After the amount is taken, credit and debit are overwritten with the customer's

@@ -206,42 +206,48 @@ namespace Sales_Stocks
             CustProcess process = new CustProcess();
             // Assumes the order exists; if it does not, reading the columns throws, and any null
             // numeric or boolean column also makes Parse throw.
-            this.cn.rd.Read();
-            process.orderid = int.Parse(this.cn.rd["orderid"].ToString());
-            process.Custid = int.Parse(this.cn.rd["customerid"].ToString());
-            process.MndobId = int.Parse(this.cn.rd["MndobId"].ToString());
-            process.edate = DateTime.Parse(this.cn.rd["edate"].ToString());
-            process.processid = int.Parse(this.cn.rd["processid"].ToString());
-            // Processno is read from a different column depending on processid; processids 3 and 6
-            // use Billno, 4 and 7 use reverseno, 13 and 14 use checkno, and all others use the
-            // order id itself.
-            if ((process.processid == 3) || (process.processid == 6))
+            try
             {
-                process.Processno = int.Parse(this.cn.rd["Billno"].ToString());
+                this.cn.rd.Read();
+                process.orderid = int.Parse(this.cn.rd["orderid"].ToString());
+                process.Custid = int.Parse(this.cn.rd["customerid"].ToString());
+                process.MndobId = int.Parse(this.cn.rd["MndobId"].ToString());
+                process.edate = DateTime.Parse(this.cn.rd["edate"].ToString());
+                process.processid = int.Parse(this.cn.rd["processid"].ToString());
+                // Processno is read from a different column depending on processid; processids 3 and 6
+                // use Billno, 4 and 7 use reverseno, 13 and 14 use checkno, and all others use the
+                // order id itself.
+                if ((process.processid == 3) || (process.processid == 6))
+                {
+                    process.Processno = int.Parse(this.cn.rd["Billno"].ToString());
+                }
+                else if ((process.processid == 4) || (process.processid == 7))
+                {
+                    process.Processno = int.Parse(this.cn.rd["reverseno"].ToString());
+                }
+                else if ((process.processid == 14) || (process.processid == 13))
+                {
+                    process.Processno = int.Parse(this.cn.rd["checkno"].ToString());
+                }
+                else
+                {
+                    process.Processno = process.orderid;
+                }
+                process.notes = this.cn.rd["notes"].ToString();
+                process.CustClitentName = this.cn.rd["checknote"].ToString();
+                process.bill_order_NoTxt = int.Parse(this.cn.rd["bill_order_NoTxt"].ToString());
+                process.reversebillno = int.Parse(this.cn.rd["reversebillno"].ToString());
+                process.substracted = double.Parse(this.cn.rd["substracted"].ToString());
+                process.added = double.Parse(this.cn.rd["added"].ToString());
+                process.credit = double.Parse(this.cn.rd["credit"].ToString());
+                process.debit = double.Parse(this.cn.rd["debit"].ToString());
+                process.Total_VAT = double.Parse(this.cn.rd["Total_VAT"].ToString());
+                process.NotDelivered = bool.Parse(this.cn.rd["NotDelivered"].ToString());
             }
-            else if ((process.processid == 4) || (process.processid == 7))
+            finally
             {
-                process.Processno = int.Parse(this.cn.rd["reverseno"].ToString());
+                this.cn.rd.Close();
             }
-            else if ((process.processid == 14) || (process.processid == 13))
-            {
-                process.Processno = int.Parse(this.cn.rd["checkno"].ToString());
-            }
-            else
-            {
-                process.Processno = process.orderid;
-            }
-            process.notes = this.cn.rd["notes"].ToString();
-            process.CustClitentName = this.cn.rd["checknote"].ToString();
-            process.bill_order_NoTxt = int.Parse(this.cn.rd["bill_order_NoTxt"].ToString());
-            process.reversebillno = int.Parse(this.cn.rd["reversebillno"].ToString());
-            process.substracted = double.Parse(this.cn.rd["substracted"].ToString());
-            process.added = double.Parse(this.cn.rd["added"].ToString());
-            process.credit = double.Parse(this.cn.rd["credit"].ToString());
-            process.debit = double.Parse(this.cn.rd["debit"].ToString());
-            process.Total_VAT = double.Parse(this.cn.rd["Total_VAT"].ToString());
-            process.NotDelivered = bool.Parse(this.cn.rd["NotDelivered"].ToString());
-            this.cn.rd.Close();
             return process;
         }
 

@@ -487,25 +487,31 @@ namespace Sales_Stocks
             this.cn.cmd1.CommandText = cmdText;
             this.cn.rd = this.cn.cmd1.ExecuteReader();
             CustProcess process = new CustProcess();
-            this.cn.rd.Read();
-            process.orderid = int.Parse(this.cn.rd["orderid"].ToString());
-            process.edate = DateTime.Parse(this.cn.rd["edate"].ToString());
-            process.Processno = int.Parse(this.cn.rd["checkno"].ToString());
-            process.checkbillno = int.Parse(this.cn.rd["checkbillno"].ToString());
-            process.Custid = int.Parse(this.cn.rd["customerid"].ToString());
-            process.MndobId = int.Parse(this.cn.rd["MndobId"].ToString());
-            process.bankid = int.Parse(this.cn.rd["bankid"].ToString());
-            process.processid = int.Parse(this.cn.rd["processid"].ToString());
-            process.notes = this.cn.rd["notes"].ToString();
-            if (process.processid == 13)
+            try
             {
-                process.billsum = double.Parse(this.cn.rd["credit"].ToString());
+                this.cn.rd.Read();
+                process.orderid = int.Parse(this.cn.rd["orderid"].ToString());
+                process.edate = DateTime.Parse(this.cn.rd["edate"].ToString());
+                process.Processno = int.Parse(this.cn.rd["checkno"].ToString());
+                process.checkbillno = int.Parse(this.cn.rd["checkbillno"].ToString());
+                process.Custid = int.Parse(this.cn.rd["customerid"].ToString());
+                process.MndobId = int.Parse(this.cn.rd["MndobId"].ToString());
+                process.bankid = int.Parse(this.cn.rd["bankid"].ToString());
+                process.processid = int.Parse(this.cn.rd["processid"].ToString());
+                process.notes = this.cn.rd["notes"].ToString();
+                if (process.processid == 13)
+                {
+                    process.billsum = double.Parse(this.cn.rd["credit"].ToString());
+                }
+                else
+                {
+                    process.billsum = double.Parse(this.cn.rd["debit"].ToString());
+                }
             }
-            else
+            finally
             {
-                process.billsum = double.Parse(this.cn.rd["debit"].ToString());
+                this.cn.rd.Close();
             }
-            this.cn.rd.Close();
             new customers().GetCustPreAcc(process.Custid, process.orderid, out process.credit, out process.debit);
             return process;
         }

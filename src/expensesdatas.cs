@@ -131,12 +131,18 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
             expense x = new expense();
-            cn.rd.Read();
-            x.expenseid = int.Parse(cn.rd["expenseid"].ToString());
-            x.Expense = cn.rd["Expense"].ToString();
-            x.expenselistid = int.Parse(cn.rd["expenselistid"].ToString());
-            x.i = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                x.expenseid = int.Parse(cn.rd["expenseid"].ToString());
+                x.Expense = cn.rd["Expense"].ToString();
+                x.expenselistid = int.Parse(cn.rd["expenselistid"].ToString());
+                x.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return x;
         }
         /// <summary>

@@ -221,16 +221,22 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             ExpenseProcess x = new ExpenseProcess();
-            cn.rd.Read();
-            x.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            x.processno = int.Parse(cn.rd["processno"].ToString());
-            x.bankid = int.Parse(cn.rd["bankid"].ToString());
-            x.expenseid = int.Parse(cn.rd["expenseid"].ToString());
-            x.person = cn.rd["person"].ToString();
-            x.notes = cn.rd["notes"].ToString();
-            x.amount = double.Parse(cn.rd["amount"].ToString());
-            x.item_ExpireCode = int.Parse(cn.rd["item_ExpireCode"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                x.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                x.processno = int.Parse(cn.rd["processno"].ToString());
+                x.bankid = int.Parse(cn.rd["bankid"].ToString());
+                x.expenseid = int.Parse(cn.rd["expenseid"].ToString());
+                x.person = cn.rd["person"].ToString();
+                x.notes = cn.rd["notes"].ToString();
+                x.amount = double.Parse(cn.rd["amount"].ToString());
+                x.item_ExpireCode = int.Parse(cn.rd["item_ExpireCode"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             // A nonzero item_ExpireCode links the expense to an item entry. The notes then get
             // tab-separated extra text with a labelled GetExpireDate value and the item name.
             if (x.item_ExpireCode != 0)

@@ -146,13 +146,19 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             Incoming Par;
             Par = new Incoming();
-            cn.rd.Read();
-            Par.incomingid = int.Parse(cn.rd["incomingid"].ToString());
-            Par.incoming = cn.rd["incoming"].ToString();
-            Par.i = bool.Parse(cn.rd["i"].ToString());
-            // The reader is closed before returning so the shared command in cn can run the next
-            // query.
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                Par.incomingid = int.Parse(cn.rd["incomingid"].ToString());
+                Par.incoming = cn.rd["incoming"].ToString();
+                Par.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                // The reader is closed before returning so the shared command in cn can run the next
+                // query.
+                cn.rd.Close();
+            }
             return Par;
 
         }

@@ -325,12 +325,18 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             Industry_Process r = new Industry_Process();
             
-            cn.rd.Read();
-            r.Processno = int.Parse(cn.rd["Processno"].ToString());
-            r.edate = DateTime.Parse(cn.rd["edate"].ToString());
+            try
+            {
+                cn.rd.Read();
+                r.Processno = int.Parse(cn.rd["Processno"].ToString());
+                r.edate = DateTime.Parse(cn.rd["edate"].ToString());
             
-            r.notes = cn.rd["notes"].ToString();
-            cn.rd.Close();
+                r.notes = cn.rd["notes"].ToString();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             
             cn.cmd1.Parameters.Clear();
             sql="SELECT * from taswyaDetail WHERE (Processno = @Processno)";

@@ -168,10 +168,17 @@ namespace Sales_Stocks
             cn.pa_int(); cn.pa.ParameterName = "@x"; cn.pa.Value = x; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
-            int U = 0; cn.rd.Read();
-            // Throws if no item has this code, because Read is not checked.
-            U = int.Parse(cn.rd["dunitid"].ToString());
-            cn.rd.Close();
+            int U = 0;
+            try
+            {
+                cn.rd.Read();
+                // Throws if no item has this code, because Read is not checked.
+                U = int.Parse(cn.rd["dunitid"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return U;
         }
 
@@ -196,26 +203,33 @@ namespace Sales_Stocks
             cn.pa_int(); cn.pa.ParameterName = "@x"; cn.pa.Value = x; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
-            item U = new item(); cn.rd.Read();
-            U.itemcode = int.Parse(cn.rd["itemcode"].ToString());
-            U.itemname = cn.rd["itemname"].ToString();
-            U.item_note = cn.rd["itemplace"].ToString();
-            U.compoundid = int.Parse(cn.rd["compoundid"].ToString());
-            U.dunitid = int.Parse(cn.rd["dunitid"].ToString());
-            U.unitstype = int.Parse(cn.rd["unitstype"].ToString());
-            U.groupcode = int.Parse(cn.rd["groupcode"].ToString());
-            if (Versions.ProgramVersion.groups_Separated_from_Departs)
-                U.departid = int.Parse(cn.rd["departid"].ToString());
-            U.requestq = double.Parse(cn.rd["requestq"].ToString());
-            U.requestunitid = int.Parse(cn.rd["requestunitid"].ToString());
-            U.Synthesis_item = bool.Parse(cn.rd["Synthesis_item"].ToString());
-            U.compound = bool.Parse(cn.rd["compound"].ToString());
-            U.sales = bool.Parse(cn.rd["sales"].ToString());
-            U.expiring = bool.Parse(cn.rd["expiring"].ToString());
-            U.VAT = bool.Parse(cn.rd["VAT"].ToString());
-            U.VAT_Value = double.Parse(cn.rd["VAT_Value"].ToString());
-            U.i = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+            item U = new item();
+            try
+            {
+                cn.rd.Read();
+                U.itemcode = int.Parse(cn.rd["itemcode"].ToString());
+                U.itemname = cn.rd["itemname"].ToString();
+                U.item_note = cn.rd["itemplace"].ToString();
+                U.compoundid = int.Parse(cn.rd["compoundid"].ToString());
+                U.dunitid = int.Parse(cn.rd["dunitid"].ToString());
+                U.unitstype = int.Parse(cn.rd["unitstype"].ToString());
+                U.groupcode = int.Parse(cn.rd["groupcode"].ToString());
+                if (Versions.ProgramVersion.groups_Separated_from_Departs)
+                    U.departid = int.Parse(cn.rd["departid"].ToString());
+                U.requestq = double.Parse(cn.rd["requestq"].ToString());
+                U.requestunitid = int.Parse(cn.rd["requestunitid"].ToString());
+                U.Synthesis_item = bool.Parse(cn.rd["Synthesis_item"].ToString());
+                U.compound = bool.Parse(cn.rd["compound"].ToString());
+                U.sales = bool.Parse(cn.rd["sales"].ToString());
+                U.expiring = bool.Parse(cn.rd["expiring"].ToString());
+                U.VAT = bool.Parse(cn.rd["VAT"].ToString());
+                U.VAT_Value = double.Parse(cn.rd["VAT_Value"].ToString());
+                U.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
 
             U.units = new itemunit[0];
             cn.cmd1.Parameters.Clear();
@@ -257,10 +271,17 @@ namespace Sales_Stocks
             cn.pa_int(); cn.pa.ParameterName = "@x"; cn.pa.Value = x; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
-            item U = new item(); cn.rd.Read();
-            U.itemcode = int.Parse(cn.rd["itemcode"].ToString());
-            U.itemname = cn.rd["itemname"].ToString();
-            cn.rd.Close();
+            item U = new item();
+            try
+            {
+                cn.rd.Read();
+                U.itemcode = int.Parse(cn.rd["itemcode"].ToString());
+                U.itemname = cn.rd["itemname"].ToString();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
 
             U.units = new itemunit[0];
             cn.cmd1.Parameters.Clear();
@@ -297,9 +318,16 @@ namespace Sales_Stocks
             cn.pa_int(); cn.pa.ParameterName = "@x"; cn.pa.Value = compoundid; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            int U = int.Parse(cn.rd["itemcode"].ToString());
-            cn.rd.Close();
+            int U;
+            try
+            {
+                cn.rd.Read();
+                U = int.Parse(cn.rd["itemcode"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return U;
         }
 
@@ -310,9 +338,16 @@ namespace Sales_Stocks
             cn.pa_int(); cn.pa.ParameterName = "@x"; cn.pa.Value = ItemCode; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            int U = int.Parse(cn.rd["compoundid"].ToString());
-            cn.rd.Close();
+            int U;
+            try
+            {
+                cn.rd.Read();
+                U = int.Parse(cn.rd["compoundid"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return U;
         }
 
@@ -323,18 +358,32 @@ namespace Sales_Stocks
             cn.pa_int(); cn.pa.ParameterName = "@x"; cn.pa.Value = compoundid; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            int itemcode = int.Parse(cn.rd["itemcode"].ToString());
-            cn.rd.Close();
+            int itemcode;
+            try
+            {
+                cn.rd.Read();
+                itemcode = int.Parse(cn.rd["itemcode"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
 
             cn.cmd1.Parameters.Clear();
             sql = "select * from items  where itemcode=@x";
             cn.pa_int(); cn.pa.ParameterName = "@x"; cn.pa.Value = itemcode; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            int U = int.Parse(cn.rd["compoundid"].ToString());
-            cn.rd.Close();
+            int U;
+            try
+            {
+                cn.rd.Read();
+                U = int.Parse(cn.rd["compoundid"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return U;
         }
 
@@ -635,10 +684,17 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Clear();
             cn.cmd1.CommandText = "select * from itemsunits where unitcode=@x";
             cn.pa_int(); cn.pa.ParameterName = "@x"; cn.pa.Value = unitcode; cn.cmd1.Parameters.Add(cn.pa);
-            cn.rd = cn.cmd1.ExecuteReader(); cn.rd.Read();
-            unitcode = int.Parse(cn.rd["itemcode"].ToString());
-            barcode_unitcode = cn.rd["unitid"].ToString();
-            cn.rd.Close();
+            cn.rd = cn.cmd1.ExecuteReader();
+            try
+            {
+                cn.rd.Read();
+                unitcode = int.Parse(cn.rd["itemcode"].ToString());
+                barcode_unitcode = cn.rd["unitid"].ToString();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return unitcode;
         }
 

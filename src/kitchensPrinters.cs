@@ -82,12 +82,18 @@ namespace Sales_Stocks
             kitchenPrinter result = new kitchenPrinter();
             // Read is not checked, so a code with no row makes the field reads below throw instead
             // of returning an empty object.
-            cn.rd.Read();
-            result.kitchenPrintercode = int.Parse(cn.rd["kitchenPrintercode"].ToString());
-            result.kitchenid = int.Parse(cn.rd["kitchenid"].ToString());
-            result.Printercode = int.Parse(cn.rd["Printercode"].ToString());
-            result.branchid = int.Parse(cn.rd["branchid"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                result.kitchenPrintercode = int.Parse(cn.rd["kitchenPrintercode"].ToString());
+                result.kitchenid = int.Parse(cn.rd["kitchenid"].ToString());
+                result.Printercode = int.Parse(cn.rd["Printercode"].ToString());
+                result.branchid = int.Parse(cn.rd["branchid"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return result;
         }
         public kitchenPrinter[] GetAllkitchenPrinters()
