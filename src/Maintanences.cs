@@ -406,17 +406,23 @@ namespace Sales_Stocks
             cn.rd       = cn.cmd1.ExecuteReader();
             Maintan_Process b;
             b      = new Maintan_Process();
-            cn.rd.Read();
-            b.orderid         = int.Parse(cn.rd["orderid"].ToString());
-            b.edate           = DateTime.Parse(cn.rd["edate"].ToString());
-            b.Custid          = int.Parse(cn.rd["customerid"].ToString()); ;
-            b.bankid          = int.Parse(cn.rd["bankid"].ToString()); 
-            b.MndobId         = int.Parse(cn.rd["MndobId"].ToString());
-            b.notes           = cn.rd["notes"].ToString();
-            b.substracted     = double.Parse(cn.rd["substracted"].ToString());
-            b.added           = double.Parse(cn.rd["added"].ToString());
-            b.billsum         = double.Parse(cn.rd["debit"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                b.orderid         = int.Parse(cn.rd["orderid"].ToString());
+                b.edate           = DateTime.Parse(cn.rd["edate"].ToString());
+                b.Custid          = int.Parse(cn.rd["customerid"].ToString()); ;
+                b.bankid          = int.Parse(cn.rd["bankid"].ToString()); 
+                b.MndobId         = int.Parse(cn.rd["MndobId"].ToString());
+                b.notes           = cn.rd["notes"].ToString();
+                b.substracted     = double.Parse(cn.rd["substracted"].ToString());
+                b.added           = double.Parse(cn.rd["added"].ToString());
+                b.billsum         = double.Parse(cn.rd["debit"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             // The header is handed out through the out parameter and the lines through the return
             // value, so one call gives the whole bill.
             bill      = b;

@@ -656,7 +656,7 @@ namespace Sales_Stocks
 
         /// <summary>
         /// Expects the quotation to exist: with no row the field reads throw, and the reader is
-        /// left open. NULL numeric columns also make the parses throw.
+        /// closed. NULL numeric columns also make the parses throw.
         /// </summary>
         public SaleBill_Item[] GetBill(int orderid, out CustProcess bill)
         {
@@ -670,22 +670,28 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             CustProcess b;
             b = new CustProcess();
-            cn.rd.Read();
-            b.orderid = int.Parse(cn.rd["orderid"].ToString());
-            b.edate = DateTime.Parse(cn.rd["edate"].ToString());
+            try
+            {
+                cn.rd.Read();
+                b.orderid = int.Parse(cn.rd["orderid"].ToString());
+                b.edate = DateTime.Parse(cn.rd["edate"].ToString());
 
 
            
 
-            b.CustClitentName = cn.rd["checknote"].ToString();
-            b.Custid = int.Parse(cn.rd["customerid"].ToString());
-            b.MndobId = int.Parse(cn.rd["MndobId"].ToString());
-            b.notes = cn.rd["notes"].ToString();
-            b.substracted = double.Parse(cn.rd["substracted"].ToString());
-            b.added = double.Parse(cn.rd["added"].ToString());
-            b.billsum = double.Parse(cn.rd["debit"].ToString());
-            b.cash_sale_or_retrun = int.Parse(cn.rd["paymethod"].ToString()) == 0 ? true : false;
-            cn.rd.Close();
+                b.CustClitentName = cn.rd["checknote"].ToString();
+                b.Custid = int.Parse(cn.rd["customerid"].ToString());
+                b.MndobId = int.Parse(cn.rd["MndobId"].ToString());
+                b.notes = cn.rd["notes"].ToString();
+                b.substracted = double.Parse(cn.rd["substracted"].ToString());
+                b.added = double.Parse(cn.rd["added"].ToString());
+                b.billsum = double.Parse(cn.rd["debit"].ToString());
+                b.cash_sale_or_retrun = int.Parse(cn.rd["paymethod"].ToString()) == 0 ? true : false;
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             bill = b;
             return GetBillItems(b.orderid);
 

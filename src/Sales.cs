@@ -887,27 +887,33 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             CustProcess nbill = new CustProcess();
 
-            cn.rd.Read();
-            nbill.orderid = int.Parse(cn.rd["orderid"].ToString());
-            nbill.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            nbill.worth_date = DateTime.Parse(cn.rd["worthdate"].ToString());
-            nbill.Processno = int.Parse(cn.rd["Billno"].ToString());
-            nbill.processid = int.Parse(cn.rd["processid"].ToString());
-            nbill.Custid = int.Parse(cn.rd["customerid"].ToString());
-            nbill.bankid = int.Parse(cn.rd["bankid"].ToString());
-            nbill.MndobId = int.Parse(cn.rd["MndobId"].ToString());
-            nbill.notes = cn.rd["notes"].ToString();
-            nbill.CustClitentName = cn.rd["checknote"].ToString();
-            nbill.bill_order_NoTxt = int.Parse(cn.rd["bill_order_NoTxt"].ToString());
-            nbill.substracted = double.Parse(cn.rd["substracted"].ToString());
-            nbill.added = double.Parse(cn.rd["added"].ToString());
-            nbill.billsum = double.Parse(cn.rd["debit"].ToString());
-            nbill.Total_VAT = double.Parse(cn.rd["Total_VAT"].ToString());
-            // bool.Parse accepts the literal 'true' or 'false' strings produced by the case
-            // expression.
-            nbill.cash_sale_or_retrun = bool.Parse(cn.rd["cash"].ToString());
-            nbill.NotDelivered = bool.Parse(cn.rd["NotDelivered"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                nbill.orderid = int.Parse(cn.rd["orderid"].ToString());
+                nbill.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                nbill.worth_date = DateTime.Parse(cn.rd["worthdate"].ToString());
+                nbill.Processno = int.Parse(cn.rd["Billno"].ToString());
+                nbill.processid = int.Parse(cn.rd["processid"].ToString());
+                nbill.Custid = int.Parse(cn.rd["customerid"].ToString());
+                nbill.bankid = int.Parse(cn.rd["bankid"].ToString());
+                nbill.MndobId = int.Parse(cn.rd["MndobId"].ToString());
+                nbill.notes = cn.rd["notes"].ToString();
+                nbill.CustClitentName = cn.rd["checknote"].ToString();
+                nbill.bill_order_NoTxt = int.Parse(cn.rd["bill_order_NoTxt"].ToString());
+                nbill.substracted = double.Parse(cn.rd["substracted"].ToString());
+                nbill.added = double.Parse(cn.rd["added"].ToString());
+                nbill.billsum = double.Parse(cn.rd["debit"].ToString());
+                nbill.Total_VAT = double.Parse(cn.rd["Total_VAT"].ToString());
+                // bool.Parse accepts the literal 'true' or 'false' strings produced by the case
+                // expression.
+                nbill.cash_sale_or_retrun = bool.Parse(cn.rd["cash"].ToString());
+                nbill.NotDelivered = bool.Parse(cn.rd["NotDelivered"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
 
             bill = nbill;
             return GetBillItems(nbill.orderid);

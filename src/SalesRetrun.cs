@@ -524,24 +524,30 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = LSQL;
             cn.rd = cn.cmd1.ExecuteReader();
             CustProcess bi = new CustProcess();
-            cn.rd.Read();
-            bi.orderid = int.Parse(cn.rd["orderid"].ToString());
-            bi.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            bi.processid = int.Parse(cn.rd["processid"].ToString());
-            bi.Processno = int.Parse(cn.rd["reverseno"].ToString());
-            bi.reversebillno = int.Parse(cn.rd["reversebillno"].ToString());
-            bi.Custid = int.Parse(cn.rd["customerid"].ToString());
-            bi.MndobId = int.Parse(cn.rd["MndobId"].ToString());
-            bi.bankid = int.Parse(cn.rd["bankid"].ToString());
-            bi.notes = cn.rd["notes"].ToString();
-            bi.substracted = double.Parse(cn.rd["substracted"].ToString());
-            bi.added = double.Parse(cn.rd["added"].ToString());
-            bi.billsum = double.Parse(cn.rd["credit"].ToString());
-            bi.cash_sale_or_retrun = bool.Parse(cn.rd["cash"].ToString());
-            bi.Total_VAT = double.Parse(cn.rd["Total_VAT"].ToString());
-            bi.branchid = int.Parse(cn.rd["branchid"].ToString());
-            bi.shiftsn = int.Parse(cn.rd["shiftsn"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                bi.orderid = int.Parse(cn.rd["orderid"].ToString());
+                bi.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                bi.processid = int.Parse(cn.rd["processid"].ToString());
+                bi.Processno = int.Parse(cn.rd["reverseno"].ToString());
+                bi.reversebillno = int.Parse(cn.rd["reversebillno"].ToString());
+                bi.Custid = int.Parse(cn.rd["customerid"].ToString());
+                bi.MndobId = int.Parse(cn.rd["MndobId"].ToString());
+                bi.bankid = int.Parse(cn.rd["bankid"].ToString());
+                bi.notes = cn.rd["notes"].ToString();
+                bi.substracted = double.Parse(cn.rd["substracted"].ToString());
+                bi.added = double.Parse(cn.rd["added"].ToString());
+                bi.billsum = double.Parse(cn.rd["credit"].ToString());
+                bi.cash_sale_or_retrun = bool.Parse(cn.rd["cash"].ToString());
+                bi.Total_VAT = double.Parse(cn.rd["Total_VAT"].ToString());
+                bi.branchid = int.Parse(cn.rd["branchid"].ToString());
+                bi.shiftsn = int.Parse(cn.rd["shiftsn"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             bill = bi;
             return GetSaleRetrunItems(bi.orderid);
         }

@@ -66,16 +66,21 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = SqlQuery;
             cn.rd = cn.cmd1.ExecuteReader();
             shift sh = new shift();
-            cn.rd.Read();
-            sh.shiftid = int.Parse(cn.rd["shiftid"].ToString());
-            sh.shiftname = cn.rd["shiftname"].ToString();
-            sh.shiftorder = int.Parse(cn.rd["shiftorder"].ToString());
-            sh.openpass = cn.rd["openpass"].ToString();
-            sh.closepass = cn.rd["closepass"].ToString();
-            sh.notes = cn.rd["notes"].ToString();
-            sh.i = bool.Parse(cn.rd["i"].ToString());
-            
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                sh.shiftid = int.Parse(cn.rd["shiftid"].ToString());
+                sh.shiftname = cn.rd["shiftname"].ToString();
+                sh.shiftorder = int.Parse(cn.rd["shiftorder"].ToString());
+                sh.openpass = cn.rd["openpass"].ToString();
+                sh.closepass = cn.rd["closepass"].ToString();
+                sh.notes = cn.rd["notes"].ToString();
+                sh.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return sh;
         }
 

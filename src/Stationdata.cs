@@ -567,19 +567,25 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = aq;
             cn.rd = cn.cmd1.ExecuteReader();
             Station stst = new Station();
-            cn.rd.Read();
-            // The number columns go through int.Parse, so a NULL, which gives an empty string,
-            // throws a FormatException.
-            stst.stationid = int.Parse(cn.rd["stationid"].ToString());
-            stst.Dbankid = int.Parse(cn.rd["Dbankid"].ToString());
-            stst.branchid = int.Parse(cn.rd["branchid"].ToString());
-            stst.PrinterCode = int.Parse(cn.rd["PrinterCode"].ToString());
-            stst.Dstockid = int.Parse(cn.rd["Dstockid"].ToString());
-            stst.stationname = cn.rd["stationname"].ToString();
-            stst.Station_Code = cn.rd["stationcode"].ToString();
-            // i is true for a deactivated station.
-            stst.i = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                // The number columns go through int.Parse, so a NULL, which gives an empty string,
+                // throws a FormatException.
+                stst.stationid = int.Parse(cn.rd["stationid"].ToString());
+                stst.Dbankid = int.Parse(cn.rd["Dbankid"].ToString());
+                stst.branchid = int.Parse(cn.rd["branchid"].ToString());
+                stst.PrinterCode = int.Parse(cn.rd["PrinterCode"].ToString());
+                stst.Dstockid = int.Parse(cn.rd["Dstockid"].ToString());
+                stst.stationname = cn.rd["stationname"].ToString();
+                stst.Station_Code = cn.rd["stationcode"].ToString();
+                // i is true for a deactivated station.
+                stst.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return stst;
         }
 

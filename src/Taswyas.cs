@@ -372,15 +372,20 @@ namespace Sales_Stocks
             Taswya_Process taswya;
             taswya = new Taswya_Process();
 
-            cn.rd.Read();
-            taswya.Processno = int.Parse(cn.rd["Processno"].ToString());
-            taswya.processid = int.Parse(cn.rd["processid"].ToString());
-            taswya.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            taswya.notes = cn.rd["notes"].ToString();
-            taswya.AjazSum = double.Parse(cn.rd["ajaz"].ToString());
-            taswya.ZydaSum = double.Parse(cn.rd["zyda"].ToString());
-
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                taswya.Processno = int.Parse(cn.rd["Processno"].ToString());
+                taswya.processid = int.Parse(cn.rd["processid"].ToString());
+                taswya.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                taswya.notes = cn.rd["notes"].ToString();
+                taswya.AjazSum = double.Parse(cn.rd["ajaz"].ToString());
+                taswya.ZydaSum = double.Parse(cn.rd["zyda"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             bill = taswya;
             return GetTaswyaItems(taswya.Processno);
 

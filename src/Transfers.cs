@@ -472,11 +472,18 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            // Expects the row to exist. When it does not, reading the column throws instead of
-            // returning false.
-            bool rev = bool.Parse(cn.rd["Recieved"].ToString());
-            cn.rd.Close();
+            bool rev;
+            try
+            {
+                cn.rd.Read();
+                // Expects the row to exist. When it does not, reading the column throws instead of
+                // returning false.
+                rev = bool.Parse(cn.rd["Recieved"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return rev;
         }
         public bool ExistTransfer(int Processno)
@@ -521,14 +528,20 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
             Transfer_Process Foundedtransfer = new Transfer_Process();
-            cn.rd.Read();
-            Foundedtransfer.Processno = int.Parse(cn.rd["Processno"].ToString());
-            Foundedtransfer.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            Foundedtransfer.instockid = int.Parse(cn.rd["instockid"].ToString());
-            Foundedtransfer.outstockid = int.Parse(cn.rd["outstockid"].ToString());
-            Foundedtransfer.Recieved = bool.Parse(cn.rd["Recieved"].ToString());
-            Foundedtransfer.notes = cn.rd["notes"].ToString();
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                Foundedtransfer.Processno = int.Parse(cn.rd["Processno"].ToString());
+                Foundedtransfer.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                Foundedtransfer.instockid = int.Parse(cn.rd["instockid"].ToString());
+                Foundedtransfer.outstockid = int.Parse(cn.rd["outstockid"].ToString());
+                Foundedtransfer.Recieved = bool.Parse(cn.rd["Recieved"].ToString());
+                Foundedtransfer.notes = cn.rd["notes"].ToString();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             Transfer = Foundedtransfer;
             // Header and lines are read with two separate queries on the same reader field, so the
             // first reader is closed before the second opens.

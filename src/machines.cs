@@ -436,28 +436,37 @@ namespace Sales_Stocks
             string s = "select * from Machinesfiles where fileid=" + FileID.ToString() + "";
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            file.fileID = FileID;
-            file.fileno = int.Parse(cn.rd["fileno"].ToString());
-            file.fileName = cn.rd["filename"].ToString();
-            file.fileCode= cn.rd["fileCode"].ToString();
-            file.Renting = bool.Parse(cn.rd["renting"].ToString());
-            file.CustID = int.Parse(cn.rd["CustID"].ToString());
-            file.itemOrderID = int.Parse(cn.rd["itemOrderID"].ToString());
-            file.notes = cn.rd["notes"].ToString();
-            file.MaintanenceRequested = bool.Parse(cn.rd["maintenanceRequired"].ToString());
-            file.Closed = bool.Parse(cn.rd["closed"].ToString());
+            try
+            {
+                cn.rd.Read();
+                file.fileID = FileID;
+                file.fileno = int.Parse(cn.rd["fileno"].ToString());
+                file.fileName = cn.rd["filename"].ToString();
+                file.fileCode= cn.rd["fileCode"].ToString();
+                file.Renting = bool.Parse(cn.rd["renting"].ToString());
+                file.CustID = int.Parse(cn.rd["CustID"].ToString());
+                file.itemOrderID = int.Parse(cn.rd["itemOrderID"].ToString());
+                file.notes = cn.rd["notes"].ToString();
+                file.MaintanenceRequested = bool.Parse(cn.rd["maintenanceRequired"].ToString());
+                file.Closed = bool.Parse(cn.rd["closed"].ToString());
+                if(file.Renting)
+                {
+                    file.RentStartDate = DateTime.Parse(cn.rd["startDate"].ToString());
+                    file.peroidByMonth = int.Parse(cn.rd["peroid"].ToString());
+                    file.PeroidCost = double.Parse(cn.rd["cost"].ToString());
+                    file.InculdingMaintence = bool.Parse(cn.rd["inculdeFixing"].ToString());
+                    file.LastPayedDate = DateTime.Parse(cn.rd["lastPayDate"].ToString());
+                    file.allowedCopies = int.Parse(cn.rd["allowedCopies"].ToString());
+                    file.additionalCopyCost = double.Parse(cn.rd["additionalCopyCost"].ToString());
+                    file.lastCopiesCount = int.Parse(cn.rd["lastCopiesCount"].ToString());
+                }
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             if(file.Renting)
             {
-                file.RentStartDate = DateTime.Parse(cn.rd["startDate"].ToString());
-                file.peroidByMonth = int.Parse(cn.rd["peroid"].ToString());
-                file.PeroidCost = double.Parse(cn.rd["cost"].ToString());
-                file.InculdingMaintence = bool.Parse(cn.rd["inculdeFixing"].ToString());
-                file.LastPayedDate = DateTime.Parse(cn.rd["lastPayDate"].ToString());
-                file.allowedCopies = int.Parse(cn.rd["allowedCopies"].ToString());
-                file.additionalCopyCost = double.Parse(cn.rd["additionalCopyCost"].ToString());
-                file.lastCopiesCount = int.Parse(cn.rd["lastCopiesCount"].ToString());
-                cn.rd.Close();
                 // An itemOrderID of 0 means no bill is linked, so SaleBill_Item and CustProcess
                 // stay unset. Send_RestoreMachine sets this 0 after a return.
                 if(file.itemOrderID!=0)
@@ -465,7 +474,6 @@ namespace Sales_Stocks
             }
             else
             {
-                cn.rd.Close();
                 if (file.itemOrderID != 0)
                 {
                     // A sale bill is looked up by its bill number, found through billNo, whereas a
@@ -495,21 +503,26 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             CustProcess bll;
             bll = new CustProcess();
-            cn.rd.Read();
-            bll.orderid = int.Parse(cn.rd["orderid"].ToString());
-            bll.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            bll.worth_date = DateTime.Parse(cn.rd["worthdate"].ToString());
-            bll.Processno = int.Parse(cn.rd["Billno"].ToString());
-            bll.processid = int.Parse(cn.rd["processid"].ToString());
-            bll.Custid = int.Parse(cn.rd["customerid"].ToString());
-            bll.bankid = int.Parse(cn.rd["bankid"].ToString());
-            bll.MndobId = int.Parse(cn.rd["MndobId"].ToString());
-            bll.notes = cn.rd["notes"].ToString();
-            bll.substracted= double.Parse(cn.rd["substracted"].ToString());
-            bll.added = double.Parse(cn.rd["added"].ToString());
-            bll.billsum = double.Parse(cn.rd["debit"].ToString());
-         
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                bll.orderid = int.Parse(cn.rd["orderid"].ToString());
+                bll.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                bll.worth_date = DateTime.Parse(cn.rd["worthdate"].ToString());
+                bll.Processno = int.Parse(cn.rd["Billno"].ToString());
+                bll.processid = int.Parse(cn.rd["processid"].ToString());
+                bll.Custid = int.Parse(cn.rd["customerid"].ToString());
+                bll.bankid = int.Parse(cn.rd["bankid"].ToString());
+                bll.MndobId = int.Parse(cn.rd["MndobId"].ToString());
+                bll.notes = cn.rd["notes"].ToString();
+                bll.substracted= double.Parse(cn.rd["substracted"].ToString());
+                bll.added = double.Parse(cn.rd["added"].ToString());
+                bll.billsum = double.Parse(cn.rd["debit"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             bill = bll;
             return GetBillItems(bll.orderid);
         }
@@ -894,22 +907,27 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             Process process;
             process = new Process();
-            cn.rd.Read();
-             process.OrderID = int.Parse(cn.rd["orderid"].ToString());
-             process.Edate = DateTime.Parse(cn.rd["edate"].ToString());
-             process.ProcessID = int.Parse(cn.rd["processid"].ToString());
-             process.CustomerID = int.Parse(cn.rd["CustomerID"].ToString());
-             if (process.ProcessID == 3)
-                 process.ProcessNo = int.Parse(cn.rd["billno"].ToString());
-             process.BankID = int.Parse(cn.rd["bankid"].ToString());
-             process.credit = double.Parse(cn.rd["credit"].ToString());
-             process.debit = double.Parse(cn.rd["debit"].ToString());
-             process.adds = double.Parse(cn.rd["added"].ToString()) ;
-             process.subs = double.Parse(cn.rd["substracted"].ToString()) ;
+            try
+            {
+                cn.rd.Read();
+                 process.OrderID = int.Parse(cn.rd["orderid"].ToString());
+                 process.Edate = DateTime.Parse(cn.rd["edate"].ToString());
+                 process.ProcessID = int.Parse(cn.rd["processid"].ToString());
+                 process.CustomerID = int.Parse(cn.rd["CustomerID"].ToString());
+                 if (process.ProcessID == 3)
+                     process.ProcessNo = int.Parse(cn.rd["billno"].ToString());
+                 process.BankID = int.Parse(cn.rd["bankid"].ToString());
+                 process.credit = double.Parse(cn.rd["credit"].ToString());
+                 process.debit = double.Parse(cn.rd["debit"].ToString());
+                 process.adds = double.Parse(cn.rd["added"].ToString()) ;
+                 process.subs = double.Parse(cn.rd["substracted"].ToString()) ;
            
-             process.notes = cn.rd["notes"].ToString();
-             
-             cn.rd.Close();
+                 process.notes = cn.rd["notes"].ToString();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
              
             
             // ProcessID 28 reads the full payment detail from rentorders, while 27 reads only the

@@ -117,14 +117,20 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             Mndob ss = new Mndob();
-            cn.rd.Read();
-            ss.mndobid = int.Parse(cn.rd["mndobid"].ToString());
-            ss.mndobName = cn.rd["mndobName"].ToString();
-            ss.notes = cn.rd["notes"].ToString();
-            ss.AddPrcnt = double.Parse(cn.rd["AddPrcnt"].ToString());
-            ss.DisPrcnt = double.Parse(cn.rd["DisPrcnt"].ToString());
-            ss.i = Boolean.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                ss.mndobid = int.Parse(cn.rd["mndobid"].ToString());
+                ss.mndobName = cn.rd["mndobName"].ToString();
+                ss.notes = cn.rd["notes"].ToString();
+                ss.AddPrcnt = double.Parse(cn.rd["AddPrcnt"].ToString());
+                ss.DisPrcnt = double.Parse(cn.rd["DisPrcnt"].ToString());
+                ss.i = Boolean.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return ss;
         }
 

@@ -1502,42 +1502,47 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             order o = new order();
-            cn.rd.Read();
-            o.orderid = int.Parse(cn.rd["OrderID"].ToString());
-            o.OrderGuid = cn.rd["OrderGuid"].ToString();
-            o.Processno = int.Parse(cn.rd["billno"].ToString());
-            o.Branchid = int.Parse(cn.rd["branchid"].ToString());
-            o.OrderType = int.Parse(cn.rd["OrderType"].ToString());
-            o.OrderStatus = int.Parse(cn.rd["OrderStatus"].ToString());
-            o.tableno = int.Parse(cn.rd["tableno"].ToString());
-            o.servicecost = double.Parse(cn.rd["servicecost"].ToString());
-            o.added = double.Parse(cn.rd["added"].ToString());
-            o.substracted = double.Parse(cn.rd["substracted"].ToString());
-            o.billsum = double.Parse(cn.rd["debit"].ToString());
-            o.Bank1paid = double.Parse(cn.rd["credit"].ToString());
-            o.Total_VAT = vatAmount;
-            o.EmpID = int.Parse(cn.rd["EmpID"].ToString());
-            o.Bankid = int.Parse(cn.rd["Bankid"].ToString());
-            o.sequenceid = int.Parse(cn.rd["sequenceid"].ToString());
-            int.TryParse(cn.rd["CustID"].ToString(), out o.DeliveryCustID);
-            int.TryParse(cn.rd["DeliveryAddressID"].ToString(), out o.DeliveryAddressID);
-            o.worthdatetime = DateTime.Parse(cn.rd["worthdate"].ToString());
-            o.OrderTime = DateTime.Parse(cn.rd["OrderTime"].ToString());
+            try
+            {
+                cn.rd.Read();
+                o.orderid = int.Parse(cn.rd["OrderID"].ToString());
+                o.OrderGuid = cn.rd["OrderGuid"].ToString();
+                o.Processno = int.Parse(cn.rd["billno"].ToString());
+                o.Branchid = int.Parse(cn.rd["branchid"].ToString());
+                o.OrderType = int.Parse(cn.rd["OrderType"].ToString());
+                o.OrderStatus = int.Parse(cn.rd["OrderStatus"].ToString());
+                o.tableno = int.Parse(cn.rd["tableno"].ToString());
+                o.servicecost = double.Parse(cn.rd["servicecost"].ToString());
+                o.added = double.Parse(cn.rd["added"].ToString());
+                o.substracted = double.Parse(cn.rd["substracted"].ToString());
+                o.billsum = double.Parse(cn.rd["debit"].ToString());
+                o.Bank1paid = double.Parse(cn.rd["credit"].ToString());
+                o.Total_VAT = vatAmount;
+                o.EmpID = int.Parse(cn.rd["EmpID"].ToString());
+                o.Bankid = int.Parse(cn.rd["Bankid"].ToString());
+                o.sequenceid = int.Parse(cn.rd["sequenceid"].ToString());
+                int.TryParse(cn.rd["CustID"].ToString(), out o.DeliveryCustID);
+                int.TryParse(cn.rd["DeliveryAddressID"].ToString(), out o.DeliveryAddressID);
+                o.worthdatetime = DateTime.Parse(cn.rd["worthdate"].ToString());
+                o.OrderTime = DateTime.Parse(cn.rd["OrderTime"].ToString());
 
-            int.TryParse(cn.rd["DeliverierID"].ToString(), out o.DeliverierID);
-            o.MiterId = int.Parse(cn.rd["MiterId"].ToString());
-            o.MndobID = int.Parse(cn.rd["MndobID"].ToString());
-            int.TryParse(cn.rd["Shiftsn"].ToString(), out o.ShiftSn);
-            o.check_notes = cn.rd["checknote"].ToString();
+                int.TryParse(cn.rd["DeliverierID"].ToString(), out o.DeliverierID);
+                o.MiterId = int.Parse(cn.rd["MiterId"].ToString());
+                o.MndobID = int.Parse(cn.rd["MndobID"].ToString());
+                int.TryParse(cn.rd["Shiftsn"].ToString(), out o.ShiftSn);
+                o.check_notes = cn.rd["checknote"].ToString();
 
-            o.Bank2id = int.Parse(cn.rd["Bank2id"].ToString());
-            o.Bank2Paid = double.Parse(cn.rd["bank2debit"].ToString());
-            o.CardID = int.Parse(cn.rd["CardID"].ToString());
-            o.newPoints = double.Parse(cn.rd["newPoints"].ToString());
-            o.usedPoints = double.Parse(cn.rd["usedPoints"].ToString());
-            o.DiscountForPoints = double.Parse(cn.rd["DiscountForPoints"].ToString());
-
-            cn.rd.Close();
+                o.Bank2id = int.Parse(cn.rd["Bank2id"].ToString());
+                o.Bank2Paid = double.Parse(cn.rd["bank2debit"].ToString());
+                o.CardID = int.Parse(cn.rd["CardID"].ToString());
+                o.newPoints = double.Parse(cn.rd["newPoints"].ToString());
+                o.usedPoints = double.Parse(cn.rd["usedPoints"].ToString());
+                o.DiscountForPoints = double.Parse(cn.rd["DiscountForPoints"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
 
             if (o.OrderType == (int)OrderType.resturant)
             {
@@ -1583,57 +1588,63 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             order o = new order();
-            cn.rd.Read();
-            o.orderid = int.Parse(cn.rd["OrderID"].ToString());
-            o.OrderGuid = cn.rd["OrderGuid"].ToString();
-            o.Processno = int.Parse(cn.rd["billno"].ToString());
-            o.Branchid = int.Parse(cn.rd["branchid"].ToString());
-            o.servicecost = double.Parse(cn.rd["servicecost"].ToString());
-            o.added = double.Parse(cn.rd["added"].ToString());
-            o.substracted = double.Parse(cn.rd["substracted"].ToString());
-            o.billsum = double.Parse(cn.rd["debit"].ToString());
-            o.Bank1paid = double.Parse(cn.rd["credit"].ToString());
-            o.OrderType = int.Parse(cn.rd["OrderType"].ToString());
-            o.OrderStatus = int.Parse(cn.rd["OrderStatus"].ToString());
-            o.tableno = int.Parse(cn.rd["tableno"].ToString());
-            o.EmpID = int.Parse(cn.rd["EmpID"].ToString());
-            o.Bankid = int.Parse(cn.rd["Bankid"].ToString());
-            o.sequenceid = int.Parse(cn.rd["sequenceid"].ToString());
+            string reversebillnos;
+            try
+            {
+                cn.rd.Read();
+                o.orderid = int.Parse(cn.rd["OrderID"].ToString());
+                o.OrderGuid = cn.rd["OrderGuid"].ToString();
+                o.Processno = int.Parse(cn.rd["billno"].ToString());
+                o.Branchid = int.Parse(cn.rd["branchid"].ToString());
+                o.servicecost = double.Parse(cn.rd["servicecost"].ToString());
+                o.added = double.Parse(cn.rd["added"].ToString());
+                o.substracted = double.Parse(cn.rd["substracted"].ToString());
+                o.billsum = double.Parse(cn.rd["debit"].ToString());
+                o.Bank1paid = double.Parse(cn.rd["credit"].ToString());
+                o.OrderType = int.Parse(cn.rd["OrderType"].ToString());
+                o.OrderStatus = int.Parse(cn.rd["OrderStatus"].ToString());
+                o.tableno = int.Parse(cn.rd["tableno"].ToString());
+                o.EmpID = int.Parse(cn.rd["EmpID"].ToString());
+                o.Bankid = int.Parse(cn.rd["Bankid"].ToString());
+                o.sequenceid = int.Parse(cn.rd["sequenceid"].ToString());
 
-            int.TryParse(cn.rd["CustID"].ToString(), out o.DeliveryCustID);
-            int.TryParse(cn.rd["DeliveryAddressID"].ToString(), out o.DeliveryAddressID);
-            o.worthdatetime = DateTime.Parse(cn.rd["worthdate"].ToString());
-            o.OrderTime = DateTime.Parse(cn.rd["OrderTime"].ToString());
+                int.TryParse(cn.rd["CustID"].ToString(), out o.DeliveryCustID);
+                int.TryParse(cn.rd["DeliveryAddressID"].ToString(), out o.DeliveryAddressID);
+                o.worthdatetime = DateTime.Parse(cn.rd["worthdate"].ToString());
+                o.OrderTime = DateTime.Parse(cn.rd["OrderTime"].ToString());
 
-            int.TryParse(cn.rd["DeliverierID"].ToString(), out o.DeliverierID);
-            o.MiterId = int.Parse(cn.rd["MiterId"].ToString());
-            o.MndobID = int.Parse(cn.rd["MndobID"].ToString());
-            int.TryParse(cn.rd["Shiftsn"].ToString(), out o.ShiftSn);
-            o.check_notes = cn.rd["checknote"].ToString();
+                int.TryParse(cn.rd["DeliverierID"].ToString(), out o.DeliverierID);
+                o.MiterId = int.Parse(cn.rd["MiterId"].ToString());
+                o.MndobID = int.Parse(cn.rd["MndobID"].ToString());
+                int.TryParse(cn.rd["Shiftsn"].ToString(), out o.ShiftSn);
+                o.check_notes = cn.rd["checknote"].ToString();
 
-            o.Bank2id = int.Parse(cn.rd["Bank2id"].ToString());
-            o.Bank2Paid = double.Parse(cn.rd["bank2debit"].ToString());
+                o.Bank2id = int.Parse(cn.rd["Bank2id"].ToString());
+                o.Bank2Paid = double.Parse(cn.rd["bank2debit"].ToString());
 
-            o.CardID = int.Parse(cn.rd["CardID"].ToString());
-            o.newPoints = double.Parse(cn.rd["newPoints"].ToString());
-            o.usedPoints = double.Parse(cn.rd["usedPoints"].ToString());
-            o.DiscountForPoints = double.Parse(cn.rd["DiscountForPoints"].ToString());
-            o.Total_VAT = double.Parse(cn.rd["Total_VAT"].ToString());
+                o.CardID = int.Parse(cn.rd["CardID"].ToString());
+                o.newPoints = double.Parse(cn.rd["newPoints"].ToString());
+                o.usedPoints = double.Parse(cn.rd["usedPoints"].ToString());
+                o.DiscountForPoints = double.Parse(cn.rd["DiscountForPoints"].ToString());
+                o.Total_VAT = double.Parse(cn.rd["Total_VAT"].ToString());
 
-            o.paid = true;
+                o.paid = true;
 
-            if (o.billsum != (o.Bank1paid + o.Bank2Paid))
-                o.paid = false;
-
-
+                if (o.billsum != (o.Bank1paid + o.Bank2Paid))
+                    o.paid = false;
 
 
 
-            // Read before the reader closes. For refunds, this column holds the bill numbers of
-            // the original sale.
-            string reversebillnos = cn.rd["reversebillno"].ToString();
 
-            cn.rd.Close();
+
+                // Read before the reader closes. For refunds, this column holds the bill numbers of
+                // the original sale.
+                reversebillnos = cn.rd["reversebillno"].ToString();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
 
 
 

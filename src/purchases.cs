@@ -948,17 +948,23 @@ namespace Sales_Stocks
             SuppProcess billdetails;
             billdetails = new SuppProcess();
             // Assumes the bill exists. If no row is read, the field access throws.
-            cn.rd.Read();
-            billdetails.orderid = int.Parse(cn.rd["orderid"].ToString());
-            billdetails.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            billdetails.Processno = int.Parse(cn.rd["Billno"].ToString());
-            billdetails.suppid = int.Parse(cn.rd["supplierid"].ToString());
-            billdetails.notes = cn.rd["notes"].ToString();
-            billdetails.substracted = double.Parse(cn.rd["substracted"].ToString());
-            billdetails.added = double.Parse(cn.rd["added"].ToString());
-            billdetails.Total_VAT = double.Parse(cn.rd["Total_VAT"].ToString());
-            billdetails.billsum = double.Parse(cn.rd["credit"].ToString());
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                billdetails.orderid = int.Parse(cn.rd["orderid"].ToString());
+                billdetails.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                billdetails.Processno = int.Parse(cn.rd["Billno"].ToString());
+                billdetails.suppid = int.Parse(cn.rd["supplierid"].ToString());
+                billdetails.notes = cn.rd["notes"].ToString();
+                billdetails.substracted = double.Parse(cn.rd["substracted"].ToString());
+                billdetails.added = double.Parse(cn.rd["added"].ToString());
+                billdetails.Total_VAT = double.Parse(cn.rd["Total_VAT"].ToString());
+                billdetails.billsum = double.Parse(cn.rd["credit"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             bill = billdetails;
             return GetBillItems(billdetails.orderid);
 

@@ -917,18 +917,24 @@ namespace Sales_Stocks
 			cn.cmd1.CommandText = cmdText;
 			cn.rd = cn.cmd1.ExecuteReader();
 			SuppProcess result = default(SuppProcess);
-			cn.rd.Read();
-			result.orderid = int.Parse(cn.rd["orderid"].ToString());
-			result.processid = int.Parse(cn.rd["processid"].ToString());
-			result.edate = DateTime.Parse(cn.rd["edate"].ToString());
-			result.Processno = int.Parse(cn.rd["reverseno"].ToString());
-			result.reversebillno = int.Parse(cn.rd["reversebillno"].ToString());
-			result.suppid = int.Parse(cn.rd["supplierid"].ToString());
-			result.notes = cn.rd["notes"].ToString();
-			result.substracted = double.Parse(cn.rd["substracted"].ToString());
-			result.added = double.Parse(cn.rd["added"].ToString());
-			result.billsum = double.Parse(cn.rd["debit"].ToString());
-			cn.rd.Close();
+			try
+			{
+				cn.rd.Read();
+				result.orderid = int.Parse(cn.rd["orderid"].ToString());
+				result.processid = int.Parse(cn.rd["processid"].ToString());
+				result.edate = DateTime.Parse(cn.rd["edate"].ToString());
+				result.Processno = int.Parse(cn.rd["reverseno"].ToString());
+				result.reversebillno = int.Parse(cn.rd["reversebillno"].ToString());
+				result.suppid = int.Parse(cn.rd["supplierid"].ToString());
+				result.notes = cn.rd["notes"].ToString();
+				result.substracted = double.Parse(cn.rd["substracted"].ToString());
+				result.added = double.Parse(cn.rd["added"].ToString());
+				result.billsum = double.Parse(cn.rd["debit"].ToString());
+			}
+			finally
+			{
+				cn.rd.Close();
+			}
 			return result;
 		}
 		public BillItem[] GetRetrun(int reverseno, out SuppProcess bill)

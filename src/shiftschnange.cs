@@ -56,7 +56,7 @@ namespace Sales_Stocks
 
             cn.cmd1.CommandText = get;
             // The reader must be closed before cmd1 runs again, since it stays open on the shared
-            // connection until line 68.
+            // connection until the Close call below, which runs even if a field read throws.
             cn.rd = cn.cmd1.ExecuteReader();
 
             // shiftchnage is used as a value type here: default gives a zeroed copy that is filled
@@ -64,14 +64,18 @@ namespace Sales_Stocks
             shiftchnage  sh = default(shiftchnage); 
             // Read's result is not checked, so a code with no matching row fails on the field
             // reads below instead of returning an empty record.
-            cn.rd.Read();
-            sh.shiftid = int.Parse(cn.rd["shiftid"].ToString());
-            sh.shiftname = cn.rd["shiftname"].ToString();
-            sh.code = int.Parse(cn.rd["code"].ToString());
-            sh.changetime = DateTime.Parse(cn.rd["changetime"].ToString());
-
-
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                sh.shiftid = int.Parse(cn.rd["shiftid"].ToString());
+                sh.shiftname = cn.rd["shiftname"].ToString();
+                sh.code = int.Parse(cn.rd["code"].ToString());
+                sh.changetime = DateTime.Parse(cn.rd["changetime"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return sh;
         }
 

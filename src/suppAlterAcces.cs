@@ -262,23 +262,29 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = _query;
             cn.rd = cn.cmd1.ExecuteReader();
             SuppProcess alter = new SuppProcess();
-            cn.rd.Read();
-            alter.orderid = int.Parse(cn.rd["orderid"].ToString());
-            alter.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            // For adjustments, Processno and orderid are the same value.
-            alter.Processno = int.Parse(cn.rd["orderid"].ToString());
-            alter.suppid = int.Parse(cn.rd["supplierid"].ToString());
-            alter.processid = int.Parse(cn.rd["processid"].ToString());
-            alter.notes = cn.rd["notes"].ToString();
-            if (alter.processid == (int)processes.suppsub)
+            try
             {
-                alter.billsum = double.Parse(cn.rd["debit"].ToString());
+                cn.rd.Read();
+                alter.orderid = int.Parse(cn.rd["orderid"].ToString());
+                alter.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                // For adjustments, Processno and orderid are the same value.
+                alter.Processno = int.Parse(cn.rd["orderid"].ToString());
+                alter.suppid = int.Parse(cn.rd["supplierid"].ToString());
+                alter.processid = int.Parse(cn.rd["processid"].ToString());
+                alter.notes = cn.rd["notes"].ToString();
+                if (alter.processid == (int)processes.suppsub)
+                {
+                    alter.billsum = double.Parse(cn.rd["debit"].ToString());
+                }
+                else
+                {
+                    alter.billsum = double.Parse(cn.rd["credit"].ToString());
+                }
             }
-            else
+            finally
             {
-                alter.billsum = double.Parse(cn.rd["credit"].ToString());
+                cn.rd.Close();
             }
-            cn.rd.Close();
             suppliers supp = new suppliers();
             // credit and debit are replaced by the supplier's earlier balance up to this order,
             // not the entry's own amounts.

@@ -201,7 +201,7 @@ namespace Sales_Stocks
         }
         /// <summary>
         /// Expects the order to exist and every read column to hold a parsable value; with no row,
-        /// or a null numeric column, the parses throw and the reader is left open.
+        /// or a null numeric column, the parses throw and the reader is closed.
         /// </summary>
         public SuppProcess GetAcc(int orderid)
         {
@@ -214,33 +214,39 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = ss;
             cn.rd = cn.cmd1.ExecuteReader();
             SuppProcess p = new SuppProcess();
-            cn.rd.Read();
-            p.orderid = int.Parse(cn.rd["orderid"].ToString());
-            p.suppid = int.Parse(cn.rd["supplierid"].ToString());
-            p.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            p.processid = int.Parse(cn.rd["processid"].ToString());
-            // Processno is taken from the column that numbers this kind of entry: bill number for
-            // 1, reverse number for 2, cheque number for 11 and 12, otherwise the order id itself.
-            if (p.processid == 1)
+            try
             {
-                p.Processno = int.Parse(cn.rd["Billno"].ToString());
-            } else if (p.processid == 2)
-            {
-                p.Processno = int.Parse(cn.rd["reverseno"].ToString());
-            } else if (p.processid == 11 || p.processid == 12)
-            {
-                p.Processno = int.Parse(cn.rd["checkno"].ToString());
-            } else
-            {
-                p.Processno = p.orderid;
+                cn.rd.Read();
+                p.orderid = int.Parse(cn.rd["orderid"].ToString());
+                p.suppid = int.Parse(cn.rd["supplierid"].ToString());
+                p.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                p.processid = int.Parse(cn.rd["processid"].ToString());
+                // Processno is taken from the column that numbers this kind of entry: bill number for
+                // 1, reverse number for 2, cheque number for 11 and 12, otherwise the order id itself.
+                if (p.processid == 1)
+                {
+                    p.Processno = int.Parse(cn.rd["Billno"].ToString());
+                } else if (p.processid == 2)
+                {
+                    p.Processno = int.Parse(cn.rd["reverseno"].ToString());
+                } else if (p.processid == 11 || p.processid == 12)
+                {
+                    p.Processno = int.Parse(cn.rd["checkno"].ToString());
+                } else
+                {
+                    p.Processno = p.orderid;
+                }
+                p.notes = cn.rd["notes"].ToString();
+                p.substracted = double.Parse(cn.rd["substracted"].ToString());
+                p.added = double.Parse(cn.rd["added"].ToString());
+                p.credit = double.Parse(cn.rd["credit"].ToString());
+                p.reversebillno = int.Parse(cn.rd["reversebillno"].ToString());
+                p.debit = double.Parse(cn.rd["debit"].ToString());
             }
-            p.notes = cn.rd["notes"].ToString();
-            p.substracted = double.Parse(cn.rd["substracted"].ToString());
-            p.added = double.Parse(cn.rd["added"].ToString());
-            p.credit = double.Parse(cn.rd["credit"].ToString());
-            p.reversebillno = int.Parse(cn.rd["reversebillno"].ToString());
-            p.debit = double.Parse(cn.rd["debit"].ToString());
-            cn.rd.Close();
+            finally
+            {
+                cn.rd.Close();
+            }
             return p;
 
         }

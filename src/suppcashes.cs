@@ -315,23 +315,29 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = _query;
             cn.rd = cn.cmd1.ExecuteReader();
             SuppProcess check = new SuppProcess();
-            cn.rd.Read();
-            check.orderid = int.Parse(cn.rd["orderid"].ToString());
-            check.edate = DateTime.Parse(cn.rd["edate"].ToString());
-            check.Processno = int.Parse(cn.rd["checkno"].ToString());
-            check.suppid = int.Parse(cn.rd["supplierid"].ToString());
-            check.bankid = int.Parse(cn.rd["bankid"].ToString());
-            check.processid = int.Parse(cn.rd["processid"].ToString());
-            check.notes = cn.rd["notes"].ToString();
-            if (check.processid == (int)processes.suppcashout)
+            try
             {
-                check.billsum = double.Parse(cn.rd["debit"].ToString());
+                cn.rd.Read();
+                check.orderid = int.Parse(cn.rd["orderid"].ToString());
+                check.edate = DateTime.Parse(cn.rd["edate"].ToString());
+                check.Processno = int.Parse(cn.rd["checkno"].ToString());
+                check.suppid = int.Parse(cn.rd["supplierid"].ToString());
+                check.bankid = int.Parse(cn.rd["bankid"].ToString());
+                check.processid = int.Parse(cn.rd["processid"].ToString());
+                check.notes = cn.rd["notes"].ToString();
+                if (check.processid == (int)processes.suppcashout)
+                {
+                    check.billsum = double.Parse(cn.rd["debit"].ToString());
+                }
+                else
+                {
+                    check.billsum = double.Parse(cn.rd["credit"].ToString());
+                }
             }
-            else
+            finally
             {
-                check.billsum = double.Parse(cn.rd["credit"].ToString());
+                cn.rd.Close();
             }
-            cn.rd.Close();
             suppliers supp = new suppliers();
             // credit and debit become the supplier's earlier balance, computed up to this order.
             supp.GetSuppPreAcc(check.suppid, check.orderid, out check.credit, out check.debit);

@@ -129,18 +129,23 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
             cn.rd = cn.cmd1.ExecuteReader();
             supplier supp = new supplier();
-            cn.rd.Read();
-            supp.suppid = int.Parse(cn.rd["suppid"].ToString());
-            supp.suppname = cn.rd["suppname"].ToString();
-            supp.mobile = cn.rd["mobile"].ToString();
-            supp.tel = cn.rd["tel"].ToString();
-            supp.fax = cn.rd["fax"].ToString();
-            supp.address = cn.rd["address"].ToString();
-            supp.email = cn.rd["email"].ToString();
-            supp.notes = cn.rd["notes"].ToString();
-            supp.i = bool.Parse(cn.rd["i"].ToString());
-           
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                supp.suppid = int.Parse(cn.rd["suppid"].ToString());
+                supp.suppname = cn.rd["suppname"].ToString();
+                supp.mobile = cn.rd["mobile"].ToString();
+                supp.tel = cn.rd["tel"].ToString();
+                supp.fax = cn.rd["fax"].ToString();
+                supp.address = cn.rd["address"].ToString();
+                supp.email = cn.rd["email"].ToString();
+                supp.notes = cn.rd["notes"].ToString();
+                supp.i = bool.Parse(cn.rd["i"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
                   
             return supp;
         }

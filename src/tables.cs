@@ -151,7 +151,10 @@ namespace Sales_Stocks
             cn.pa_int();
             cn.pa.ParameterName = "@x"; cn.pa.Value = x; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = a;
-            cn.rd = cn.cmd1.ExecuteReader(); cn.rd.Read();
+            cn.rd = cn.cmd1.ExecuteReader();
+            try
+            {
+                cn.rd.Read();
                 // Each int.Parse on ToString() throws if that column is NULL, because a NULL value
                 // turns into an empty string.
                 t.tableid = int.Parse(cn.rd["tableid"].ToString());
@@ -162,7 +165,11 @@ namespace Sales_Stocks
                 t.descrpition = cn.rd["descrpition"].ToString();
                 // A bit column's ToString() gives "True" or "False", which bool.Parse accepts.
                 t.i = bool.Parse(cn.rd["i"].ToString());
-            cn.rd.Close();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return t;
         }
         /// <summary>

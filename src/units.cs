@@ -287,7 +287,7 @@ namespace Sales_Stocks
         public static string[] unitstypes = {"بدون وحدات","وحدات عددية","وزن","طول","مساحة" };
         /// <summary>
         /// Expects that the id exists. If no row comes back, reading a column after Read returns
-        /// false throws, and the reader stays open.
+        /// false throws; the reader is closed first.
         /// </summary>
         public unit getunit(int id)
         {
@@ -301,14 +301,19 @@ namespace Sales_Stocks
           
             cn.cmd1.CommandText=sql;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            u.id = int.Parse(cn.rd["unitid"].ToString());
-            u.unitname = cn.rd["unitname"].ToString();
-            u.classid = int.Parse(cn.rd["classid"].ToString());
-            u.quantity = double.Parse(cn.rd["quantity"].ToString());
-            u.refid = int.Parse(cn.rd["refid"].ToString());
-          
-            cn.rd.Close();
+            try
+            {
+                cn.rd.Read();
+                u.id = int.Parse(cn.rd["unitid"].ToString());
+                u.unitname = cn.rd["unitname"].ToString();
+                u.classid = int.Parse(cn.rd["classid"].ToString());
+                u.quantity = double.Parse(cn.rd["quantity"].ToString());
+                u.refid = int.Parse(cn.rd["refid"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return u;
         }
 
@@ -327,10 +332,16 @@ namespace Sales_Stocks
             
             cn.cmd1.CommandText=sql;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-          
-            double d= double.Parse(cn.rd["quantity"].ToString());
-            cn.rd.Close();
+            double d;
+            try
+            {
+                cn.rd.Read();
+                d= double.Parse(cn.rd["quantity"].ToString());
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return d;
         }
 
