@@ -27,7 +27,7 @@ namespace Sales_Stocks
             String q = "insert into orders (billno,custid,deliveryaddressid,processid,edate,servicecost,substracted,added,debit,notes,empid,stationid,OrderType,orderStatus,tableno,mndobid,branchid,checknote) ";
             // billno is stored as -1 until the branch receives the order. ReceiveRequest assigns
             // the real number when it sees -1.
-            q += " values(-1,@custid,@deliveryaddressid,@pid,GETDATE(),@servicecost,@substracted,@added,@debit,@notes,@empid,@stationid,@OrderType,@orderStatus,@tableno,@mndobid,@branchid,@checknote)";
+            q += " values(-1,@custid,@deliveryaddressid,@pid,GETDATE(),@servicecost,@substracted,@added,@debit,@notes,@empid,@stationid,@OrderType,@orderStatus,@tableno,@mndobid,@branchid,@checknote); select SCOPE_IDENTITY()";
             cn.pa_int(); cn.pa.ParameterName = "@custid";
             cn.pa.Value = bill.DeliveryCustID;
             cn.cmd1.Parameters.Add(cn.pa);
@@ -100,11 +100,10 @@ namespace Sales_Stocks
 
 
             cn.cmd1.CommandText = q;
-            cn.cmd1.ExecuteNonQuery();
 
-            // The new id is read back after the insert rather than taken from the insert itself.
-            // It must be read before SaveItems and the worthdate update, which both key on it.
-            int z = MaxOrderkNo();
+            // The new id is returned by the same statement that inserts the order. SaveItems and
+            // the worthdate update both key on it.
+            int z = Convert.ToInt32(cn.cmd1.ExecuteScalar());
   
             SaveItems(z, d);
 

@@ -77,7 +77,7 @@ namespace Sales_Stocks
 		private void AddIncoming(ref IncomingProcess Move)
 		{
 			cn.cmd1.Parameters.Clear();
-			string str = "insert into incoming (incomingid,bankid,edate,amount,person,notes,empid,stationid) values (@incomingid,@bankid,@edate,@amount,@person,@notes,@empid,@stationid)";
+			string str = "insert into incoming (incomingid,bankid,edate,amount,person,notes,empid,stationid) values (@incomingid,@bankid,@edate,@amount,@person,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
 			cn.pa_int();
 			cn.pa.ParameterName = "@incomingid";
 			cn.pa.Value = Move.incomingid;
@@ -112,11 +112,9 @@ namespace Sales_Stocks
 			cn.pa.Value = Stationdata.StationID;
 			cn.cmd1.Parameters.Add(cn.pa);
 			cn.cmd1.CommandText = str;
-			cn.cmd1.ExecuteNonQuery();
-			// The new row's number is read back as the highest processno stored for this station,
-			// so the printed receipt matches the record just inserted as long as no later row from
-			// the same station lands first.
-			Move.processno = MAxProcesskNo();
+			// The new number is returned by the same statement that inserts the row, so the
+			// printed receipt is this record.
+			Move.processno = Convert.ToInt32(cn.cmd1.ExecuteScalar());
 		}
 		private void EditIncoming(IncomingProcess Move)
 		{

@@ -212,14 +212,13 @@ namespace Sales_Stocks
         
 
          /// <summary>
-         /// Inserts the card and returns its id, taken as the customer's highest card id. Two
-         /// inserts for the same customer at the same moment could read the same value.
+         /// Inserts the card and returns its id, returned by the same statement that inserts it.
          /// </summary>
          private int AddingLoyalityCard(LoyalityCard x)
         {
             cn.cmd1.Parameters.Clear();
 
-            string s = "insert into LoyalityCards (LoyalityCardNo,CardsCategoryid,CustID,AddingDate,SpecialCard) values(@LoyalityCardNo,@CardsCategoryid,@CustID,@AddingDate,@SpecialCard)";
+            string s = "insert into LoyalityCards (LoyalityCardNo,CardsCategoryid,CustID,AddingDate,SpecialCard) values(@LoyalityCardNo,@CardsCategoryid,@CustID,@AddingDate,@SpecialCard); select SCOPE_IDENTITY()";
             cn.pa_Varchar();
             cn.pa.ParameterName = "@LoyalityCardNo";
             cn.pa.Value = x.LoyalityCardNo ;
@@ -245,15 +244,6 @@ namespace Sales_Stocks
             cn.pa.Value = x.SpecialCard ;
             cn.cmd1.Parameters.Add(cn.pa);
           
-            cn.cmd1.CommandText = s;
-            cn.cmd1.ExecuteNonQuery();
-            cn.cmd1.Parameters.Clear();
-            s = "select max(LoyalityCardid) from LoyalityCards where  custid=@custid  ";
-            cn.pa_int();
-            // SQL Server matches parameter names without regard to case, so @CustID fills @custid.
-            cn.pa.ParameterName = "@CustID";
-            cn.pa.Value = x.CustID;
-            cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = s;
             
             s = cn.cmd1.ExecuteScalar().ToString();

@@ -112,7 +112,7 @@ namespace Sales_Stocks
             string q = "insert into  orders "
             + "(customerid,processid,edate,substracted,added,debit,mndobid,notes,empid,stationid"
             + ")values(@customerid,@pid,@edate,@substracted,@added,@debit,@mndobid,@notes,@empid,@stationid"
-            + ")";
+            + "); select SCOPE_IDENTITY()";
 
             cn.pa_int(); cn.pa.ParameterName = "@customerid";
             cn.pa.Value = bill.Custid;
@@ -152,11 +152,10 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
 
             cn.cmd1.CommandText = q;
-            cn.cmd1.ExecuteNonQuery();
 
-            // The new id is read back as the highest orderid for this station. This relies on no
-            // other insert from the same station landing between the insert and this query.
-            bill.orderid = MaxOrderkNo();
+            // The new id is returned by the same statement that inserts the order, so the lines
+            // are attached to this order.
+            bill.orderid = Convert.ToInt32(cn.cmd1.ExecuteScalar());
             // Lines are saved only after the header has its id, since each orderDetail row carries
             // that orderid.
             SaveItems(bill.orderid, billitems);

@@ -174,8 +174,7 @@ namespace Sales_Stocks
             bill.added = add;
             bill.billsum = double.Parse(billsum.Text);
             bill.cash_sale_or_retrun = cash_pay.Checked;
-            new PriceOffers().Send_bill(bill, Lines(), print_mode.SelectedIndex);
-            int saved = OrderID != 0 ? OrderID : new PriceOffers().MaxOrderkNo();
+            int saved = new PriceOffers().Send_bill(bill, Lines(), print_mode.SelectedIndex);
             nomode();
             last_saved.Text = "تم حفظ عرض السعر رقم " + saved.ToString();
         }

@@ -66,8 +66,7 @@ namespace Sales_Stocks
         }
         /// <summary>
         /// orderid 0 marks a quotation not yet saved: it is inserted and gets its id from the
-        /// database; any other value updates that row. Returns bill.Processno, which neither path
-        /// here sets.
+        /// database; any other value updates that row. Returns the offer's orderid.
         /// </summary>
         public int Send_bill(CustProcess bill, SaleBill_Item[] billitems, int printMode)
         {
@@ -96,7 +95,7 @@ namespace Sales_Stocks
                 // The first argument is true only for a newly added quotation with customer id 0.
                 rp.print(bill.Custid == 0 && NewBill, bill, billitems);
             }
-            return bill.Processno;
+            return bill.orderid;
         }
 
         /// <summary>
@@ -298,7 +297,7 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
             string qu = "insert into  offers (customerid,edate,substracted,added,debit,mndobid,notes,checknote,paymethod,empid,stationid)";
-            qu += " values(@customerid,@edate,@substracted,@added,@debit,@mndobid,@notes,@checknote,@paymethod,@empid,@stationid)";
+            qu += " values(@customerid,@edate,@substracted,@added,@debit,@mndobid,@notes,@checknote,@paymethod,@empid,@stationid); select SCOPE_IDENTITY()";
 
             cn.pa_int();
             cn.pa.ParameterName = "@customerid";
@@ -378,12 +377,10 @@ namespace Sales_Stocks
 
 
             cn.cmd1.CommandText = qu;
-            cn.cmd1.ExecuteNonQuery();
 
-            // The new id is read back as the highest orderid for this station, so it is only the
-            // row just inserted if no other session on the same station inserted in between;
-            // SaveItems then attaches every line to that id.
-            bill.orderid = MaxOrderkNo();
+            // The new id is returned by the same statement that inserts the offer, so SaveItems
+            // attaches every line to this offer.
+            bill.orderid = Convert.ToInt32(cn.cmd1.ExecuteScalar());
 
             SaveItems(bill.orderid, billitems);
 

@@ -68,9 +68,7 @@ namespace Sales_Stocks
         }
 
         /// <summary>
-        /// Highest orderid written by this station, excluding CashierBill rows. AddBill
-        /// calls this right after its insert to recover the new row's id, so it assumes no other
-        /// insert from the same station happens in between.
+        /// Highest orderid written by this station, excluding CashierBill rows.
         /// </summary>
         public int MaxOrderkNo()
         {
@@ -322,7 +320,7 @@ namespace Sales_Stocks
             // There is no space between the column list and values; the closing parenthesis is
             // enough for the SQL parser.
             string sql = "insert into  orders (customerid,billno,processid,edate,substracted,added,debit,credit,mndobid,notes,empid,bankid,worthdate,stationid,checknote,bill_order_NoTxt,NotDelivered,Total_VAT)";
-            sql += @"values(@customerid,@billno,@pid,@edate,@substracted,@added,@debit,@credit,@mndobid,@notes,@empid,@bankid,@worthdate,@stationid,@checknote,@bill_order_NoTxt,@NotDelivered,@Total_VAT)";
+            sql += @"values(@customerid,@billno,@pid,@edate,@substracted,@added,@debit,@credit,@mndobid,@notes,@empid,@bankid,@worthdate,@stationid,@checknote,@bill_order_NoTxt,@NotDelivered,@Total_VAT); select SCOPE_IDENTITY()";
 
             cn.pa_int();
             cn.pa.ParameterName = "@customerid";
@@ -444,13 +442,10 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = sql;
 
 
-            // The insert, the id lookup and the item writes are separate statements with no shared
-            // transaction, so a failure partway leaves a header without lines.
-            cn.cmd1.ExecuteNonQuery();
-
-            // The new orderid is recovered as this station's highest id, which must run after the
-            // insert and before anything else from this station inserts.
-            bill.orderid = MaxOrderkNo();
+            // The insert and the item writes are separate statements with no shared transaction,
+            // so a failure partway leaves a header without lines. The new orderid is returned by
+            // the same statement that inserts the order.
+            bill.orderid = Convert.ToInt32(cn.cmd1.ExecuteScalar());
             if (bill.processid != (int)processes.RentedMachineDelivery)
                 bill.Processno = ValidBillNo(bill.orderid, bill.Processno);
             else

@@ -28,8 +28,7 @@ namespace Sales_Stocks
             return num;
         }
         /// <summary>
-        /// Largest order id for this station. It is read right after an insert to find the new
-        /// row's id.
+        /// Largest order id for this station.
         /// </summary>
         int MaxOrderkNo()
         {
@@ -168,7 +167,7 @@ namespace Sales_Stocks
             LSQL = "insert into orders (customerid,reverseno,reversebillno,processid,edate,substracted,added,credit,debit,mndobid,notes,empid,bankid,stationid,branchid,shiftsn,Total_VAT,OrderType)";
             // Branch, shift and order type are written into the SQL text as numbers; all other values are
             // bound as parameters.
-            LSQL = LSQL + " values (@customerid,@reverseno,@reversebillno,@pid,@edate,@substracted,@added,@credit,@debit,@mndobid,@notes,@empid,@bankid,@stationid," + Stationdata.BranchID.ToString() + "," + logs.ShiftSN.ToString() + ",@Total_VAT," + ((int)OrderType.MarketRetrun).ToString() + ")";
+            LSQL = LSQL + " values (@customerid,@reverseno,@reversebillno,@pid,@edate,@substracted,@added,@credit,@debit,@mndobid,@notes,@empid,@bankid,@stationid," + Stationdata.BranchID.ToString() + "," + logs.ShiftSN.ToString() + ",@Total_VAT," + ((int)OrderType.MarketRetrun).ToString() + "); select SCOPE_IDENTITY()";
             cn.pa_int();
             cn.pa.ParameterName = "@customerid";
             cn.pa.Value = bill.Custid;
@@ -248,9 +247,9 @@ namespace Sales_Stocks
             cn.pa.ParameterName = "@Total_VAT";
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = LSQL;
-            cn.cmd1.ExecuteNonQuery();
-            // The new order id has to be known before the lines can be saved under it.
-            bill.orderid = MaxOrderkNo();
+            // The new order id has to be known before the lines can be saved under it; it is
+            // returned by the same statement that inserts the order.
+            bill.orderid = Convert.ToInt32(cn.cmd1.ExecuteScalar());
             if (bill.processid != 29)
                 bill.Processno = ValidReverseNo(bill.orderid, bill.Processno);
              else

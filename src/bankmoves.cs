@@ -106,7 +106,7 @@ namespace Sales_Stocks
             }
             cn.cmd1.Parameters.Clear();
             string str = "insert into banksmoves (processid,bankid,edate,inamount,outamount,notes,empid,stationid,balance,shiftSN)";
-            str+=" values (@processid,@bankid,@edate,@inamount,@outamount,@notes,@empid,@stationid,@balance,@shiftSN)";
+            str+=" values (@processid,@bankid,@edate,@inamount,@outamount,@notes,@empid,@stationid,@balance,@shiftSN); select SCOPE_IDENTITY()";
             cn.pa_int(); cn.pa.ParameterName = "@processid"; cn.pa.Value = Move.processid; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int(); cn.pa.ParameterName = "@bankid"; cn.pa.Value = Move.bankid; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_date(); cn.pa.Value = Move.edate.Date; cn.pa.ParameterName = "@edate"; cn.cmd1.Parameters.Add(cn.pa);
@@ -143,11 +143,8 @@ namespace Sales_Stocks
             cn.pa_float(); cn.pa.ParameterName = "@balance"; cn.pa.Value = Move.amount; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int(); cn.pa.ParameterName = "@shiftsn"; cn.pa.Value = Move.shiftSN; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = str;
-            cn.cmd1.ExecuteNonQuery();
-            // The new number is read back as the highest processno for this station. That is only
-            // right if processno grows with each insert and no other insert from the same station
-            // comes in between.
-            Move.processno = MAxProcesskNo();
+            // The new number is returned by the same statement that inserts the row.
+            Move.processno = Convert.ToInt32(cn.cmd1.ExecuteScalar());
         }
         /// <summary>
         /// Processes 19 and 22 fill inamount and every other process fills outamount. EditMove,
@@ -158,7 +155,7 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
             string str = "insert into banksmoves (processid,bankid,edate,inamount,outamount,notes,empid,stationid)";
-            str = str + " values (@processid,@bankid,@edate,@inamount,@outamount,@notes,@empid,@stationid)";
+            str = str + " values (@processid,@bankid,@edate,@inamount,@outamount,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
             cn.pa_int(); cn.pa.ParameterName = "@processid"; cn.pa.Value = Move.processid; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int(); cn.pa.ParameterName = "@bankid"; cn.pa.Value = Move.bankid; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_date(); cn.pa.Value = Move.edate.Date; cn.pa.ParameterName = "@edate"; cn.cmd1.Parameters.Add(cn.pa);
@@ -183,11 +180,10 @@ namespace Sales_Stocks
             cn.pa_int(); cn.pa.ParameterName = "@stationid"; cn.pa.Value = Stationdata.StationID; cn.cmd1.Parameters.Add(cn.pa);
            
             cn.cmd1.CommandText = str;
-            cn.cmd1.ExecuteNonQuery();
 
             // Writing the number back through ref lets Send_move print the row it has just
-            // inserted.
-            Move.processno = MAxProcesskNo();
+            // inserted; it is returned by the same statement that inserts the row.
+            Move.processno = Convert.ToInt32(cn.cmd1.ExecuteScalar());
         }
         /// <summary>
         /// Updates the row in place and then appends a log row with empty notes. GetLog lists that

@@ -61,12 +61,12 @@ namespace Sales_Stocks
         }
         /// <summary>
         /// The employee and station come from users and Stationdata at call time, not from Move.
-        /// processno is left to the database and read back afterwards.
+        /// processno is left to the database and returned by the insert.
         /// </summary>
         private void AddTransfer(ref BankTransfer Move)
         {
             cn.cmd1.Parameters.Clear();
-            string ss = "insert into bankstransfers (inbankid,outbankid,edate,amount,notes,empid,stationid) values (@inbankid,@outbankid,@edate,@amount,@notes,@empid,@stationid)";
+            string ss = "insert into bankstransfers (inbankid,outbankid,edate,amount,notes,empid,stationid) values (@inbankid,@outbankid,@edate,@amount,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
             cn.pa_int(); cn.pa.ParameterName = "@inbankid"; cn.pa.Value =Move.inbankid ; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int(); cn.pa.ParameterName = "@outbankid"; cn.pa.Value = Move.outbankid ; cn.cmd1.Parameters.Add(cn.pa);
             // Only the date part is stored, so a time of day on edate is dropped, e.g. 14:30 on a
@@ -76,11 +76,11 @@ namespace Sales_Stocks
             cn.pa_Varchar(); cn.pa.ParameterName = "@notes"; cn.pa.Value = Move.notes ; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int();  cn.pa.ParameterName = "@empid"; cn.pa.Value = users.EmpId ; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int(); cn.pa.ParameterName = "@stationid"; cn.pa.Value = Stationdata.StationID ; cn.cmd1.Parameters.Add(cn.pa);
-            cn.cmd1.CommandText = ss; cn.cmd1.ExecuteNonQuery();
+            cn.cmd1.CommandText = ss;
            
-            // The new row's number is taken as the highest processno for this station after the
-            // insert. This relies on no other insert from the same station landing in between.
-            Move.processno=MAxProcesskNo();
+            // The new number is returned by the same statement that inserts the row, so the
+            // transfer printed and edited is this one.
+            Move.processno=Convert.ToInt32(cn.cmd1.ExecuteScalar());
         } 
         /// <summary>
         /// Each edit adds one log row under the same processno. That lets GetTransferlogCount and
@@ -121,10 +121,10 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = ss; cn.cmd1.ExecuteNonQuery();
             cn.cmd1.Parameters.Clear();
 
-            // This log goes to transferdatalogs with processno 0 and a fixed note. It therefore
-            // does not appear in GetLog or GetTransferlogCount for this transfer.
-            ss = "insert into transferdatalogs (Processno,empid,stationid,notes) values (@Processno,@empid,@stationid,@notes)";
-            cn.pa_int(); cn.pa.ParameterName = "@Processno"; cn.pa.Value = 0; cn.cmd1.Parameters.Add(cn.pa);
+            // This log goes to bankTransferdatalogs under the transfer's number with a fixed note,
+            // so GetLog and GetTransferlogCount for this transfer include it.
+            ss = "insert into bankTransferdatalogs (Processno,empid,stationid,notes) values (@Processno,@empid,@stationid,@notes)";
+            cn.pa_int(); cn.pa.ParameterName = "@Processno"; cn.pa.Value = Processno; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int(); cn.pa.ParameterName = "@empid"; cn.pa.Value = users.EmpId; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int(); cn.pa.ParameterName = "@stationid";  cn.pa.Value = Stationdata.StationID; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_Varchar(); cn.pa.ParameterName = "@notes"; cn.pa.Value = "استلام التحويل"; cn.cmd1.Parameters.Add(cn.pa);

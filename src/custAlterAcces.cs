@@ -69,8 +69,7 @@ namespace Sales_Stocks
             
         }
         /// <summary>
-        /// Highest orderid written from this workstation, or 0 when it has none. After an insert,
-        /// this is taken as the id of the row just added.
+        /// Highest orderid written from this workstation, or 0 when it has none.
         /// </summary>
         int MaxOrderkNo()
         {
@@ -91,7 +90,7 @@ namespace Sales_Stocks
         {
 
             cn.cmd1.Parameters.Clear();
-            string insorder = "insert into orders (customerid,processid,edate,credit,debit,notes,mndobid,empid,stationid)values(@customerid,@pid,@edate,@credit,@debit,@notes,@mndobid,@empid,@stationid)";
+            string insorder = "insert into orders (customerid,processid,edate,credit,debit,notes,mndobid,empid,stationid)values(@customerid,@pid,@edate,@credit,@debit,@notes,@mndobid,@empid,@stationid); select SCOPE_IDENTITY()";
             cn.pa_int();
             cn.pa.ParameterName = "@customerid";
             cn.pa.Value = Alter.Custid;
@@ -141,10 +140,9 @@ namespace Sales_Stocks
             cn.pa.Value = Stationdata.StationID;
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = insorder;
-            cn.cmd1.ExecuteNonQuery();
-            // The id is read back only after the insert runs. This lets Send_Alter print the
-            // stored row.
-            Alter.Processno = MaxOrderkNo() ;
+            // The id is returned by the same statement that inserts the row. This lets Send_Alter
+            // print the stored row.
+            Alter.Processno = Convert.ToInt32(cn.cmd1.ExecuteScalar()) ;
         }
 
         void EditAlter(CustProcess Alter)

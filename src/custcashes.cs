@@ -290,14 +290,14 @@ namespace Sales_Stocks
         }
 
         /// <summary>
-        /// Inserts a new voucher under the next check number. The order id is read back afterwards
+        /// Inserts a new voucher under the next check number. The order id is returned by the insert
         /// and the check number is re-checked for clashes, so both values are written back to Check
         /// through ref.
         /// </summary>
         private void AddCheck(ref CustProcess Check)
         {
             this.cn.cmd1.Parameters.Clear();
-            string cmdText = "insert into orders (customerid,checkno,processid,edate,checkbillno,credit,debit,mndobid,notes,bankid,empid,stationid)values(@customerid,@checkno,@pid,@edate,@checkbillno,@credit,@debit,@mndobid,@notes,@bankid,@empid,@stationid)";
+            string cmdText = "insert into orders (customerid,checkno,processid,edate,checkbillno,credit,debit,mndobid,notes,bankid,empid,stationid)values(@customerid,@checkno,@pid,@edate,@checkbillno,@credit,@debit,@mndobid,@notes,@bankid,@empid,@stationid); select SCOPE_IDENTITY()";
             // The number is taken before the insert and is not reserved, which is why Validcheckno
             // runs after the row exists.
             Check.Processno = this.NewCheckNo();
@@ -350,10 +350,8 @@ namespace Sales_Stocks
             this.cn.pa.Value = Stationdata.StationID;
             this.cn.cmd1.Parameters.Add(this.cn.pa);
             this.cn.cmd1.CommandText = cmdText;
-            this.cn.cmd1.ExecuteNonQuery();
-            // The new row's id is taken as the highest order id for this station; this relies on
-            // it being the row just inserted.
-            Check.orderid = this.MaxOrderkNo();
+            // The new row's id is returned by the same statement that inserts it.
+            Check.orderid = Convert.ToInt32(this.cn.cmd1.ExecuteScalar());
             Check.Processno = this.Validcheckno(Check.orderid, Check.Processno);
         }
 

@@ -562,7 +562,7 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
             string sql_com = "insert into customers(custname,mobile,tel,fax,address,cust_groupid,email,notes,i,bybill)values(";
-            sql_com += "@custname,@mobile,@tele,@fax,@address,@cust_groupid,@email,@notes,@i,@bybill)";
+            sql_com += "@custname,@mobile,@tele,@fax,@address,@cust_groupid,@email,@notes,@i,@bybill); select SCOPE_IDENTITY()";
             cn.pa_Varchar();
             cn.pa.ParameterName = "@custname";
             cn.pa.Value = c.Custname;
@@ -615,20 +615,8 @@ namespace Sales_Stocks
 
 
             cn.cmd1.CommandText = sql_com;
-            cn.cmd1.ExecuteNonQuery();
-            //----------
-            cn.cmd1.Parameters.Clear();
-            // The new id is read back as the largest custid carrying this exact name. This relies
-            // on no other row with the same name being inserted between the two statements. If the
-            // read fails to parse, Custid becomes 0.
-            sql_com = "select max(custid) from customers where custname=@custname";
-            cn.pa_Varchar();
-            cn.pa.ParameterName = "@custname";
-            cn.pa.Value = c.Custname;
-            cn.cmd1.Parameters.Add(cn.pa);
-            cn.cmd1.CommandText = sql_com;
-            sql_com = cn.cmd1.ExecuteScalar().ToString();
-            int.TryParse(sql_com, out c.Custid);
+            // The new id is returned by the same statement that inserts the customer.
+            c.Custid = Convert.ToInt32(cn.cmd1.ExecuteScalar());
         }
 
         //تعديل عميل  لجدول العملاء

@@ -85,7 +85,7 @@ namespace Sales_Stocks
         void AddExpense(ref ExpenseProcess Move)
         {
             cn.cmd1.Parameters.Clear();
-            string s = "insert into expensing (expenseid,bankid,edate,amount,person,notes,empid,stationid,item_ExpireCode) values (@expenseid,@bankid,@edate,@amount,@person,@notes,@empid,@stationid," + Move.item_ExpireCode.ToString() + ")";
+            string s = "insert into expensing (expenseid,bankid,edate,amount,person,notes,empid,stationid,item_ExpireCode) values (@expenseid,@bankid,@edate,@amount,@person,@notes,@empid,@stationid," + Move.item_ExpireCode.ToString() + "); select SCOPE_IDENTITY()";
             cn.pa_int(); cn.pa.ParameterName = "@expenseid";
             cn.pa.Value = Move.expenseid;
             cn.cmd1.Parameters.Add(cn.pa);
@@ -113,11 +113,9 @@ namespace Sales_Stocks
             cn.pa.Value = Stationdata.StationID; cn.cmd1.Parameters.Add(cn.pa);
            
             cn.cmd1.CommandText = s;
-            cn.cmd1.ExecuteNonQuery();
-            // This must follow ExecuteNonQuery. processno is not in the insert list, so the new
-            // number is read back as the station's highest processno and handed to the caller
-            // through ref.
-            Move.processno = MAxProcesskNo();
+            // processno is not in the insert list, so the new number is returned by the same
+            // statement that inserts the row and handed to the caller through ref.
+            Move.processno = Convert.ToInt32(cn.cmd1.ExecuteScalar());
         }
         /// <summary>
         /// The row keeps its creator's empid and stationid. Each edit is recorded as a separate log

@@ -157,8 +157,7 @@ namespace Sales_Stocks
             return ds;
         }
         /// <summary>
-        /// Highest run number for this station only. AddIndustry_Process reads back the number it
-        /// just inserted from here.
+        /// Highest run number for this station only.
         /// </summary>
         public int MaxProcessNo()
         {
@@ -256,7 +255,7 @@ namespace Sales_Stocks
         private void AddIndustry_Process(ref Industry_Process Taswya)
         {
             cn.cmd1.Parameters.Clear();
-            string sql = "insert into  taswya (processid,edate,notes,empid,stationid)values(@pid,@edate,@notes,@empid,@stationid)";
+            string sql = "insert into  taswya (processid,edate,notes,empid,stationid)values(@pid,@edate,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
             // processid tags the header as a manufacturing run. The archive query filters on the
             // same value.
             cn.pa_int(); cn.pa.ParameterName = "@pid"; cn.pa.Value = processes.industry; cn.cmd1.Parameters.Add(cn.pa);
@@ -265,8 +264,7 @@ namespace Sales_Stocks
             cn.pa_int(); cn.pa.ParameterName = "@empid"; cn.pa.Value = users.EmpId; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int(); cn.pa.ParameterName = "@stationid"; cn.pa.Value = Stationdata.StationID; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
-            cn.cmd1.ExecuteNonQuery();
-            Taswya.Processno = MaxProcessNo();
+            Taswya.Processno = Convert.ToInt32(cn.cmd1.ExecuteScalar());
         }
 
         private void EditIndustry_Process(Industry_Process Taswya)

@@ -3377,7 +3377,7 @@ namespace Sales_Stocks
             int.TryParse(cn.cmd1.ExecuteScalar().ToString(), out x);
             x++;
             cn.cmd1.Parameters.Clear();
-            sql = "insert into expires (expirecode,itemcode,expiredate) values (@expirecode,@itemcode,@expiredate)";
+            sql = "insert into expires (expirecode,itemcode,expiredate) values (@expirecode,@itemcode,@expiredate); select SCOPE_IDENTITY()";
             cn.cmd1.CommandText = sql;
             cn.pa_int();
             cn.pa.ParameterName = "@expirecode";
@@ -3391,16 +3391,8 @@ namespace Sales_Stocks
             cn.pa.ParameterName = "@expiredate";
             cn.pa.Value = expiredate;
             cn.cmd1.Parameters.Add(cn.pa);
-            cn.cmd1.ExecuteNonQuery();
             int expireid = 0;
-            cn.cmd1.Parameters.Clear();
-            // The highest expireid with this date is taken as the row just inserted.
-            sql = "select max(expireid) from expires where expiredate=@expiredate";
-            cn.cmd1.CommandText = sql;
-            cn.pa_Varchar();
-            cn.pa.ParameterName = "@expiredate";
-            cn.pa.Value = expiredate;
-            cn.cmd1.Parameters.Add(cn.pa);
+            // The new expireid is returned by the same statement that inserts the row.
              int.TryParse(cn.cmd1.ExecuteScalar().ToString(),out expireid);
           string barcode="";
           if (Sale_Stock.Serialing_Items)

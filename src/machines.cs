@@ -562,7 +562,7 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
             string ss = "insert into  orders (CustomerID,ProcessID,edate,substracted,added,debit,credit,bankid,notes,empid,stationid )";
-            ss = ss + "values(@CustomerID,@ProcessID,@edate,@substracted,@added,@debit,@credit,@bankid,@notes,@empid,@stationid)";
+            ss = ss + "values(@CustomerID,@ProcessID,@edate,@substracted,@added,@debit,@credit,@bankid,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
             cn.pa_int();
             cn.pa.ParameterName = "@CustomerID" ;
             cn.pa.Value = X.CustomerID ;
@@ -609,10 +609,9 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
  
             cn.cmd1.CommandText = ss;
-            cn.cmd1.ExecuteNonQuery();
-            // The new order id is taken from MaxOrderkNo right after the insert, and the
+            // The new order id is returned by the same statement that inserts the order, and the
             // rentorders row below is keyed on it.
-            X.OrderID = MaxOrderkNo();
+            X.OrderID = Convert.ToInt32(cn.cmd1.ExecuteScalar());
             //------------
             cn.cmd1.Parameters.Clear();
             ss = "insert into  rentorders (OrderID,fileid,Payed_date,Payed_Enddate,Subscriptions,change,pre_balance,lastCopiesCount,CurrentCopiesCount,allowedCopies,additionalCopyCost,itemorderid)";
@@ -1048,7 +1047,7 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
             string ss = "insert into  orders (CustomerID,ProcessID,edate,notes,empid,stationid )";
-            ss = ss + "values(@CustomerID,@ProcessID,@edate,@notes,@empid,@stationid)";
+            ss = ss + "values(@CustomerID,@ProcessID,@edate,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
             cn.pa_int();
             cn.pa.ParameterName = "@CustomerID";
             cn.pa.Value = X.CustomerID;
@@ -1074,8 +1073,7 @@ namespace Sales_Stocks
             cn.pa.Value = Stationdata.StationID;
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = ss;
-            cn.cmd1.ExecuteNonQuery();
-            X.OrderID = MaxOrderkNo();
+            X.OrderID = Convert.ToInt32(cn.cmd1.ExecuteScalar());
         }
         private void EditMachineFileProcess(Process X)
         {

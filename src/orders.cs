@@ -225,8 +225,7 @@ namespace Sales_Stocks
             }
         }
         /// <summary>
-        /// Returns the newest sale order id written by this station. Saveorder uses it straight
-        /// after its own insert to find the row it just created. Returns 0 if the station has no
+        /// Returns the newest sale order id written by this station. Returns 0 if the station has no
         /// sale orders.
         /// </summary>
         public int MaxOrderkNo()
@@ -442,7 +441,7 @@ namespace Sales_Stocks
             // These payment and points fields are built into the SQL text from the order's values,
             // so their string form must be valid SQL numbers.
             s += "@bankid," + bill.Bank2id.ToString() + "," + bill.Bank2Paid.ToString() + "," + bill.CardID.ToString() + "," + bill.newPoints.ToString() + "," + bill.usedPoints.ToString() + "," + bill.DiscountForPoints.ToString() + ",";
-            s += "@stationid,@OrderType,@shiftsn,@tableno,@DeliverierID,@miterid,@orderStatus,@branchid,@checknote,@mndobid,@Total_VAT" + extrafield_value + ")";
+            s += "@stationid,@OrderType,@shiftsn,@tableno,@DeliverierID,@miterid,@orderStatus,@branchid,@checknote,@mndobid,@Total_VAT" + extrafield_value + "); select SCOPE_IDENTITY()";
             // The number is taken before the insert. Another station can take the same number in
             // between, which is why ValidBillNo runs after the insert.
             bill.Processno = NewBillNO(bill.OrderType);
@@ -551,10 +550,9 @@ namespace Sales_Stocks
             cn.pa.ParameterName = "@Total_VAT";
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = s;
-            cn.cmd1.ExecuteNonQuery();
-            // Finds the row just inserted by taking this station's highest sale orderid. This
-            // relies on no other insert from the same station in between.
-            int orderid = MaxOrderkNo();
+            // The new orderid is returned by the same statement that inserts the order, so the
+            // lines are attached to this order.
+            int orderid = Convert.ToInt32(cn.cmd1.ExecuteScalar());
             processno = ValidBillNo(orderid, bill.Processno, bill.OrderType);
             SaveItems(orderid, billitems);
             // The snapshot has to come after SaveItems, since it copies whatever is currently in

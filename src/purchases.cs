@@ -213,7 +213,7 @@ namespace Sales_Stocks
             bill.Processno = NewBillNO();
 
             cn.cmd1.Parameters.Clear();
-            string CM = "insert into suppliersaccounts (supplierid,billno,processid,edate,substracted,added,Total_VAT,credit,notes,empid,stationid)values(@supplierid,@billno,@pid,@edate,@substracted,@added,@Total_VAT,@credit,@notes,@empid,@stationid)";
+            string CM = "insert into suppliersaccounts (supplierid,billno,processid,edate,substracted,added,Total_VAT,credit,notes,empid,stationid)values(@supplierid,@billno,@pid,@edate,@substracted,@added,@Total_VAT,@credit,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
 
             cn.pa_int(); cn.pa.ParameterName = "@supplierid"; cn.pa.Value = bill.suppid; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int(); cn.pa.ParameterName = "@billno"; cn.pa.Value = bill.Processno; cn.cmd1.Parameters.Add(cn.pa);
@@ -227,9 +227,9 @@ namespace Sales_Stocks
             cn.pa_int(); cn.pa.ParameterName = "@empid"; cn.pa.Value = users.EmpId; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int(); cn.pa.ParameterName = "@stationid"; cn.pa.Value = Stationdata.StationID; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = CM;
-            cn.cmd1.ExecuteNonQuery();
-            // Relies on the row just inserted holding the highest orderid for this station.
-            bill.orderid = MaxOrderkNo();
+            // The new orderid is returned by the same statement that inserts the bill, so the
+            // lines are attached to this bill.
+            bill.orderid = Convert.ToInt32(cn.cmd1.ExecuteScalar());
             // If another order already uses this number, a fresh one is given and stored, and the
             // number that finally holds is returned.
             bill.Processno = ValidBillNo(bill.orderid, bill.Processno);

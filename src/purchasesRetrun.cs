@@ -26,8 +26,7 @@ namespace Sales_Stocks
 			return result;
 		}
 		/// <summary>
-		/// Assumes the row just inserted by this station has the highest orderid for that station.
-		/// A zero result means no row was found.
+		/// Highest orderid written by this station. A zero result means no row was found.
 		/// </summary>
 		public int MaxOrderkNo()
 		{
@@ -152,7 +151,7 @@ namespace Sales_Stocks
 			bill.Processno = NewReverseNo();
 			cn.cmd1.Parameters.Clear();
 			string cmdText = "insert into suppliersaccounts (supplierid,reverseno,reversebillno,processid,edate,substracted,added,debit,notes,empid,stationid)";
-			cmdText += " values (@supplierid,@reverseno,@reversebillno,@pid,@edate,@substracted,@added,@debit,@notes,@empid,@stationid)";
+			cmdText += " values (@supplierid,@reverseno,@reversebillno,@pid,@edate,@substracted,@added,@debit,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
 			cn.pa_int();
 			cn.pa.ParameterName = "@supplierid";
 			cn.pa.Value = bill.suppid;
@@ -198,10 +197,9 @@ namespace Sales_Stocks
 			cn.pa.Value = Stationdata.StationID;
 			cn.cmd1.Parameters.Add(cn.pa);
 			cn.cmd1.CommandText = cmdText;
-			cn.cmd1.ExecuteNonQuery();
 			// The orderid must be known before SaveItems runs, since every purchases row refers to
-			// it.
-			bill.orderid = MaxOrderkNo();
+			// it; it is returned by the same statement that inserts the return.
+			bill.orderid = Convert.ToInt32(cn.cmd1.ExecuteScalar());
 			bill.Processno = ValidReverseNo(bill.orderid, bill.Processno);
 			SaveItems(bill.orderid, billitems);
 		}

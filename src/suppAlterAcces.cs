@@ -27,8 +27,8 @@ namespace Sales_Stocks
             return no;
         }
         /// <summary>
-        /// Returns the highest orderid written by this station, used right after an insert to learn
-        /// the new row's id; returns 0 if the station has no rows.
+        /// Returns the highest orderid written by this station; returns 0 if the station has no
+        /// rows.
         /// </summary>
         public int MaxOrderkNo()
         {
@@ -114,7 +114,7 @@ namespace Sales_Stocks
         void AddAlter(ref SuppProcess Alter)
         {
             cn.cmd1.Parameters.Clear();
-            string _query = "insert into suppliersaccounts (supplierid,processid,edate,credit,debit,notes,empid,stationid)values(@supplierid,@pid,@edate,@credit,@debit,@notes,@empid,@stationid)";
+            string _query = "insert into suppliersaccounts (supplierid,processid,edate,credit,debit,notes,empid,stationid)values(@supplierid,@pid,@edate,@credit,@debit,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
             cn.pa_int();
             cn.pa.ParameterName = "@supplierid";
             cn.pa.Value = Alter.suppid;
@@ -149,10 +149,8 @@ namespace Sales_Stocks
             cn.pa.Value = Stationdata.StationID;
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = _query;
-            cn.cmd1.ExecuteNonQuery();
-            // The new id is read back as the station's largest orderid rather than from the insert
-            // itself.
-            Alter.Processno = MaxOrderkNo();
+            // The new id is returned by the same statement that inserts the row.
+            Alter.Processno = Convert.ToInt32(cn.cmd1.ExecuteScalar());
         }
         /// <summary>
         /// Processno holds the orderid here, and processid is never changed by an edit.

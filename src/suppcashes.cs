@@ -153,7 +153,7 @@ namespace Sales_Stocks
         {
             Check.Processno = NewCheckNo();
             cn.cmd1.Parameters.Clear();
-            string _query = "insert into suppliersaccounts (supplierid,checkno,processid,edate,credit,debit,bankid,notes,empid,stationid)values(@supplierid,@checkno,@pid,@edate,@credit,@debit,@bankid,@notes,@empid,@stationid)";
+            string _query = "insert into suppliersaccounts (supplierid,checkno,processid,edate,credit,debit,bankid,notes,empid,stationid)values(@supplierid,@checkno,@pid,@edate,@credit,@debit,@bankid,@notes,@empid,@stationid); select SCOPE_IDENTITY()";
             cn.pa_int();
             cn.pa.ParameterName = "@supplierid";
             cn.pa.Value = Check.suppid;
@@ -195,9 +195,8 @@ namespace Sales_Stocks
             cn.pa.Value = Stationdata.StationID;
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = _query;
-            cn.cmd1.ExecuteNonQuery();
-            // The new row is found as this station's largest orderid.
-            Check.orderid = MaxOrderkNo();
+            // The new row's id is returned by the same statement that inserts it.
+            Check.orderid = Convert.ToInt32(cn.cmd1.ExecuteScalar());
             // May give the cheque a different number, and Processno then holds the number actually
             // stored.
             Check.Processno =Validcheckno(Check.orderid, Check.Processno);

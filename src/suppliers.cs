@@ -424,15 +424,14 @@ namespace Sales_Stocks
         }
          
         /// <summary>
-        /// Inserts the supplier, then reads back the new id through ref. The id is taken as the
-        /// largest suppid with the same name. If another row with that name is inserted between the
-        /// two statements, the other row's id would be returned.
+        /// Inserts the supplier and gives the new id back through ref; the id is returned by the
+        /// statement that inserts the row.
         /// </summary>
         private void Addingsupplier(ref supplier c)
         {
             cn.cmd1.Parameters.Clear();
             string a = "insert into suppliers(suppname,mobile,tel,fax,address,email,notes,i)values(";
-            a += "@suppname,@mobile,@tele,@fax,@address,@email,@notes,@i)";
+            a += "@suppname,@mobile,@tele,@fax,@address,@email,@notes,@i); select SCOPE_IDENTITY()";
             cn.pa_Varchar(); cn.pa.ParameterName = "@suppname";
             cn.pa.Value = c.suppname; cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_Varchar(); cn.pa.ParameterName = "@mobile";
@@ -450,18 +449,8 @@ namespace Sales_Stocks
             cn.pa_bool(); cn.pa.ParameterName = "@i"; cn.pa.Value = c.i;
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = a;
-            cn.cmd1.ExecuteNonQuery();
-            cn.cmd1.Parameters.Clear();
-            
-            a = "select max(suppid) from suppliers where suppname=@suppname";
-            cn.pa_Varchar();
-            cn.pa.ParameterName = "@suppname"; 
-            cn.pa.Value = c.suppname; cn.cmd1.Parameters.Add(cn.pa);
-            cn.cmd1.CommandText = a;
-            // If the select finds no row, MAX returns DBNull, whose ToString is empty. TryParse
-            // then sets suppid to 0.
-            a = cn.cmd1.ExecuteScalar().ToString();
-            Int32.TryParse(a, out c.suppid);
+            // The new id is returned by the same statement that inserts the supplier.
+            c.suppid = Convert.ToInt32(cn.cmd1.ExecuteScalar());
 
 
         }
