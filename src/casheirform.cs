@@ -3400,16 +3400,13 @@ namespace Sales_Stocks
         /// </summary>
         private void calls_Tick(object sender, EventArgs e)
         {
-            if (xXback != "-1")
+            // Taken and cleared in one step before handling, because the dialogs below pump
+            // messages while the timer keeps ticking. Otherwise the same call would open again.
+            string tcid = System.Threading.Interlocked.Exchange(ref xXback, "-1");
+            if (tcid != "-1")
             {
-                string tcid = xXback;
-                // Cleared before handling, because the dialogs below pump messages while the timer
-                // keeps ticking. Otherwise the same call would open again.
-                xXback = "-1";
                 mange_call(tcid);
             }
-            // Any number that arrived while a call was being handled is dropped here.
-            xXback = "-1";
         }
 
         private void mange_call(string callerid)
