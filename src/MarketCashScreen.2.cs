@@ -1086,8 +1086,10 @@ namespace Sales_Stocks
                 // Amounts become percentages of the goods sum. Example: 10 on 200 gives 5.
                 double ap = (a / sum) * 100;
                 double sp = (s / sum) * 100;
-                addep.Text = (Math.Round(ap, 2)).ToString();
-                subep.Text = (Math.Round(sp, 2)).ToString();
+                if (!addep.Focused)
+                    addep.Text = (Math.Round(ap, 2)).ToString();
+                if (!subep.Focused)
+                    subep.Text = (Math.Round(sp, 2)).ToString();
 
             }
         }

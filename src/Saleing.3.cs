@@ -63,9 +63,11 @@ namespace Sales_Stocks
             // Discount and addition are shown as a percent of the bill sum. Example: 50 on 1000
             // gives 5.
             double subprc = Math.Round(substr / bill_sm * 100, 2);
-            bill_discountprcnt.Text = subprc.ToString();
+            if (!bill_discountprcnt.Focused)
+                bill_discountprcnt.Text = subprc.ToString();
             double addprc = Math.Round(adss / bill_sm * 100, 2);
-            bill_add_prcnt.Text = addprc.ToString();
+            if (!bill_add_prcnt.Focused)
+                bill_add_prcnt.Text = addprc.ToString();
         }
         private void substracted_TextChanged(object sender, EventArgs e)
         {

@@ -3271,8 +3271,10 @@ namespace Sales_Stocks
                 //calc percent
                 double addper = (aa / basetotal) * 100;
                 double subper = (ss / basetotal) * 100;
-                addep.Text = Math.Round(addper, 2).ToString();
-                subep.Text = Math.Round(subper, 2).ToString();
+                if (!addep.Focused)
+                    addep.Text = Math.Round(addper, 2).ToString();
+                if (!subep.Focused)
+                    subep.Text = Math.Round(subper, 2).ToString();
             }
         }
 

@@ -1091,9 +1091,11 @@ namespace Sales_Stocks
             double.TryParse(Total_VAT.Text.ToString(), out total_VAT);
             end_sum.Text = Math.Round(osum - disc + add + total_VAT, 2).ToString();
             double newprcnt = Math.Round((disc / osum) * 100, 2);
-            bill_discountprcnt.Text = newprcnt.ToString();
+            if (!bill_discountprcnt.Focused)
+                bill_discountprcnt.Text = newprcnt.ToString();
             double addnewprcnt = Math.Round((add / osum) * 100, 2);
-            bill_add_prcnt.Text = addnewprcnt.ToString();
+            if (!bill_add_prcnt.Focused)
+                bill_add_prcnt.Text = addnewprcnt.ToString();
         }
 
         private void substracted_TextChanged(object sender, EventArgs e)

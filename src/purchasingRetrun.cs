@@ -1042,10 +1042,12 @@ namespace Sales_Stocks
             end_sum.Text = Math.Round(bill - subst + ad, 2).ToString();
 
             double prcnt = bill == 0 ? 0 : Math.Round((subst / bill) * 100, 2);
-            bill_discountprcnt.Text = prcnt.ToString();
+            if (!bill_discountprcnt.Focused)
+                bill_discountprcnt.Text = prcnt.ToString();
 
             double add_prcnt = bill == 0 ? 0 : Math.Round((ad / bill) * 100, 2);
-            bill_add_prcnt.Text = add_prcnt.ToString();
+            if (!bill_add_prcnt.Focused)
+                bill_add_prcnt.Text = add_prcnt.ToString();
         }
         private void substracted_TextChanged(object sender, EventArgs e)
         {

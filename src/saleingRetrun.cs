@@ -1645,8 +1645,10 @@ namespace Sales_Stocks
             // 1000 shows 5.
             double x2 = Math.Round(((x1/x)*100), 2);
             double x4 = Math.Round(((x3/x)*100), 2);
-            bill_discountprcnt.Text = x2.ToString();
-            bill_add_prcnt.Text = x4.ToString();
+            if (!bill_discountprcnt.Focused)
+                bill_discountprcnt.Text = x2.ToString();
+            if (!bill_add_prcnt.Focused)
+                bill_add_prcnt.Text = x4.ToString();
         }
 
         private void substracted_TextChanged(object sender, EventArgs e)

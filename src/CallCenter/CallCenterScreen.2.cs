@@ -116,9 +116,11 @@ namespace Sales_Stocks.CallCenter
             // infinity, and that text is written into the percent boxes. Example: sum 200,
             // subtracted 30, adds 10 gives end 180, discount 15 and addition 5.
             double d4 = Math.Round((d1 / d) * 100, 2);
-            bill_discountprcnt.Text = d4.ToString();
+            if (!bill_discountprcnt.Focused)
+                bill_discountprcnt.Text = d4.ToString();
             double d5 = Math.Round((d2 / d) * 100, 2);
-            bill_add_prcnt.Text = d5.ToString();
+            if (!bill_add_prcnt.Focused)
+                bill_add_prcnt.Text = d5.ToString();
         }
 
 
