@@ -1012,13 +1012,13 @@ namespace Sales_Stocks
             }
 
             string cmd2 = "SELECT items.itemname,'' as expiredate,'' as q,'' as unitname,'' as tot,''as cost,''as adds,''as subs,''as earn,'' as stockname,'' as countall ,'' as percnt ";
-            cmd2 += " FROM items LEFT OUTER JOIN (SELECT DISTINCT orderDetail.compoundid FROM orderDetail INNER JOIN ";
-            // Order lines are matched to items by comparing compoundid with items.itemcode.
-            cmd2 += " orders ON orderDetail.orderid = orders.OrderID " + c + ") AS s ON items.itemcode = s.compoundid INNER JOIN (SELECT itemcode ";
+            cmd2 += " FROM items LEFT OUTER JOIN (SELECT DISTINCT compoundsdata.itemcode FROM orderDetail INNER JOIN compoundsdata ON orderDetail.compoundid = compoundsdata.compoundid INNER JOIN ";
+            // Order lines are mapped to their items through compoundsdata.
+            cmd2 += " orders ON orderDetail.orderid = orders.OrderID " + c + ") AS s ON items.itemcode = s.itemcode INNER JOIN (SELECT itemcode ";
             cmd2 += " FROM (SELECT q, itemcode, expirecode, stockid FROM instock UNION ALL SELECT q, itemcode, expirecode, stockid FROM outstock UNION ALL ";
             cmd2 += " SELECT q, itemcode, expirecode, stockid FROM taswyastock UNION ALL SELECT q, itemcode, expirecode, stockid FROM transinstock ";
             cmd2 += " UNION ALL SELECT q, itemcode, expirecode, stockid FROM transoutstock) AS jard GROUP BY itemcode HAVING (SUM(q) <> 0))";
-            cmd2 += " AS derivedtbl_1 ON derivedtbl_1.itemcode = items.itemcode WHERE (s.compoundid IS NULL)";
+            cmd2 += " AS derivedtbl_1 ON derivedtbl_1.itemcode = items.itemcode WHERE (s.itemcode IS NULL)";
 
 
             cn.cmd1.CommandText = cmd2;
