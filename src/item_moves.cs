@@ -1407,14 +1407,13 @@ itemode + " and processid=1 order by suppliersaccounts.orderid desc";
            
             if (groupid > 0)
             {
-                // A department filter replaces nothing. When both ids are given, two WHERE clauses
-                // are concatenated.
+                // When both ids are given, the department condition is joined with and.
                 srcstr1 += " where groupcode =" + groupid;
             }
 
             if (departid > 0)
             {
-                srcstr1 += " where groupcode in (select groupcode from groups where departid =" + departid + ")";
+                srcstr1 += (groupid > 0 ? " and" : " where") + " groupcode in (select groupcode from groups where departid =" + departid + ")";
             }
             // The filter is applied to the outer derived table xx, which exposes groupcode for
             // this purpose.
@@ -1652,7 +1651,7 @@ itemode + " and processid=1 order by suppliersaccounts.orderid desc";
 
             if (departid > 0)
             {
-                srcstr1 += " where groupcode in (select groupcode from groups where departid =" + departid + ")";
+                srcstr1 += (groupid > 0 ? " and" : " where") + " groupcode in (select groupcode from groups where departid =" + departid + ")";
             }
             srcstr2 = srcstr1;
 
@@ -1684,7 +1683,7 @@ itemode + " and processid=1 order by suppliersaccounts.orderid desc";
             }
             if (groupid > 0)
             {
-                s += " where departid in (select departid from groups where groupcode =" + groupid + ")";
+                s += (departid > 0 ? " and" : " where") + " departid in (select departid from groups where groupcode =" + groupid + ")";
             }
 
             cn.cmd1.CommandText = s;
@@ -1699,7 +1698,7 @@ itemode + " and processid=1 order by suppliersaccounts.orderid desc";
             }
             if (groupid > 0)
             {
-                s += " where groupcode =" + groupid;
+                s += (departid > 0 ? " and" : " where") + " groupcode =" + groupid;
             }
             cn.cmd1.CommandText = s;
             cn.da.SelectCommand = cn.cmd1;

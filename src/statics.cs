@@ -855,14 +855,14 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Clear();
             cmd2 = "select * from departs";
             // The departs table is narrowed to the chosen depart. When groups belong to departs,
-            // it is narrowed to the chosen group's depart instead.
+            // it is narrowed to the chosen group's depart too.
             if (departid > 0)
             {
                 cmd2 += " where departid =" + departid;
             }
             if (groupid > 0 && !Versions.ProgramVersion.groups_Separated_from_Departs)
             {
-                cmd2 += " where departid in (select departid from groups where groupcode=" + groupid + ")";
+                cmd2 += (departid > 0 ? " and" : " where") + " departid in (select departid from groups where groupcode=" + groupid + ")";
             }
             cn.cmd1.CommandText = cmd2;
             cn.da.SelectCommand = cn.cmd1;
@@ -876,7 +876,7 @@ namespace Sales_Stocks
             }
             if (groupid > 0)
             {
-                cmd2 += " where groupcode=" + groupid;
+                cmd2 += ((departid > 0 && !Versions.ProgramVersion.groups_Separated_from_Departs) ? " and" : " where") + " groupcode=" + groupid;
             }
             cn.cmd1.CommandText = cmd2;
             cn.da.SelectCommand = cn.cmd1;
