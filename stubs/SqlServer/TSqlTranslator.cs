@@ -1,6 +1,6 @@
 // Stand-in for SQL Server's T-SQL dialect: turns the T-SQL text that Sales_Stocks sends (and the
 // batches of database/schema.sql and data.sql) into SQLite SQL, keeping SQL Server's results for
-// the forms listed in shared/sql.md (TOP, WITH TIES, WITH CUBE, convert, date functions, `+` on
+// the forms that the program uses (TOP, WITH TIES, WITH CUBE, convert, date functions, `+` on
 // strings, bit and date literals, identity columns).
 using System;
 using System.Collections.Generic;

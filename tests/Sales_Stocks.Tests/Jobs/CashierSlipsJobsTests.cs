@@ -1,5 +1,5 @@
-// Jobs of the cashier, restaurant and call-centre screens that once failed on slips of their code
-// (issue 14): a barcode line's VAT, the touch screen's net prices, the cashier screen closed with
+// Jobs of the cashier, restaurant and call-centre screens that once failed on slips of their code:
+// a barcode line's VAT, the touch screen's net prices, the cashier screen closed with
 // its shift, a reservation received on its own table, a table order's presenter, the call centre's
 // edits in the edited-orders report and a loyalty customer of the call-centre edition.
 using System;
@@ -46,7 +46,7 @@ namespace Sales_Stocks.Tests
         int LastOrder() { return db.Int("select max(orderid) from orders"); }
 
         [Fact]
-        public void CashierScreen_ItemAddedByBarcode_IsSavedWithItsVat()   // M-74
+        public void CashierScreen_ItemAddedByBarcode_IsSavedWithItsVat()
         {
             item tea = db.NewItem("شاى س", 5), cola = db.NewItem("كولا س", 10), juice = db.NewItem("عصير س", 20, 14);
             Table("طاولة س");
@@ -65,7 +65,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void TouchMarketScreen_NewBillsLines_AreSavedWithTheirNetPrices()   // M-74
+        public void TouchMarketScreen_NewBillsLines_AreSavedWithTheirNetPrices()
         {
             Session.SignIn(Session.Edition + ";MarketCashInsteadOfCashier=true;touch_sale=true");
             item cheese = db.NewItem("جبن س", 30), milk = db.NewItem("لبن س", 12);
@@ -86,7 +86,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void CloseShift_ClosesTheCashierScreenOfTheShift()   // M-82
+        public void CloseShift_ClosesTheCashierScreenOfTheShift()
         {
             Table("طاولة ش");
             db.OpenShift();
@@ -101,7 +101,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void ReservationsScreen_ReceivesAReservationOnItsOwnTable()   // M-88
+        public void ReservationsScreen_ReceivesAReservationOnItsOwnTable()
         {
             int t2 = Table("ط2");
             db.Exec("insert into Delivery_customers (custname, tel1) values (@p0, '0155')", "عميل الحجز");
@@ -116,7 +116,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void SettlingATableOrder_StoresItsServicePresenter()   // O-17
+        public void SettlingATableOrder_StoresItsServicePresenter()
         {
             item it = db.NewItem("فتة س", 40);
             int id = SaveOrder(3, Table("طاولة م"), it, 40);
@@ -128,7 +128,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void CallCentreEdit_IsListedInTheEditedOrdersReport()   // M-143
+        public void CallCentreEdit_IsListedInTheEditedOrdersReport()
         {
             int id = SaveOrder(2, 0, db.NewItem("كشرى س", 25), 25);
             new CallCenterOrders().FinishEdit(id);
@@ -140,7 +140,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void CallCentreEditionLoyaltyScreen_SavesANewCustomerWithHisCard()   // M-37
+        public void CallCentreEditionLoyaltyScreen_SavesANewCustomerWithHisCard()
         {
             Session.SignIn(Session.Edition + ";Loyality_Cards=true");
             new CardsCategories().SendCardsCategory(new CardsCategory { CardsCategoryname = "الذهبية س", notes = "" });

@@ -1,4 +1,4 @@
-// Issues 7 and 8: the connection form's test connection against the SQL Server stand-in, and
+// The connection form's test connection against the SQL Server stand-in, and
 // MainForm_Load's start checks on the database as shipped (database/schema.sql + data.sql).
 using System;
 using System.Reflection;

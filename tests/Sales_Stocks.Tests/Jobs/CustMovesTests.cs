@@ -1,4 +1,4 @@
-// Jobs of the issue-5 DAL class cust_moves: the customers' summary screens (custs_moves,
+// Jobs of the DAL class cust_moves: the customers' summary screens (custs_moves,
 // custs_debits, custs_esals, custs_Reports, custs_bills, custs_NotDeliverd_bills,
 // Custs_bills_earn), with data put in through customers, Sales and custcashes, run against the
 // SQL Server stand-in with the database of database/. Each test has customers of its own.

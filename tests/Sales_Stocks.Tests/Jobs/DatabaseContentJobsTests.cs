@@ -1,4 +1,4 @@
-// Jobs that hang on what database/data.sql and schema.sql hold (issue 12): base units, the branch's
+// Jobs that hang on what database/data.sql and schema.sql hold: base units, the branch's
 // hall, production in the stock views, a sale bill's order type, quotations of the cars edition and
 // the order status of a new cashier order, each run on a fresh database through the program's screen
 // or data class.

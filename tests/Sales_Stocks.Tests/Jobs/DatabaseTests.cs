@@ -1,4 +1,4 @@
-// Issue 7: the program's own data classes, through con, against the SQL Server stand-in: Arabic
+// The program's own data classes, through con, against the SQL Server stand-in: Arabic
 // text sent as VarChar parameters, bit columns read with bool.Parse, date ranges with between, a
 // TOP subquery and a WITH CUBE statistic, each through the class that runs that SQL.
 using System;

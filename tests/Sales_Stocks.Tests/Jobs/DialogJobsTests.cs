@@ -44,7 +44,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void DeliveryBankDialog_StartsOnTheStationsBoxAndReturnsTheChosenShiftBox()   // O-28
+        public void DeliveryBankDialog_StartsOnTheStationsBoxAndReturnsTheChosenShiftBox()
         {
             int visa = Insert("banks", "bankname, branchid, notes, i", "bankid", "خزينة التوصيل د8", 1, "", 0);
             GeneralSetting.Settings.ShiftBanksCodes = "1," + visa;
@@ -59,7 +59,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void SelectBranch_ReturnsThePickedBranch()   // O-42
+        public void SelectBranch_ReturnsThePickedBranch()
         {
             int b = Insert("branchs", "branchname, notes, i, salebillfooter", "branchid", "فرع د8", "", 0, "");
             using (SelectBranch f = Show(new SelectBranch()))
@@ -72,7 +72,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void UnitBarcode_AddsAnExtraBarcodeAndRefusesItTwice()   // O-44
+        public void UnitBarcode_AddsAnExtraBarcodeAndRefusesItTwice()
         {
             item it = NewItem("شاى د8", 10);
             using (unitBarcode f = Show(new unitBarcode()))
@@ -91,7 +91,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void CustSuppData_AddsACustomerForTheInvoice()   // O-36
+        public void CustSuppData_AddsACustomerForTheInvoice()
         {
             using (CustSupp_data f = Show(new CustSupp_data(0, false)))
             {
@@ -108,7 +108,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void SerialsEntry_OfAPurchaseRefusesRepeatedAndStoredSerials()   // O-40
+        public void SerialsEntry_OfAPurchaseRefusesRepeatedAndStoredSerials()
         {
             item it = NewItem("هاتف د8", 900);
             Insert("expires", "expirecode, itemcode, expiredate", "expireid", 1, it.itemcode, "SN-OLD");
@@ -126,7 +126,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void SurveyPopup_RecordsTheCallersAnswerWithTheAreaAndBranch()   // O-34
+        public void SurveyPopup_RecordsTheCallersAnswerWithTheAreaAndBranch()
         {
             int area = Insert("areas", "areaname, deliveryCost, branchid, i", "areacode", "المعادى د8", 10, 1, 0);
             int cust = Insert("Delivery_customers", "custname, tel1, tel2, tel3, notes, i", "custid", "متصل د8", "0109", "", "", "", 0);
@@ -146,7 +146,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void LastCallsPopup_ListsTheCallsNewestFirst()   // O-32
+        public void LastCallsPopup_ListsTheCallsNewestFirst()
         {
             // the queue CallCenterScreen.last_calls_log keeps: caller's name in Agent, number in CallerIdNum
             System.Collections.Queue calls = new System.Collections.Queue();
@@ -157,7 +157,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void NotificationPopup_ShowsTheNoticeAndClosesItselfWhenAsked()   // O-33
+        public void NotificationPopup_ShowsTheNoticeAndClosesItselfWhenAsked()
         {
             using (Popup_Notifications f = new Popup_Notifications("اوردر : 15", true))
             {
@@ -175,7 +175,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void InactiveCustomersSummary_ListsACustomerWithoutMovesUnderTheCompanyHeader()   // O-69, O-57
+        public void InactiveCustomersSummary_ListsACustomerWithoutMovesUnderTheCompanyHeader()
         {
             customer c = new customer { Custname = "عميل خامل د8", tel = "", mobile = "", fax = "", address = "", email = "", notes = "" };
             new customers().Sendcustomer(c);
@@ -186,7 +186,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void DeliveryCustomerSelect_FindsTheCallerByPhoneAndReturnsHim()   // O-29
+        public void DeliveryCustomerSelect_FindsTheCallerByPhoneAndReturnsHim()
         {
             int area = Insert("areas", "areaname, deliveryCost, branchid, i", "areacode", "الدقى د8", 5, 1, 0);
             int a = Insert("Delivery_customers", "custname, tel1, tel2, tel3, notes, i", "custid", "زبون أ د8", "01001234567", "", "", "", 0);
@@ -205,7 +205,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void DeliveryAddressSelect_ShowsTheCustomersAddressesAndReturnsTheChosenOne()   // O-31
+        public void DeliveryAddressSelect_ShowsTheCustomersAddressesAndReturnsTheChosenOne()
         {
             int zamalek = Insert("areas", "areaname, deliveryCost, branchid, i", "areacode", "الزمالك د8", 5, 1, 0);
             int haram = Insert("areas", "areaname, deliveryCost, branchid, i", "areacode", "الهرم د8", 5, 1, 0);
@@ -224,7 +224,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void KitchenOrdersScreen_ListsTheBranchsOrdersInProgressOrReady()   // O-35
+        public void KitchenOrdersScreen_ListsTheBranchsOrdersInProgressOrReady()
         {
             int area = Insert("areas", "areaname, deliveryCost, branchid, i", "areacode", "شبرا د8", 5, 1, 0);
             int c = Insert("Delivery_customers", "custname, tel1, tel2, tel3, notes, i", "custid", "زبون مطبخ د8", "0177", "", "", "", 0);
@@ -244,7 +244,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void CustomersFilesReport_PrintsTheOpenRentedFilesWithTheirMachine()   // O-53
+        public void CustomersFilesReport_PrintsTheOpenRentedFilesWithTheirMachine()
         {
             db.Exec("delete from machinesfiles");
             item machine = NewItem("ماكينة تصوير د8", 5000);
@@ -264,7 +264,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void DeliveryCustomerData_AddsTheSearchedCallerWithHisAddress()   // O-30
+        public void DeliveryCustomerData_AddsTheSearchedCallerWithHisAddress()
         {
             int area = Insert("areas", "areaname, deliveryCost, branchid, i", "areacode", "مدينة نصر د8", 15, 1, 0);
             // opened as Delivery_Customer_Select opens it for a phone number not found

@@ -1,4 +1,4 @@
-// Jobs of the item totals and customer report screens (jobs.md M-114..M-131), each opened as MainForm
+// Jobs of the item totals and customer report screens, each opened as MainForm
 // opens it and driven through its own controls and handlers against the SQL Server stand-in.
 using System;
 using System.Data;

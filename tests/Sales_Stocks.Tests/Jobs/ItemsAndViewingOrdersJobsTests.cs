@@ -55,7 +55,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void ItemsSavedCompositeAndManufacturedAreOfferedByTheComponentsAndProductionScreens()   // M-10, M-45
+        public void ItemsSavedCompositeAndManufacturedAreOfferedByTheComponentsAndProductionScreens()
         {
             Session.SignIn(Session.Edition + ";cost_control=true;IndustrySystem=true");
             Department("حلويات ع");
@@ -81,7 +81,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void AnEditedItemShowsAndKeepsItsGroup()   // M-8
+        public void AnEditedItemShowsAndKeepsItsGroup()
         {
             Department("مشروبات ع");
             using (itemsdata f = Show(new itemsdata()))
@@ -96,7 +96,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void ACarSavedOnTheItemsScreenIsFoundByItsBrand()   // M-72
+        public void ACarSavedOnTheItemsScreenIsFoundByItsBrand()
         {
             Session.SignIn(Session.Edition + ";CarsSystem=true");
             Department("تويوتا ع");
@@ -122,7 +122,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void ReprintOfATakeAwayOrderPrintsTheTakeAwayReceipt()   // M-75
+        public void ReprintOfATakeAwayOrderPrintsTheTakeAwayReceipt()
         {
             int id = Order(1, 0);
             // The take-away print is the one that also opens the cash drawer: raw bytes through lp,
@@ -141,7 +141,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void AFinishedOrderIsNotOfferedTheEditChoicesButOneInProgressIs()   // O-13
+        public void AFinishedOrderIsNotOfferedTheEditChoicesButOneInProgressIs()
         {
             Form seen = null;
             Action<int> edit = id =>

@@ -1,5 +1,5 @@
-// Jobs of the language switch with screens open (M-176), the consumed items of a period without
-// shifts (M-111) and the text a label keeps of its show-price flag, each driven as MainForm or
+// Jobs of the language switch with screens open, the consumed items of a period without
+// shifts and the text a label keeps of its show-price flag, each driven as MainForm or
 // the screen drives it against the SQL Server stand-in with the database of database/.
 using System;
 using System.Linq;

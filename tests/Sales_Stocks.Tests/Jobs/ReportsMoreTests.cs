@@ -1,4 +1,4 @@
-// Issue 6, second half of the report groups: each print method of the program runs on data in the
+// The second half of the report groups: each print method of the program runs on data in the
 // SQL Server stand-in and the report it hands to the viewer (MainForm.ShowEditForm keeps the viewer
 // form) must be of the right class, with its tables holding the rows of that data.
 using System;
@@ -58,7 +58,7 @@ namespace Sales_Stocks.Tests
             return t.Rows.Cast<DataRow>().Select(r => r[name]).ToArray();
         }
 
-        // ---- price lists (O-66) ----
+        // ---- price lists ----
 
         void PriceListItems(out int group1, out int group2)
         {
@@ -111,7 +111,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal("قائمة أسعار تجزئة", Title(rep));
         }
 
-        // ---- barcodes (O-67) ----
+        // ---- barcodes ----
 
         static SaleBill_Item Label(string item, string code, double price, double quantity, string expire)
         {
@@ -147,7 +147,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal(new object[] { "لبن" }, Column(Table(rep, "bar"), "sanf1"));
         }
 
-        // ---- cash boxes (O-68) ----
+        // ---- cash boxes ----
 
         static BankProcess Move(int processid, DateTime edate, double amount)
         {
@@ -237,7 +237,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal("تحويل نقدية", Title(rep));
         }
 
-        // ---- delivery (O-70) ----
+        // ---- delivery ----
 
         [Fact]
         public void DeliveryAreas_PrintsTheBranchAreasLeavingHiddenOnesOut()
@@ -299,7 +299,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal(new object[] { 120.0, 80.0 }, Column(rows, "empname"));
         }
 
-        // ---- representatives (O-71) ----
+        // ---- representatives ----
 
         int Representative(string name)
         {
@@ -373,7 +373,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal(0, Table(rep, "agentbills").Rows.Count);
         }
 
-        // ---- VAT (O-72) ----
+        // ---- VAT ----
 
         [Fact]
         public void SalesVatBills_PrintTaxedOrdersUpToTheEndOfTheLastDay()
@@ -408,7 +408,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal("فواتير مشتريات القيمة المضافة \n  فى الفترة من 2024/3/10 إلى 2024/3/20", Title(rep));
         }
 
-        // ---- rentals (O-73) ----
+        // ---- rentals ----
 
         int RentedFile(int custid, string name, DateTime lastPay, double cost, bool closed = false, bool maintenance = false)
         {
@@ -472,7 +472,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal(new object[] { "ماكينة الطباعة", "الورق يتعطل", "مدير النظام" }, new[] { row["filename"], row["notes"], row["empname"] });
         }
 
-        // ---- supplier order (O-74) ----
+        // ---- supplier order ----
 
         [Fact]
         public void SupplierOrder_PrintsItemsBelowTheirReorderLevel()
@@ -492,7 +492,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal("طلبية شراء", Title(rep));
         }
 
-        // ---- surveys (O-75) ----
+        // ---- surveys ----
 
         [Fact]
         public void SurveyStatistics_ByArea_CountNewCustomersMostFirst()

@@ -1,4 +1,4 @@
-// Issue 6, first half of the report groups (jobs.md O-58..O-65, O-68): each print method builds its
+// The first half of the report groups: each print method builds its
 // Crystal report, fills the report's tables and hands it to reportviewer, which MainForm keeps in
 // its static field chxf until it shows it. The tests run the print methods (mostly through the
 // Send_* methods the screens call, which save and then print) on data in the SQL Server stand-in
@@ -26,7 +26,7 @@ namespace Sales_Stocks.Tests
             ForgetPrinted();
         }
 
-        // ---------------------------------------------------------------- bills (O-58)
+        // ---------------------------------------------------------------- bills
 
         [Fact]
         public void SaleBill_PrintedOnA4_ShowsItsLinesCustomerTotalAndFooter()
@@ -122,7 +122,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal(24.0, Convert.ToDouble(head["billsum"]), 6);
         }
 
-        // ---------------------------------------------------------------- stock orders (O-59)
+        // ---------------------------------------------------------------- stock orders
 
         [Fact]
         public void SaleStockOrder_Printed_ShowsTheLinesWithoutBalances()
@@ -160,7 +160,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal(420.0, Convert.ToDouble(head["billsum"]), 6);
         }
 
-        // ---------------------------------------------------------------- vouchers (O-60, O-68)
+        // ---------------------------------------------------------------- vouchers
 
         [Fact]
         public void CustomerPayment_Saved_PrintsAReceiptWithTheDebtBeforeIt()
@@ -231,7 +231,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal("سند قبض", Single(rep, "title")["title"]);
         }
 
-        // ---------------------------------------------------------------- account prints (O-61)
+        // ---------------------------------------------------------------- account prints
 
         [Fact]
         public void CustomerAccount_DetailedForAPeriod_ListsItsMovesItemsAndOpeningBalance()
@@ -277,7 +277,7 @@ namespace Sales_Stocks.Tests
             Assert.Empty(Rows(rep, "agentbills"));
         }
 
-        // ---------------------------------------------------------------- shift reports (O-62)
+        // ---------------------------------------------------------------- shift reports
 
         [Fact]
         public void DetailedIncome_ForAShift_TotalsEachOrderTypeWithReturnsSubtracted()
@@ -325,7 +325,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal("الجهاز الرئيسى", Single(rep, "sheekLog")["stationname"]);
         }
 
-        // ---------------------------------------------------------------- statistics (O-63)
+        // ---------------------------------------------------------------- statistics
 
         [Fact]
         public void ItemSalesStatistic_ForAPeriod_TotalsTheItemsSalesCostAndEarning()
@@ -366,7 +366,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal(60.0, Convert.ToDouble(r["tot"]), 6);
         }
 
-        // ---------------------------------------------------------------- stock reports (O-64)
+        // ---------------------------------------------------------------- stock reports
 
         [Fact]
         public void StockBalance_OfAStore_IsWhatWasBoughtLessWhatWasSold()
@@ -384,7 +384,7 @@ namespace Sales_Stocks.Tests
             Assert.Equal("الفرع الرئيسى\nالمخزن الرئيسى", r["stockname"]);
         }
 
-        // ---------------------------------------------------------------- transfers and counts (O-65)
+        // ---------------------------------------------------------------- transfers and counts
 
         [Fact]
         public void StockTransfer_Saved_PrintsItsItemsAndStores()

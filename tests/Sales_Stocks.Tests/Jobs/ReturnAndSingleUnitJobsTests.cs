@@ -1,4 +1,4 @@
-// Jobs of issue 18, each on a fresh database through the program's screen or data class: a sales
+// Jobs, each on a fresh database through the program's screen or data class: a sales
 // return taken off the period statistics, and the single-unit class ("بدون وحدات") with its shipped
 // unit on the purchase bill's new-item dialog and on the items screen.
 using System;

@@ -1,4 +1,4 @@
-// The sale bill screen (Saleing, menu M-59 salebill): opened as MainForm opens it, one item line
+// The sale bill screen (Saleing, menu salebill): opened as MainForm opens it, one item line
 // entered the way the cashier does it (pick the item, type the quantity, F3), then the bill's totals.
 using System.Linq;
 using System.Windows.Forms;

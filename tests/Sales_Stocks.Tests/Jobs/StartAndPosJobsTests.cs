@@ -50,7 +50,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void RestaurantCashier_TakeAwayOfAnItemTappedTwice_IsSavedPaid()   // O-10
+        public void RestaurantCashier_TakeAwayOfAnItemTappedTwice_IsSavedPaid()
         {
             item it = db.NewItem("كشرى ك", 20);
             Section();
@@ -78,7 +78,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void MarketCashier_ScannedItemWithATypedCount_IsSavedPaidByTheDotKey()   // O-11
+        public void MarketCashier_ScannedItemWithATypedCount_IsSavedPaidByTheDotKey()
         {
             Session.SignIn(Session.Edition + ";MarketCashInsteadOfCashier=true");
             item it = db.NewItem("ارز م", 12.5);
@@ -100,7 +100,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void TouchMarketCashier_ItemTappedTwice_IsSavedPaid()   // O-12
+        public void TouchMarketCashier_ItemTappedTwice_IsSavedPaid()
         {
             Session.SignIn(Session.Edition + ";MarketCashInsteadOfCashier=true;touch_sale=true");
             item it = db.NewItem("مكرونة ل", 7.5);
@@ -120,7 +120,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void OrderItemsEdit_DeletingALine_SavesTheRestAndPutsTheOrderBackToWaiting()   // O-25
+        public void OrderItemsEdit_DeletingALine_SavesTheRestAndPutsTheOrderBackToWaiting()
         {
             item pizza = db.NewItem("بيتزا ع", 50), cola = db.NewItem("كولا ع", 10);
             order o = new order { OrderType = 2, billsum = 110, Bankid = 1, Branchid = 1, check_notes = "" };
@@ -140,7 +140,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void NewStation_IsRegisteredWithItsBranchStoreBoxAndPrinter()   // O-6
+        public void NewStation_IsRegisteredWithItsBranchStoreBoxAndPrinter()
         {
             using (Stationsdata f = Show(new Stationsdata()))
             {
@@ -162,7 +162,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void TableMove_MovesTheOrderToTheChosenTableAndLogsTheOldOne()   // O-15
+        public void TableMove_MovesTheOrderToTheChosenTableAndLogsTheOldOne()
         {
             int sec = Section();
             int t1 = NewTable(sec, "طاولة ن1"), t2 = NewTable(sec, "طاولة ن2");
@@ -180,7 +180,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void TableOrderEdit_TakingOneOffALine_SavesTheLessQuantityAndTotal()   // O-16
+        public void TableOrderEdit_TakingOneOffALine_SavesTheLessQuantityAndTotal()
         {
             int id = SaveOrder(3, 0, db.NewItem("عصير ت", 5), 3, 5);
             editactivetableorders f = Show(new editactivetableorders(id));
@@ -195,7 +195,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void ServicePresenter_OpensOnTheOrdersPresenterAndReturnsTheOnePicked()   // O-17
+        public void ServicePresenter_OpensOnTheOrdersPresenterAndReturnsTheOnePicked()
         {
             new mndobins().AddingMndob(new Mndob { mndobName = "مقدم أ", notes = "" });
             new mndobins().AddingMndob(new Mndob { mndobName = "مقدم ب", notes = "" });
@@ -211,7 +211,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void UnknownCaller_PopupShowsTheNumber_AndAddAnswersOk()   // O-18
+        public void UnknownCaller_PopupShowsTheNumber_AndAddAnswersOk()
         {
             Popup_Call f = new Popup_Call("عميل غير مسجل 0100\nيتصل");
             DialogResult r = DialogResult.None;
@@ -222,7 +222,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void KnownCaller_PopupShowsTheCustomer_AndContinueAnswersYes()   // O-19
+        public void KnownCaller_PopupShowsTheCustomer_AndContinueAnswersYes()
         {
             Popup_Customer f = new Popup_Customer("محمد على\nيتصل");
             DialogResult r = DialogResult.None;
@@ -233,7 +233,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void CashierOrderChange_OrderOutForDelivery_GoesBackToReadyWithThePassword()   // O-13
+        public void CashierOrderChange_OrderOutForDelivery_GoesBackToReadyWithThePassword()
         {
             db.Exec("update settings set setting=@p0 where branchid=1 and property='PassForCancelOrderForDelivery'", "4321");
             GeneralSetting.Settings = new GeneralSetting().GetSets(Stationdata.BranchID);
@@ -248,7 +248,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void CallCenterOrderChange_CancelsAWaitingOrderAndRecordsTheReason()   // O-24
+        public void CallCenterOrderChange_CancelsAWaitingOrderAndRecordsTheReason()
         {
             int id = SaveOrder(2, 0, db.NewItem("شاورما ت", 30), 2, 30);
             db.Exec("update orders set orderstatus=9 where orderid=@p0", id);
@@ -261,7 +261,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void RejectReason_ABlankReasonIsRefused_AndAReasonIsRecorded()   // O-26
+        public void RejectReason_ABlankReasonIsRefused_AndAReasonIsRecorded()
         {
             int id = SaveOrder(2, 0, db.NewItem("سلطة ت", 12), 1, 12);
             int logs = db.Int("select count(*) from custsdatalogs where orderid=@p0", id);
@@ -277,7 +277,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void DeliveryDispatch_SendsTheOrderWithTheChosenDeliveryMan()   // O-27
+        public void DeliveryDispatch_SendsTheOrderWithTheChosenDeliveryMan()
         {
             new employees().SendEmployee(new employee { empname = "طيار سعيد", job_id = 1, branch_id = 1, dateofbirth = DateTime.Today, dateofhiring = DateTime.Today,
                 mobile = "", tel = "", status = "", address = "", certification = "", NationalId = "", jobtitle = "", notes = "" });

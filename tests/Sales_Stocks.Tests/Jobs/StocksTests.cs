@@ -1,4 +1,4 @@
-// Jobs of the issue-5 DAL classes stocks, CardsCategories and unavaliableitems (the store lists of
+// Jobs of the DAL classes stocks, CardsCategories and unavaliableitems (the store lists of
 // the stock screens, the loyalty-card categories and the call-centre item availability check),
 // run against the SQL Server stand-in with the database of database/.
 using Xunit;

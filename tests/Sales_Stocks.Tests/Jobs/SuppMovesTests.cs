@@ -1,4 +1,4 @@
-// Jobs of the issue-5 DAL classes supp_moves (the suppliers' summary screens supps_moves,
+// Jobs of the DAL classes supp_moves (the suppliers' summary screens supps_moves,
 // supps_credis, supps_reports) and purchasesRetrun_statics (the PurchasesRetrunStatics screen),
 // with data put in through suppliers, purchases, suppcashes and purchasesRetrun, run against the
 // SQL Server stand-in with the database of database/.
