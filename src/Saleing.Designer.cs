@@ -1,6 +1,6 @@
 // Designer part of Saleing (the sale bill screen: cash and customer bills). The original designer file was lost;
 // this one was rebuilt from the controls Saleing*.cs declares and reads, laid out like purchasing.Designer.cs.
-// Not here on purpose: Dispose (Saleing.4.cs), and expire_label.Click, which editions() attaches for serial items.
+// Not here on purpose: Dispose (Saleing.SearchAndGroups.cs), and expire_label.Click, which editions() attaches for serial items.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
