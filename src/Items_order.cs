@@ -12,14 +12,14 @@ namespace Sales_Stocks
         /// Passing any argument, even a single false, makes the form bind the grid as soon as it
         /// loads.
         /// </summary>
-        public Items_order(params bool[] cxxx)
+        public Items_order(params bool[] bindOnLoad)
         {
             InitializeComponent();
             if (Sale_Stock.NoUnits)
             {
                 this.itemSuppsGV.Columns["unit"].Visible = false;
             }
-            if (cxxx.Length != 0)
+            if (bindOnLoad.Length != 0)
                 bind = true;
         }
         private void Items_order_Load(object sender, EventArgs e)
