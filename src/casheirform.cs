@@ -13,7 +13,7 @@ namespace Sales_Stocks
         /// <summary>
         /// row is the selected bill row, or -1 when none is selected. bind_orderid and bind_tableid
         /// hold the table order being shown, 0 when none. showedItems_OrderID is the order whose
-        /// rows are displayed, 0 for new rows. xXback holds a caller number waiting for the timer,
+        /// rows are displayed, 0 for new rows. pendingCallerId holds a caller number waiting for the timer,
         /// or "-1".
         /// </summary>
         ContextMenu cm = new ContextMenu();
@@ -34,7 +34,7 @@ namespace Sales_Stocks
         tableorderAccs[] stables;
         int bind_orderid = 0;
         int bind_tableid = 0;
-        string xXback = "-1";
+        string pendingCallerId = "-1";
         TextBox txtData = new TextBox();
         double maxDiscountPercent = 0;
 
@@ -3397,14 +3397,14 @@ namespace Sales_Stocks
         }
 
         /// <summary>
-        /// The timer hands the extracted number from the port side to the UI. xXback is "-1" when
+        /// The timer hands the extracted number from the port side to the UI. pendingCallerId is "-1" when
         /// nothing is pending.
         /// </summary>
         private void calls_Tick(object sender, EventArgs e)
         {
             // Taken and cleared in one step before handling, because the dialogs below pump
             // messages while the timer keeps ticking. Otherwise the same call would open again.
-            string tcid = System.Threading.Interlocked.Exchange(ref xXback, "-1");
+            string tcid = System.Threading.Interlocked.Exchange(ref pendingCallerId, "-1");
             if (tcid != "-1")
             {
                 mange_call(tcid);
@@ -3496,7 +3496,7 @@ namespace Sales_Stocks
             {
                 x = x.Remove(0, l);
                 l = x.IndexOf(' ');
-                xXback = x.Substring(1, l - 1);
+                pendingCallerId = x.Substring(1, l - 1);
                 // The buffer is emptied only after a number was taken, so the same number is not
                 // extracted twice.
                 txtData.ResetText();

@@ -209,13 +209,13 @@ namespace Sales_Stocks.CallCenter
         }
 
         /// <summary>
-        /// xXback is a handoff slot where "-1" means nothing is pending. The value is copied and
+        /// pendingCallerId is a handoff slot where "-1" means nothing is pending. The value is copied and
         /// the slot cleared before mange_call runs, so the same call is not handled again on the
         /// next tick.
         /// </summary>
         private void calls_Tick(object sender, EventArgs e)
         {
-            string calls = System.Threading.Interlocked.Exchange(ref xXback, "-1");
+            string calls = System.Threading.Interlocked.Exchange(ref pendingCallerId, "-1");
             if (calls != "-1")
             {
                 mange_call(calls);

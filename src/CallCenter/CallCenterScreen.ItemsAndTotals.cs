@@ -1069,7 +1069,7 @@ namespace Sales_Stocks.CallCenter
         void LogDequeue(string Channel)
         {
             CallerID_Agent CallBackInfoConsume = new CallerID_Agent();
-            // If the queue is empty, an empty CallerID_Agent is used, so xXback gets its default
+            // If the queue is empty, an empty CallerID_Agent is used, so pendingCallerId gets its default
             // CallerIdNum.
             if (callsLog.Count != 0)
             {
@@ -1077,7 +1077,7 @@ namespace Sales_Stocks.CallCenter
             }
             if (Channel == ThisChanel)
             {
-                xXback = CallBackInfoConsume.CallerIdNum;
+                pendingCallerId = CallBackInfoConsume.CallerIdNum;
             }
         }
 

@@ -270,7 +270,7 @@ namespace Sales_Stocks.CallCenter
 
         private bool refill = false;
         private double maxDiscountPercent = 0d;
-        private string xXback = "-1";
+        private string pendingCallerId = "-1";
         private int od_showed = 0;
         private int od_showed_sequeceID = 0;
         private System.ComponentModel.IContainer components = null;
