@@ -157,7 +157,7 @@ namespace Sales_Stocks
                     // 285. Quantity and unit are single-line strings drawn at the row's top.
                     RectangleF rect = new RectangleF(95, Offset, 190,(int) relm);
 
-                    e.Graphics.DrawString(ditems[i, 0].ToString().ToString(), printFont2, Brushes.Black, rect, drawFormat);
+                    e.Graphics.DrawString(ditems[i, 0].ToString(), printFont2, Brushes.Black, rect, drawFormat);
 
 
                     e.Graphics.DrawString(ditems[i, 1].ToString(), printFont2, Brushes.Black, 95, Offset, drawFormat);

@@ -138,7 +138,7 @@ namespace Sales_Stocks
                 // The name box spans x 95 to 285, so the wrapped name stays to the right of the
                 // quantity column drawn at 95.
                 RectangleF df = new RectangleF(95, prntYPos, 190, (int)(linesCount));
-                e.Graphics.DrawString(ditems[i, 0].ToString().ToString(), pFontBold, Brushes.Black, df, stringFormat);
+                e.Graphics.DrawString(ditems[i, 0].ToString(), pFontBold, Brushes.Black, df, stringFormat);
                 e.Graphics.DrawString(ditems[i, 1].ToString(), pFontBold, Brushes.Black, 95, prntYPos, stringFormat);
                 e.Graphics.DrawString(ditems[i, 2].ToString(), pFont2Bold, Brushes.Black, 45, prntYPos, stringFormat);
                 prntYPos += (int)(linesCount);

@@ -2005,8 +2005,8 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             if (cn.rd.Read())
             {
-                bool.TryParse(cn.rd["Closed"].ToString().ToString(), out closed);
-                bool.TryParse(cn.rd["FinallyClosed"].ToString().ToString(), out finallyclosed);
+                bool.TryParse(cn.rd["Closed"].ToString(), out closed);
+                bool.TryParse(cn.rd["FinallyClosed"].ToString(), out finallyclosed);
             }
             cn.rd.Close();
 
