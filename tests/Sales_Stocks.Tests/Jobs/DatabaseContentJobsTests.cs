@@ -35,7 +35,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M9_UnitsScreen_MakesAUnitOfEachClassOnItsBaseUnit()
+        public void UnitsScreen_MakesAUnitOfEachClassOnItsBaseUnit()
         {
             using (unitsdata f = Show(new unitsdata()))
                 for (int c = 1; c < units.unitstypes.Length; c++)
@@ -51,7 +51,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M8_ItemsScreen_MakesAnItemWithTwoUnits()
+        public void ItemsScreen_MakesAnItemWithTwoUnits()
         {
             new groups().SendGroup(new group { groupname = "ادوات" });
             new units().send(new unit { unitname = "علبة", classid = 1, quantity = 12, refid = 1 });
@@ -75,7 +75,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M35_TablesScreen_SavesATableInTheBranchsHallWithoutHalls()
+        public void TablesScreen_SavesATableInTheBranchsHallWithoutHalls()
         {
             using (tablesdata f = Show(new tablesdata()))
             {
@@ -88,14 +88,14 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M74_CashierScreen_OpensOnTheBranchsHallWithoutHalls()
+        public void CashierScreen_OpensOnTheBranchsHallWithoutHalls()
         {
             using (casheirform f = new casheirform())
                 Assert.Equal("الصالة الرئيسية", Get<ComboBox>(f, "section2").Text);
         }
 
         [Fact]
-        public void M45_Production_TakesEachComponentOutOfStock()
+        public void Production_TakesEachComponentOutOfStock()
         {
             item fan = NewItem("مروحة"), iron = NewItem("مكواة"), set = NewItem("طقم اجهزة", true);
             foreach (item i in new[] { fan, iron })
@@ -116,7 +116,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M158_PeriodStatistics_CountSaleBillsAsSales()
+        public void PeriodStatistics_CountSaleBillsAsSales()
         {
             item pen = NewItem("قلم");
             foreach (double sum in new[] { 110.0, 50 })
@@ -129,7 +129,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void O58_Quotation_PrintsInTheCarsEdition()
+        public void Quotation_PrintsInTheCarsEdition()
         {
             Session.SignIn(Session.Edition + ";CarsSystem=true");
             item car = NewItem("سيارة");
@@ -141,7 +141,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void O62_ShiftCheck_OfANewTakeAwayOrder_HasItsHeader()
+        public void ShiftCheck_OfANewTakeAwayOrder_HasItsHeader()
         {
             item tea = NewItem("شاى");
             order o = new order { OrderType = 1, billsum = 10, Bank1paid = 10, Bankid = 1, Branchid = 1, paid = true, check_notes = "" };

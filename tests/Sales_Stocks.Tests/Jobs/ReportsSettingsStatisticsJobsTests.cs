@@ -33,7 +33,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M157_CustomerStatisticsOfAPeriodLeaveTheReturnsOut()
+        public void CustomerStatisticsOfAPeriodLeaveTheReturnsOut()
         {
             int d2 = DeliveryCustomer("D2");
             Order(1, d2, 60, new DateTime(2024, 6, 10));
@@ -53,7 +53,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M163_SavingTheGeneralSettingsKeepsTheSheekHeaderFontSize()
+        public void SavingTheGeneralSettingsKeepsTheSheekHeaderFontSize()
         {
             Sale_Stock.print_papers = new[] { "بدون طباعة", "ورقة A4", "ورقة A5", "A4 أصل وصورة", "ريسيت" };
             SelectBranch.BranchID = 1;
@@ -66,7 +66,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M180_ExecutingTimesItemOpensItsScreenWhoseShowListsTheOrders()
+        public void ExecutingTimesItemOpensItsScreenWhoseShowListsTheOrders()
         {
             Order(2, DeliveryCustomer("عميل التوقيت"), 45, DateTime.Today);
             InMainForm(m =>
@@ -80,7 +80,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M132_ShiftOrdersButtonPrintsTheOrdersOfTheSelectedShift()
+        public void ShiftOrdersButtonPrintsTheOrdersOfTheSelectedShift()
         {
             int shift = db.Int("insert into shiftslog (shiftid, shiftname, openstationid, openempid, opendate, opentime) values (1, 'صباحى', 1, 1, getdate(), getdate()); select max(shiftserial) from shiftslog");
             db.Exec("insert into units (unitname, quantity) values ('قطعة', 1)");
@@ -104,7 +104,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M140_CustomersWithoutOrdersAreListedUnderAllBranches()
+        public void CustomersWithoutOrdersAreListedUnderAllBranches()
         {
             int c = DeliveryCustomer("بلا طلبات");
             db.Exec("insert into areas (areaname, branchid) values ('منطقة', 1)");

@@ -26,7 +26,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M61_CashReturn_ComesOffTheSalesInPeriodStatistics()
+        public void CashReturn_ComesOffTheSalesInPeriodStatistics()
         {
             item tv = db.NewItem("شاشة", 1050);
             DateTime d = new DateTime(2020, 3, 4);
@@ -45,7 +45,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void O39_PurchaseBill_AddsANewItemInTheShippedSingleUnitAndBuysIt()
+        public void PurchaseBill_AddsANewItemInTheShippedSingleUnitAndBuysIt()
         {
             new groups().SendGroup(new group { groupname = "منظفات" });
             new suppliers().SendSupplier(new supplier { suppname = "مورد المنظفات", tel = "", mobile = "", fax = "", address = "", email = "", notes = "" });
@@ -76,7 +76,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M8_ItemsScreen_SavesAnItemOfTheSingleUnitClass()
+        public void ItemsScreen_SavesAnItemOfTheSingleUnitClass()
         {
             new groups().SendGroup(new group { groupname = "بهارات" });
             using (itemsdata f = Show(new itemsdata()))

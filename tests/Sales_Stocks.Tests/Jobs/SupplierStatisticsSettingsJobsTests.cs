@@ -109,7 +109,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M152_SupplierMovesScreenShowsTheChosenSuppliersBalancesForThePeriod()
+        public void SupplierMovesScreenShowsTheChosenSuppliersBalancesForThePeriod()
         {
             int s = Supplier("مورد الحركات", openCredit: 100);
             Purchase(s, new DateTime(2024, 4, 10), 50);
@@ -132,7 +132,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M151_SupplierRecordsScreenListsTheSuppliersProcessesOfThePeriod()
+        public void SupplierRecordsScreenListsTheSuppliersProcessesOfThePeriod()
         {
             int s = Supplier("مورد السجل");
             Purchase(s, new DateTime(2024, 4, 20), 70);
@@ -151,7 +151,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M150_PurchaseVatScreenListsTheBillsWithVatAndTotalsTheirVat()
+        public void PurchaseVatScreenListsTheBillsWithVatAndTotalsTheirVat()
         {
             int s = Supplier("مورد الضريبة");
             Purchase(s, new DateTime(2024, 6, 2), 115, vat: 15);
@@ -171,7 +171,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M157_CustomerStatisticsScreenRanksTheCustomersByTheValueOfTheirOrders()
+        public void CustomerStatisticsScreenRanksTheCustomersByTheValueOfTheirOrders()
         {
             foreach (string n in new[] { "عميل قليل", "عميل كثير" })
                 db.Exec("insert into Delivery_customers (custname, tel1) values (@p0, @p1)", n, "0123");
@@ -191,7 +191,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M153_PurchaseStatisticsScreenTotalsEachItemsPurchasesOfThePeriod()
+        public void PurchaseStatisticsScreenTotalsEachItemsPurchasesOfThePeriod()
         {
             int unit, code = Item("صنف مشترى", out unit);
             int s = Supplier("مورد الاحصاء");
@@ -211,7 +211,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M154_PurchaseReturnStatisticsScreenTotalsEachItemsReturnsOfThePeriod()
+        public void PurchaseReturnStatisticsScreenTotalsEachItemsReturnsOfThePeriod()
         {
             int unit, code = Item("صنف مرتد", out unit);
             int s = Supplier("مورد المرتجع");
@@ -228,7 +228,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M155_SalesStatisticsScreenTotalsEachItemsSalesCostAndEarning()
+        public void SalesStatisticsScreenTotalsEachItemsSalesCostAndEarning()
         {
             int unit, code = Item("صنف مباع", out unit);
             int c = Customer("عميل الاحصاء");
@@ -246,7 +246,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M156_SalesReturnStatisticsScreenTotalsEachItemsReturnsOfThePeriod()
+        public void SalesReturnStatisticsScreenTotalsEachItemsReturnsOfThePeriod()
         {
             int unit, code = Item("صنف مرتجع بيع", out unit);
             int c = Customer("عميل المرتجع");
@@ -263,7 +263,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M164_StationsScreenChangesAStationsDefaultStore()
+        public void StationsScreenChangesAStationsDefaultStore()
         {
             new stocks().SendStock(new stock { stockname = "مخزن الصالة", branchid = 1 });
             int store = db.Int("select stockid from stocks where stockname=@p0", "مخزن الصالة");
@@ -282,7 +282,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M158_PeriodComparisonScreenTotalsTheOrdersOfEachMonthLessReturns()
+        public void PeriodComparisonScreenTotalsTheOrdersOfEachMonthLessReturns()
         {
             foreach (object[] o in new[] { new object[] { 2, 100.0, 1 }, new object[] { 0, 30.0, 1 }, new object[] { 1, 50.0, 3 }, new object[] { 1, 80.0, 4 } })
                 db.Exec("insert into orders (OrderType, branchid, debit, edate) values (@p0, 1, @p1, @p2)", o[0], o[1], new DateTime(2022, (int)o[2], 10));
@@ -300,7 +300,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M159_SurveyStatisticsScreenCountsTheAnswersOfEachChannel()
+        public void SurveyStatisticsScreenCountsTheAnswersOfEachChannel()
         {
             Surveys menus = new Surveys();
             menus.SendSurveyItem(new SurveyItem { SurveyItemName = "فيسبوك" });
@@ -322,7 +322,7 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
-        public void M163_GeneralSettingsOfTheChosenBranchSaveAChangedSetting()
+        public void GeneralSettingsOfTheChosenBranchSaveAChangedSetting()
         {
             // as MainForm's Edition sets it for an edition with a cashier printer
             Sale_Stock.print_papers = new[] { "بدون طباعة", "ورقة A4", "ورقة A5", "A4 أصل وصورة", "ريسيت" };
