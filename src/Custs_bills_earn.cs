@@ -122,13 +122,13 @@ namespace Sales_Stocks
             }
         private void showaccs_Click(object sender, EventArgs e)
             {
-            DateTime ddd;
+            DateTime earlierDate;
             // Swaps a reversed range so the start is never after the end.
             if (this.strt_date.Value > this.end_date.Value)
                 {
-                ddd = this.end_date.Value;
+                earlierDate = this.end_date.Value;
                 this.end_date.Value = this.strt_date.Value;
-                this.strt_date.Value = ddd;
+                this.strt_date.Value = earlierDate;
                 }
             this.strt_date.Value = this.strt_date.Value.Date;
             this.end_date.Value = this.end_date.Value.Date;

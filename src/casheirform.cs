@@ -939,12 +939,12 @@ namespace Sales_Stocks
         {
             departs des = new departs();
             Department[] x = des.GetCashierDeparts();
-            foreach (Department dddd in x)
+            foreach (Department department in x)
             {
                 Button bt = new Button();
                 bt.Click += new EventHandler(depart_Click);
-                bt.Name = "depart_" + dddd.departid;
-                bt.Text = dddd.departname;
+                bt.Name = "depart_" + department.departid;
+                bt.Text = department.departname;
                 bt.BackColor = Color.Yellow;
                 departss.Controls.Add(bt);
             }
@@ -980,13 +980,13 @@ namespace Sales_Stocks
         {
             group[] _groups = new group[0];
 
-            foreach (group ggg in groups_)
+            foreach (group groupEntry in groups_)
             {
-                if (ggg.departid == x)
+                if (groupEntry.departid == x)
                 {
                     int lenght = _groups.Length;
                     Array.Resize<group>(ref _groups, lenght + 1);
-                    _groups[lenght] = ggg;
+                    _groups[lenght] = groupEntry;
                 }
             }
 
@@ -1000,11 +1000,11 @@ namespace Sales_Stocks
         {
             group _group = new group();
 
-            foreach (group ggg in groups_)
+            foreach (group groupEntry in groups_)
             {
-                if (ggg.groupcode == x)
+                if (groupEntry.groupcode == x)
                 {
-                    _group = ggg;
+                    _group = groupEntry;
                 }
             }
             return _group;
@@ -2328,18 +2328,18 @@ namespace Sales_Stocks
             string ss = b.ToString();
             int amount = 0;
             string unitin = "";
-            int acccode = 0;
+            int barcodeItemCode = 0;
             // ss goes in as the scanned text and comes back as a unit id. The loop below and the
             // row's unitid cell compare against that id.
-            acccode = d1.GetBarcodeItemCode(ref ss , out amount, out unitin);
-            if (acccode <= 0)
+            barcodeItemCode = d1.GetBarcodeItemCode(ref ss , out amount, out unitin);
+            if (barcodeItemCode <= 0)
             {
                 barcode.ResetText();
                 barcode.Focus();
                 MessageBox.Show(MainForm.TextString("UnknonBarcode"));
                 return;
             }
-            item newloi = d1.GetItem(acccode);
+            item newloi = d1.GetItem(barcodeItemCode);
             int winr = 0;
             double amountitem = 0;
             double.TryParse(amounttext.Text.ToString(), out amountitem);
@@ -2916,7 +2916,7 @@ namespace Sales_Stocks
             currentRow += 24;
             e.Graphics.DrawString("Tables Follow UP", italicfont4, System.Drawing.Brushes.Black, 50, currentRow, sf);
             orders os1 = new orders();
-            tableorderAccs[] ttttt = os1.Follow_Tables();
+            tableorderAccs[] followedTables = os1.Follow_Tables();
             currentRow += 22;
             e.Graphics.DrawString("Table", italicfont2, System.Drawing.Brushes.Black, 5, currentRow, sf);
             e.Graphics.DrawString("Date", italicfont2, System.Drawing.Brushes.Black, 50, currentRow, sf);
@@ -2925,13 +2925,13 @@ namespace Sales_Stocks
             currentRow += 14;
             e.Graphics.DrawString("----------------------------------------------------------------", italicfont2,
                 System.Drawing.Brushes.Black, 1, currentRow, sf);
-            for (int i = 0; i < ttttt.Length; i++)
+            for (int i = 0; i < followedTables.Length; i++)
             {
                 currentRow += 16;
-                e.Graphics.DrawString(ttttt[i].tablename, italicfont2, System.Drawing.Brushes.Black, 5, currentRow, sf);
-                e.Graphics.DrawString(ttttt[i].odate.ToShortDateString(), italicfont2, System.Drawing.Brushes.Black, 50, currentRow, sf);
-                e.Graphics.DrawString(ttttt[i].odate.ToShortTimeString(), italicfont2, System.Drawing.Brushes.Black, 130, currentRow, sf);
-                e.Graphics.DrawString(ttttt[i].cost.ToString(), italicfont2, System.Drawing.Brushes.Black, 200, currentRow, sf);
+                e.Graphics.DrawString(followedTables[i].tablename, italicfont2, System.Drawing.Brushes.Black, 5, currentRow, sf);
+                e.Graphics.DrawString(followedTables[i].odate.ToShortDateString(), italicfont2, System.Drawing.Brushes.Black, 50, currentRow, sf);
+                e.Graphics.DrawString(followedTables[i].odate.ToShortTimeString(), italicfont2, System.Drawing.Brushes.Black, 130, currentRow, sf);
+                e.Graphics.DrawString(followedTables[i].cost.ToString(), italicfont2, System.Drawing.Brushes.Black, 200, currentRow, sf);
             }
             currentRow += 16;
             e.Graphics.DrawString("---------------------------------------------------------------", italicfont2,
@@ -2939,9 +2939,9 @@ namespace Sales_Stocks
             currentRow += 24;
             double tott = 0;
 
-            for (int i = 0; i < ttttt.Length; i++)
+            for (int i = 0; i < followedTables.Length; i++)
             {
-                tott += ttttt[i].cost;
+                tott += followedTables[i].cost;
             }
             e.Graphics.DrawString("Total :", italicfont1, System.Drawing.Brushes.Black, 140, currentRow, sf);
             e.Graphics.DrawString(tott.ToString(), italicfont1, System.Drawing.Brushes.Black, 180, currentRow, sf);

@@ -155,17 +155,17 @@ namespace Sales_Stocks
                     // Estimated box height: one row per 30 characters (Math.Round rounds halves to
                     // even), plus one row per text line, at least 1, times 20. For example, 45
                     // characters on one line gives round(1.5) = 2, plus 1, so 3 rows and 60 units.
-                    double hhh = Math.Round((double)areaname.Length / 30, 0);
-                    hhh += areaname.Split('\n').Length;
-                    if (hhh < 1)
-                        hhh = 1;
-                    hhh *= 20;
-                    RectangleF myRectangle0 = new RectangleF(0, top, 220, (int)hhh);
+                    double textHeight = Math.Round((double)areaname.Length / 30, 0);
+                    textHeight += areaname.Split('\n').Length;
+                    if (textHeight < 1)
+                        textHeight = 1;
+                    textHeight *= 20;
+                    RectangleF myRectangle0 = new RectangleF(0, top, 220, (int)textHeight);
                     e.Graphics.DrawString(areaname, summaryHeaderB, Brushes.Black, myRectangle0, herb);
                     // The offset is 16 short of the box height because the unconditional top += 18
                     // below restores the spacing. The flat and mark blocks use the same trick with
                     // the += 16 that follows them.
-                    top += (int)hhh - 16;
+                    top += (int)textHeight - 16;
                 }
                 top += 18;
                 if (curCust.address.address.ToString() != "")
@@ -176,14 +176,14 @@ namespace Sales_Stocks
 
                     // This uses the same height estimate as the area, but with 20 characters per
                     // row. There is no -16 here because the following lines draw directly at top.
-                    double hhh = Math.Round((double)curCust.address.address.Length / 20, 0);
-                    hhh += curCust.address.address.Split('\n').Length;
-                    if (hhh < 1)
-                        hhh = 1;
-                    hhh *= 20;
-                    RectangleF myRectangle0 = new RectangleF(0, top, 220, (int)hhh);
+                    double textHeight = Math.Round((double)curCust.address.address.Length / 20, 0);
+                    textHeight += curCust.address.address.Split('\n').Length;
+                    if (textHeight < 1)
+                        textHeight = 1;
+                    textHeight *= 20;
+                    RectangleF myRectangle0 = new RectangleF(0, top, 220, (int)textHeight);
                     e.Graphics.DrawString(curCust.address.address.ToString(), summaryHeaderB, Brushes.Black, myRectangle0, herb);
-                    top += (int)hhh;
+                    top += (int)textHeight;
                 }
                 if (curCust.address.build_no.ToString() != "")
                 {
@@ -204,29 +204,29 @@ namespace Sales_Stocks
                 {
                     e.Graphics.DrawString("شقة", summaryHeader, Brushes.Black, 280, top, herb);
                     e.Graphics.DrawString(":", summaryHeaderB, Brushes.Black, 230, top, herb);
-                    double hhh = Math.Round((double)curCust.address.flatno.Length / 20, 0);
-                    hhh += curCust.address.flatno.Split('\n').Length;
-                    if (hhh < 1)
-                        hhh = 1;
-                    hhh *= 20;
-                    RectangleF myRectangle1 = new RectangleF(0, top, 220, (int)hhh);
+                    double textHeight = Math.Round((double)curCust.address.flatno.Length / 20, 0);
+                    textHeight += curCust.address.flatno.Split('\n').Length;
+                    if (textHeight < 1)
+                        textHeight = 1;
+                    textHeight *= 20;
+                    RectangleF myRectangle1 = new RectangleF(0, top, 220, (int)textHeight);
                     e.Graphics.DrawString(curCust.address.flatno.ToString(), summaryHeaderB, Brushes.Black, myRectangle1, herb);
-                    top += (int)hhh - 16;
+                    top += (int)textHeight - 16;
                 }
                 if (curCust.address.mark.ToString() != "")
                 {
                     top += 16;
                     e.Graphics.DrawString("علامة مميزة", summaryHeader, Brushes.Black, 280, top, herb);
                     e.Graphics.DrawString(":", summaryHeaderB, Brushes.Black, 200, top, herb);
-                    double hhh = Math.Round((double)curCust.address.mark.Length / 20, 0);
-                    hhh += curCust.address.mark.Split('\n').Length;
-                    if (hhh < 1)
-                        hhh = 1;
-                    hhh *= 20;
+                    double textHeight = Math.Round((double)curCust.address.mark.Length / 20, 0);
+                    textHeight += curCust.address.mark.Split('\n').Length;
+                    if (textHeight < 1)
+                        textHeight = 1;
+                    textHeight *= 20;
                     // This box is narrower (190) because the longer label pushes the colon to 200.
-                    RectangleF myRectangle2 = new RectangleF(0, top, 190, (int)hhh);
+                    RectangleF myRectangle2 = new RectangleF(0, top, 190, (int)textHeight);
                     e.Graphics.DrawString(curCust.address.mark.ToString(), summaryHeaderB, Brushes.Black, myRectangle2, herb);
-                    top += (int)hhh - 16;
+                    top += (int)textHeight - 16;
                 }
                 if (curCust.address.notes.ToString() != "")
                 {
@@ -234,14 +234,14 @@ namespace Sales_Stocks
                     // column. The row estimate uses 25 characters per row.
                     top += 10;
                     top += 16;
-                    double hhh = Math.Round((double)curCust.address.notes.Length / 25, 0);
-                    hhh += curCust.address.notes.Split('\n').Length;
-                    if (hhh < 1)
-                        hhh = 1;
-                    hhh *= 20;
-                    RectangleF myRectangle3 = new RectangleF(0, top, 280, (int)hhh);
+                    double textHeight = Math.Round((double)curCust.address.notes.Length / 25, 0);
+                    textHeight += curCust.address.notes.Split('\n').Length;
+                    if (textHeight < 1)
+                        textHeight = 1;
+                    textHeight *= 20;
+                    RectangleF myRectangle3 = new RectangleF(0, top, 280, (int)textHeight);
                     e.Graphics.DrawString(curCust.address.notes.ToString(), summaryHeaderB, Brushes.Black, myRectangle3, herb);
-                    top += (int)hhh - 16;
+                    top += (int)textHeight - 16;
                 }
                 top += 16;
 
@@ -272,15 +272,15 @@ namespace Sales_Stocks
             // and 55.
             for (int i = 0; i < itemsForPrinting.Length; i++)
             {
-                double hhh = Math.Round((double)itemsForPrinting[i].item.Length / 13, 0);
-                if (hhh < 1)
-                    hhh = 1;
-                hhh *= 22;
-                RectangleF myRectangle = new RectangleF(100, top, 185, (int)hhh);
+                double textHeight = Math.Round((double)itemsForPrinting[i].item.Length / 13, 0);
+                if (textHeight < 1)
+                    textHeight = 1;
+                textHeight *= 22;
+                RectangleF myRectangle = new RectangleF(100, top, 185, (int)textHeight);
                 e.Graphics.DrawString(itemsForPrinting[i].item.ToString(), summaryHeader, Brushes.Black, myRectangle, herb);
                 e.Graphics.DrawString(itemsForPrinting[i].quantity.ToString(), summaryHeader, Brushes.Black, 110, top, herb);
                 e.Graphics.DrawString(itemsForPrinting[i].unit, summaryHeaderB, Brushes.Black, 55, top, herb);
-                top += (int)hhh;
+                top += (int)textHeight;
             }
             e.Graphics.DrawString("---------------------------------------------------------------", summaryHeader, Brushes.Black, 285, top, herb);
             top += 24;
@@ -299,14 +299,14 @@ namespace Sales_Stocks
 
                 // Uses the same row estimate as the address notes: 25 characters per row plus line
                 // count, at least 1, times 20.
-                double hhh = Math.Round((double)orderForPrinting.check_notes.Length / 25, 0);
-                hhh += orderForPrinting.check_notes.Split('\n').Length;
-                if (hhh < 1)
-                    hhh = 1;
-                hhh *= 20;
-                RectangleF myRectangle0 = new RectangleF(0, top, 285, (int)hhh);
+                double textHeight = Math.Round((double)orderForPrinting.check_notes.Length / 25, 0);
+                textHeight += orderForPrinting.check_notes.Split('\n').Length;
+                if (textHeight < 1)
+                    textHeight = 1;
+                textHeight *= 20;
+                RectangleF myRectangle0 = new RectangleF(0, top, 285, (int)textHeight);
                 e.Graphics.DrawString(orderForPrinting.check_notes, summaryHeaderB, Brushes.Black, myRectangle0, herb);
-                top += (int)hhh;
+                top += (int)textHeight;
 
                 e.Graphics.DrawString("---------------------------------------------", summaryHeader, Brushes.Black, 285, top, herb);
                 top += 24;

@@ -17,14 +17,14 @@ namespace Sales_Stocks
         {
             this.WindowState = FormWindowState.Maximized;
 
-            Branch[] fffff;
+            Branch[] branches;
             barnchs b = new barnchs();
             // The branch and branchid lists are parallel. The same index names a branch and its
             // id, and entry 0 pairs the all-branches text with id 0.
             branch.Items.Add("كـل الفـروع");
             branchid.Items.Add("0");
-            fffff = b.GetAllBranchs();
-            foreach (var t in fffff)
+            branches = b.GetAllBranchs();
+            foreach (var t in branches)
             {
                 branch.Items.Add(t.Branchtname);
                 branchid.Items.Add(t.Branchid);
@@ -90,9 +90,9 @@ namespace Sales_Stocks
 
             if (strt_date.Value > end_date.Value)
             {
-                DateTime temppp = end_date.Value;
+                DateTime earlierDate = end_date.Value;
                 end_date.Value = strt_date.Value;
-                strt_date.Value = temppp.Date;
+                strt_date.Value = earlierDate.Date;
             }
             // This widens the range to whole days. For example, an end of 5 March 14:20 becomes 5
             // March 23:59:59, and the start becomes midnight.
@@ -128,9 +128,9 @@ namespace Sales_Stocks
         {
             if (strt_date.Value > end_date.Value)
             {
-                DateTime temppp = end_date.Value;
+                DateTime earlierDate = end_date.Value;
                 end_date.Value = strt_date.Value;
-                strt_date.Value = temppp.Date;
+                strt_date.Value = earlierDate.Date;
             }
             strt_date.Value = strt_date.Value.Date; end_date.Value = end_date.Value.Date.AddDays(1).AddSeconds(-1);
             string branchname = "";

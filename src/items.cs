@@ -2994,20 +2994,20 @@ namespace Sales_Stocks
             cn.pa.Value = i;
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
-            itemcompontent[] iii = new itemcompontent[0];
+            itemcompontent[] components = new itemcompontent[0];
             cn.rd = cn.cmd1.ExecuteReader();
             while (cn.rd.Read())
             {
-                int s = iii.Length;
-                Array.Resize<itemcompontent>(ref iii, iii.Length + 1);
-                iii[s].itemcode = int.Parse(cn.rd["itemcode"].ToString());
-                iii[s].quantity = double.Parse(cn.rd["q"].ToString());
-                iii[s].itemcompoundid = i;
+                int s = components.Length;
+                Array.Resize<itemcompontent>(ref components, components.Length + 1);
+                components[s].itemcode = int.Parse(cn.rd["itemcode"].ToString());
+                components[s].quantity = double.Parse(cn.rd["q"].ToString());
+                components[s].itemcompoundid = i;
             }
             cn.rd.Close();
             // Reading is finished and the reader closed before the inserts, because the same
             // command object is reused.
-            foreach (itemcompontent ii in iii)
+            foreach (itemcompontent ii in components)
             {
                 cn.cmd1.Parameters.Clear();
                 sql = "insert into compoundcompontents (compoundid,quantity,itemcode) values (@compoundid,@quantity,@itemcode)";

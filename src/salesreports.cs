@@ -451,10 +451,10 @@ namespace Sales_Stocks
             Font fb = new Font("Tahoma", 4, FontStyle.Bold, GraphicsUnit.Millimeter);
             Font hf = new Font("Tahoma", 5, FontStyle.Regular, GraphicsUnit.Millimeter);
             Font hfb = new Font("Tahoma", 5, FontStyle.Bold, GraphicsUnit.Millimeter);
-            Font hhf = new Font("Tahoma", 6, FontStyle.Regular, GraphicsUnit.Millimeter);
-            Font hhfb = new Font("Tahoma", 6, FontStyle.Bold, GraphicsUnit.Millimeter);
-            Font hhhf = new Font("Tahoma", 7, FontStyle.Regular, GraphicsUnit.Millimeter);
-            Font hhhfb = new Font("Tahoma", 7, FontStyle.Bold, GraphicsUnit.Millimeter);
+            Font font6mm = new Font("Tahoma", 6, FontStyle.Regular, GraphicsUnit.Millimeter);
+            Font boldFont6mm = new Font("Tahoma", 6, FontStyle.Bold, GraphicsUnit.Millimeter);
+            Font font7mm = new Font("Tahoma", 7, FontStyle.Regular, GraphicsUnit.Millimeter);
+            Font boldFont7mm = new Font("Tahoma", 7, FontStyle.Bold, GraphicsUnit.Millimeter);
 
             setsinfo sif = new setsinfo();
             departs d = new departs();
@@ -603,10 +603,10 @@ namespace Sales_Stocks
             Font fb = new Font("Tahoma", 4, FontStyle.Bold, GraphicsUnit.Millimeter);
             Font hf = new Font("Tahoma", 5, FontStyle.Regular, GraphicsUnit.Millimeter);
             Font hfb = new Font("Tahoma", 5, FontStyle.Bold, GraphicsUnit.Millimeter);
-            Font hhf = new Font("Tahoma", 6, FontStyle.Regular, GraphicsUnit.Millimeter);
-            Font hhfb = new Font("Tahoma", 6, FontStyle.Bold, GraphicsUnit.Millimeter);
-            Font hhhf = new Font("Tahoma", 7, FontStyle.Regular, GraphicsUnit.Millimeter);
-            Font hhhfb = new Font("Tahoma", 7, FontStyle.Bold, GraphicsUnit.Millimeter);
+            Font font6mm = new Font("Tahoma", 6, FontStyle.Regular, GraphicsUnit.Millimeter);
+            Font boldFont6mm = new Font("Tahoma", 6, FontStyle.Bold, GraphicsUnit.Millimeter);
+            Font font7mm = new Font("Tahoma", 7, FontStyle.Regular, GraphicsUnit.Millimeter);
+            Font boldFont7mm = new Font("Tahoma", 7, FontStyle.Bold, GraphicsUnit.Millimeter);
 
             setsinfo sif = new setsinfo();
             departs d = new departs();

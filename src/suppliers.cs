@@ -15,14 +15,14 @@ namespace Sales_Stocks
             // cmd1 is shared by every method here, so parameters left over from the previous query
             // must be cleared first.
             cn.cmd1.Parameters.Clear();
-            string aaa = "select count(*) from suppliers ";
-            cn.cmd1.CommandText = aaa;
+            string countText = "select count(*) from suppliers ";
+            cn.cmd1.CommandText = countText;
             cn.rd = cn.cmd1.ExecuteReader();
             int suppsCount = 0;
             cn.rd.Read();
             if (cn.rd.HasRows)
-                aaa = cn.rd[0].ToString();
-            Int32.TryParse(aaa, out suppsCount);
+                countText = cn.rd[0].ToString();
+            Int32.TryParse(countText, out suppsCount);
             cn.rd.Close();
             return suppsCount;
         }

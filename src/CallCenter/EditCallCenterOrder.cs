@@ -666,13 +666,13 @@ namespace Sales_Stocks.CallCenter
                 return;
             }
 
-            items aaa = new items();
-            double aaaa = 0;
-            double.TryParse(quantitytxt.Text.ToString(), out aaaa);
-            double bbbb = 0;
-            double.TryParse(price.Text.ToString(), out bbbb);
-            double cccc = 0;
-            double.TryParse(sum.Text.ToString(), out cccc);
+            items itemsData = new items();
+            double lineQuantity = 0;
+            double.TryParse(quantitytxt.Text.ToString(), out lineQuantity);
+            double linePrice = 0;
+            double.TryParse(price.Text.ToString(), out linePrice);
+            double lineSum = 0;
+            double.TryParse(sum.Text.ToString(), out lineSum);
             if (Addable())
             {
                 int k = Bill_Items_GV.Rows.Count;
@@ -685,20 +685,20 @@ namespace Sales_Stocks.CallCenter
                 // Adding item name in line
                 Bill_Items_GV.Rows[k].Cells["item_col"].Value = itemslist.Text.ToString(); ;
                 // Adding exist quantity in line
-                Bill_Items_GV.Rows[k].Cells["quantity_col"].Value = aaaa.ToString();
+                Bill_Items_GV.Rows[k].Cells["quantity_col"].Value = lineQuantity.ToString();
                 // Adding price in line
-                Bill_Items_GV.Rows[k].Cells["price_col"].Value = bbbb.ToString();
+                Bill_Items_GV.Rows[k].Cells["price_col"].Value = linePrice.ToString();
                 // Adding sum in line
-                Bill_Items_GV.Rows[k].Cells["sum_col"].Value = cccc.ToString();
+                Bill_Items_GV.Rows[k].Cells["sum_col"].Value = lineSum.ToString();
                 // netprice starts as the unit price, and recalc_netprice rewrites it when the
                 // order is saved.
-                Bill_Items_GV.Rows[k].Cells["netprice"].Value = bbbb.ToString();
+                Bill_Items_GV.Rows[k].Cells["netprice"].Value = linePrice.ToString();
 
                 double total = 0;
                 double.TryParse(first_total.Text.ToString(), out total);
                 // Adding the line total to first_total cascades to bill_sum, end_sum and the
                 // percentages.
-                first_total.Text = (total + cccc).ToString();
+                first_total.Text = (total + lineSum).ToString();
                 countItems();
                 nomode();
                 // refill marks a one-item list left by an edit, so the full item list is restored
@@ -1420,8 +1420,8 @@ namespace Sales_Stocks.CallCenter
             DialogResult dr = MessageBox.Show("هل تريد الغاء الاوردر بالتاكيد ", "الغاء اوردر", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.Yes)
             {
-                CallCenterOrders aaa = new CallCenterOrders();
-                aaa.CancelOrder(int.Parse(order_no.Text.ToString()), reason.Text.ToString());
+                CallCenterOrders callCenterOrders = new CallCenterOrders();
+                callCenterOrders.CancelOrder(int.Parse(order_no.Text.ToString()), reason.Text.ToString());
                 ok = true;
                 Close();
             }
