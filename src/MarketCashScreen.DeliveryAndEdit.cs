@@ -620,9 +620,9 @@ namespace Sales_Stocks
                 }
                 else if (lastScanedRowIndex != -1 && barcode.Text.ToString().Length < 5  && lastRowIndex == lastScanedRowIndex)
                 {
-                    String nnn = barcode.Text;
+                    String barcodeText = barcode.Text;
                     double code = 0;
-                    double.TryParse(nnn, out code);
+                    double.TryParse(barcodeText, out code);
 
 
                     if (code > 0)

@@ -510,8 +510,8 @@ namespace Sales_Stocks
             {
                 if (GeneralSetting.Settings.noticeForSaleLessThanCost)
                 {
-                    DialogResult kkk = MessageBox.Show("هذا السعر اقل من سعر التكلفة الاصلى\nهل تريد الاستمرار فى اضافة الصنف", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-                    if (kkk == DialogResult.Yes)
+                    DialogResult answer = MessageBox.Show("هذا السعر اقل من سعر التكلفة الاصلى\nهل تريد الاستمرار فى اضافة الصنف", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                    if (answer == DialogResult.Yes)
                         return true;
                     return false;
                 }
@@ -544,16 +544,16 @@ namespace Sales_Stocks
             if (!Versions.ProgramVersion.bill_items_count)
                 return;
             items_count_label.Visible = true;
-            double kkk = 0;
+            double pieceCount = 0;
             int rows = Bill_Items_GV.RowCount;
             units un = new units();
             for (int i = 0; i < rows; i++)
             {
                 int unit=int.Parse(Bill_Items_GV.Rows[i].Cells["unitid_col"].Value.ToString());
                 double ln=double.Parse(Bill_Items_GV.Rows[i].Cells["quantity_col"].Value.ToString());
-                kkk += ln * un.GetUnitQ(unit);
+                pieceCount += ln * un.GetUnitQ(unit);
             }
-            items_count_label.Text = "عدد القطع " + Math.Round(kkk, 2).ToString();
+            items_count_label.Text = "عدد القطع " + Math.Round(pieceCount, 2).ToString();
         }
 
         /// <summary>
@@ -682,8 +682,8 @@ namespace Sales_Stocks
                 {
                     this.searchitems.ResetText();
                     var getname = new items();
-                    DataSet nnn = getname.GetSearchedItemDS(make);
-                    this.itemslist.DataSource = nnn.Tables[0];
+                    DataSet itemDataSet = getname.GetSearchedItemDS(make);
+                    this.itemslist.DataSource = itemDataSet.Tables[0];
                     this.itemslist.DisplayMember = "itemname";
                     this.itemslist.ValueMember = "itemcode";
                     this.itemslist.Text = _val.ToString();
@@ -711,8 +711,8 @@ namespace Sales_Stocks
                     }
                 }
                 int.TryParse(Bill_Items_GV.Rows[e.RowIndex].Cells["compoundid_col"].Value.ToString(), out itemCompoundID);
-                double sunvall = 0;
-                double.TryParse(Bill_Items_GV.Rows[e.RowIndex].Cells["sum_col"].Value.ToString(), out sunvall);
+                double lineSum = 0;
+                double.TryParse(Bill_Items_GV.Rows[e.RowIndex].Cells["sum_col"].Value.ToString(), out lineSum);
                 double vatvalue = 0;
                 double.TryParse(Bill_Items_GV.Rows[e.RowIndex].Cells[VAT_Value_Col.Name].Value.ToString(), out vatvalue);
                 double totalvat = 0;
@@ -720,7 +720,7 @@ namespace Sales_Stocks
                 Total_VAT.Text = Math.Round(totalvat - vatvalue, 2).ToString();
                 double unitnetprice = 0;
                 double.TryParse(this.bill_sum.Text.ToString(), out unitnetprice);
-                this.bill_sum.Text = Math.Round(unitnetprice - sunvall, 2).ToString(); this.Bill_Items_GV.Rows.RemoveAt(e.RowIndex);
+                this.bill_sum.Text = Math.Round(unitnetprice - lineSum, 2).ToString(); this.Bill_Items_GV.Rows.RemoveAt(e.RowIndex);
                 this.countItems();
                 this.itemslist.Focus();
             }
@@ -736,9 +736,9 @@ namespace Sales_Stocks
                     double total_vat = 0;
                     double.TryParse(Total_VAT.Text.ToString(), out total_vat);
                     Total_VAT.Text = Math.Round(total_vat - vatvalue, 2).ToString();
-                    double kkkk = 0;
-                    double.TryParse(this.bill_sum.Text.ToString(), out kkkk);
-                    this.bill_sum.Text = Math.Round(kkkk - delvalue, 2).ToString();
+                    double billSum = 0;
+                    double.TryParse(this.bill_sum.Text.ToString(), out billSum);
+                    this.bill_sum.Text = Math.Round(billSum - delvalue, 2).ToString();
                     this.Bill_Items_GV.Rows.RemoveAt(e.RowIndex);
                     countItems();
                 }
@@ -765,8 +765,8 @@ namespace Sales_Stocks
 
             if (e.KeyChar.ToString() == ".")
             {
-                string kkk = ((TextBox)sender).Text.ToString();
-                string pr = kkk;
+                string typedText = ((TextBox)sender).Text.ToString();
+                string pr = typedText;
                 for (int ind = 0; ind < pr.Length; ind++)
                     if (pr[ind].ToString() == ".")
                     {
@@ -791,16 +791,16 @@ namespace Sales_Stocks
         /// </summary>
         private void discount_prcnt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            string kkk = ((TextBox)sender).Text.ToString();
-            int last_period = kkk.LastIndexOf('.');
-            if (last_period == kkk.Length - 3 && kkk.Length > 2 && e.KeyChar != (char)8)
+            string typedText = ((TextBox)sender).Text.ToString();
+            int last_period = typedText.LastIndexOf('.');
+            if (last_period == typedText.Length - 3 && typedText.Length > 2 && e.KeyChar != (char)8)
             {
                 e.Handled = true;
                 return;
             }
             if (e.KeyChar.ToString() == ".")
             {
-                string pr = kkk;
+                string pr = typedText;
                 for (int ind = 0; ind < pr.Length; ind++)
                     if (pr[ind].ToString() == ".")
                     {
@@ -880,9 +880,9 @@ namespace Sales_Stocks
             kk = 100 - kk;
             double pr = 0;
             double.TryParse(this.price.Text.ToString(), out pr);
-            double untSu = 0;
-            untSu = Math.Round((nn * (pr / 100)) * kk, 2);
-            sum.Text = untSu.ToString();
+            double lineSum = 0;
+            lineSum = Math.Round((nn * (pr / 100)) * kk, 2);
+            sum.Text = lineSum.ToString();
             if (!netprice_txt.Focused)
             {
                 this.netprice_txt.Text = Math.Round((pr / 100) * kk, 2).ToString();

@@ -51,21 +51,21 @@ namespace Sales_Stocks
             double substr = 0;
             double.TryParse(substracted.Text.ToString(), out substr);
 
-            double adss = 0;
-            double.TryParse(adds.Text.ToString(), out adss);
+            double addedValue = 0;
+            double.TryParse(adds.Text.ToString(), out addedValue);
 
             double vat_value = 0;
             double.TryParse(Total_VAT.Text.ToString(), out vat_value);
 
             // The end sum is the bill sum minus the discount, plus the addition and the VAT.
-            end_sum.Text = Math.Round((bill_sm - substr + adss + vat_value), 2).ToString();
+            end_sum.Text = Math.Round((bill_sm - substr + addedValue + vat_value), 2).ToString();
 
             // Discount and addition are shown as a percent of the bill sum. Example: 50 on 1000
             // gives 5.
             double subprc = Math.Round(substr / bill_sm * 100, 2);
             if (!bill_discountprcnt.Focused)
                 bill_discountprcnt.Text = subprc.ToString();
-            double addprc = Math.Round(adss / bill_sm * 100, 2);
+            double addprc = Math.Round(addedValue / bill_sm * 100, 2);
             if (!bill_add_prcnt.Focused)
                 bill_add_prcnt.Text = addprc.ToString();
         }
@@ -378,19 +378,19 @@ namespace Sales_Stocks
                         double substr = 0;
                         double.TryParse(substracted.Text.ToString(), out substr);
 
-                        double adss = 0;
-                        double.TryParse(adds.Text.ToString(), out adss);
+                        double addedValue = 0;
+                        double.TryParse(adds.Text.ToString(), out addedValue);
 
                         double vat_value = 0;
                         double.TryParse(Total_VAT.Text.ToString(), out vat_value);
                         process.Total_VAT = vat_value;
 
-                        double endsst = 0;
-                        double.TryParse(end_sum.Text.ToString(), out endsst);
+                        double endSum = 0;
+                        double.TryParse(end_sum.Text.ToString(), out endSum);
 
-                        process.added = adss;
+                        process.added = addedValue;
                         process.substracted = substr;
-                        process.billsum = endsst;
+                        process.billsum = endSum;
                         process.notes = notes.Text.ToString();
                         process.cash_sale_or_retrun = cashsale;
                         process.NotDelivered = NotDelivered.Checked;
@@ -458,14 +458,14 @@ namespace Sales_Stocks
         {
             banks bb = new banks();
             double balanc = bb.GetBankBalance(int.Parse(bankid.Text));
-            double endsst = 0;
-            double.TryParse(end_sum.Text.ToString(), out endsst);
+            double endSum = 0;
+            double.TryParse(end_sum.Text.ToString(), out endSum);
             // A new bill never fails here. It only reminds staff how much to collect for method 0.
             if (!Edit)
             {
                 if (pay_method.SelectedIndex == 0)
                 {
-                    MessageBox.Show("يرجى العلم انه يجب قبض مبلغ من العميل قدره\n" + Math.Round(endsst, 2).ToString());
+                    MessageBox.Show("يرجى العلم انه يجب قبض مبلغ من العميل قدره\n" + Math.Round(endSum, 2).ToString());
                 }
                 return true;
             }
@@ -480,18 +480,18 @@ namespace Sales_Stocks
                 if (process.cash_sale_or_retrun && cashsale)
                 {
                     // An unchanged total skips both the notice and the balance check.
-                    if (process.billsum != endsst)
+                    if (process.billsum != endSum)
                     {
-                        if (process.billsum < endsst)
+                        if (process.billsum < endSum)
                         {
-                            MessageBox.Show("يرجى العلم انه يجب قبض مبلغ من العميل قدره\n" + Math.Round(endsst - process.billsum, 2).ToString());
+                            MessageBox.Show("يرجى العلم انه يجب قبض مبلغ من العميل قدره\n" + Math.Round(endSum - process.billsum, 2).ToString());
                         }
                         else
                         {
-                            MessageBox.Show("يرجى العلم انه يجب دفع مبلغ للعميل قدره\n" + Math.Round(process.billsum - endsst, 2).ToString());
+                            MessageBox.Show("يرجى العلم انه يجب دفع مبلغ للعميل قدره\n" + Math.Round(process.billsum - endSum, 2).ToString());
                         }
 
-                        if (balanc - process.billsum + endsst < 0)
+                        if (balanc - process.billsum + endSum < 0)
                         {
                             MessageBox.Show("لا يمكن تنفيذ هذه العملية ، حتى لا يكون رصيد الخزينة بالسالب");
                             return false;
@@ -511,7 +511,7 @@ namespace Sales_Stocks
                 }
                 else if (!process.cash_sale_or_retrun && pay_method.SelectedIndex == 0)
                 {
-                    MessageBox.Show("يرجى العلم انه يجب قبض مبلغ من العميل قدره\n" + Math.Round(endsst, 2).ToString());
+                    MessageBox.Show("يرجى العلم انه يجب قبض مبلغ من العميل قدره\n" + Math.Round(endSum, 2).ToString());
                 }
             }
             return true;
@@ -683,13 +683,13 @@ namespace Sales_Stocks
                 }
                 // Stock is read per expiry code, and per unit when units are separated.
                 int ec = item.GetExpireCode(itm.compoundid, itm.expiredate);
-                double qqqq = 0;
+                double availableQuantity = 0;
                 if (!ProgramVersion.units_separated)
-                    qqqq = item.GetItem_Stock_Expires_onestock(itm.compoundid, itm.stockid, ec);
+                    availableQuantity = item.GetItem_Stock_Expires_onestock(itm.compoundid, itm.stockid, ec);
                 else
-                    qqqq = item.GetItem_Stock_Expires_onestocks_separtedUnits(itm.compoundid, itm.stockid, ec, itm.unitid);
+                    availableQuantity = item.GetItem_Stock_Expires_onestocks_separtedUnits(itm.compoundid, itm.stockid, ec, itm.unitid);
 
-                if (qqqq < itm.quantity)
+                if (availableQuantity < itm.quantity)
                 {
                     MessageBox.Show("إن رصيد الصنف الحالى لا يسمح بــبيع تلك الكمية من الصنف " +
                         "\n" + itm.item + "\nحيث يسبب ذلك فى تحويل رصيد الصنف بالسالب");
@@ -808,13 +808,13 @@ namespace Sales_Stocks
                         continue;
                     }
                 }
-                double qqqq = 0;
+                double availableQuantity = 0;
                 if (!ProgramVersion.units_separated)
-                    qqqq = item.GetItem_Stock_Expires_onestock(it.compoundid, it.stockid, ec);
+                    availableQuantity = item.GetItem_Stock_Expires_onestock(it.compoundid, it.stockid, ec);
                 else
-                    qqqq = item.GetItem_Stock_Expires_onestocks_separtedUnits(it.compoundid, it.stockid, ec, it.unitid);
+                    availableQuantity = item.GetItem_Stock_Expires_onestocks_separtedUnits(it.compoundid, it.stockid, ec, it.unitid);
 
-                if (qqqq < it.quantity)
+                if (availableQuantity < it.quantity)
                 {
                     MessageBox.Show("إن رصيد الصنف الحالى لا يسمح بــبيع تلك الكمية من الصنف " +
                         "\n" + it.item + "\nحيث يسبب ذلك فى تحويل رصيد الصنف بالسالب");
@@ -889,15 +889,15 @@ namespace Sales_Stocks
             double substr = 0;
             double.TryParse(substracted.Text.ToString(), out substr);
 
-            double adss = 0;
-            double.TryParse(adds.Text.ToString(), out adss);
+            double addedValue = 0;
+            double.TryParse(adds.Text.ToString(), out addedValue);
 
             double bill_s = 0;
             double.TryParse(bill_sum.Text.ToString(), out bill_s);
             // Ratio applied to every line's net price so the bill-level discount and addition
             // spread over all lines. Example: discount 50, addition 10 and bill sum 1000 give 1 -
             // 40/1000 = 0.96.
-            double bill_net_price_percent = Math.Round(1 - ((substr - adss) / bill_s), 4);
+            double bill_net_price_percent = Math.Round(1 - ((substr - addedValue) / bill_s), 4);
 
             double Total_VAT_reTest = 0;
             double.TryParse(Total_VAT.Text.ToString(), out Total_VAT_reTest);

@@ -893,11 +893,11 @@ namespace Sales_Stocks
                     // unit's quantity to give the cost of one chosen unit, rounded to 3 places.
                     last_purchase_price.Text = Math.Round((u.quantity * m.Get_last_purchase_NetPrice_ByDate(idlist)), 3).ToString();
                     dun_lastpurchase.Text = u.unitname;
-                    stocks sss = new stocks();
+                    stocks stocksData = new stocks();
 
                     // The average cost depends on the branch that owns the selected stock;
                     // int.Parse throws if stockid holds no number.
-                    show_netprice.Text = Math.Round((u.quantity * itm.GetItemNetprice(idlist, sss.GetstockBranchID(int.Parse(stockid.Text)))), 3).ToString();
+                    show_netprice.Text = Math.Round((u.quantity * itm.GetItemNetprice(idlist, stocksData.GetstockBranchID(int.Parse(stockid.Text)))), 3).ToString();
                 }
             }
             else
