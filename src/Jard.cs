@@ -1422,10 +1422,10 @@ namespace Sales_Stocks
                 int br = int.Parse(branchid.Text);
                 stocks s = new stocks();
                 stock[] ss = s.GetBranchStocks(br);
-                foreach (stock sss in ss)
+                foreach (stock branchStock in ss)
                 {
-                    stock.Items.Add(sss.stockname);
-                    stockid.Items.Add(sss.stockid);
+                    stock.Items.Add(branchStock.stockname);
+                    stockid.Items.Add(branchStock.stockid);
                 }
                 // The station's default stock is chosen only for the station's own branch; other
                 // branches start with no stock selected.

@@ -605,10 +605,10 @@ namespace Sales_Stocks
             {
                 ok = false;
             }
-            double pooo = double.Parse(bill_sum.Text.ToString());
+            double billSum = double.Parse(bill_sum.Text.ToString());
             if (GeneralSetting.Settings.CashierFixedDiscountPrcnt)
             {
-                if (pooo >= GeneralSetting.Settings.FixedDiscountAfterTotal)
+                if (billSum >= GeneralSetting.Settings.FixedDiscountAfterTotal)
                 {
                     double CashPrcnt = GeneralSetting.Settings.CashierFixedDiscountPrcntVal;
                     double reslt = 0;
@@ -621,7 +621,7 @@ namespace Sales_Stocks
                     {
                         subep.Focus();
                         subep.Text = "0";
-                        double so = Math.Round(pooo / 100 * CashPrcnt, 2);
+                        double so = Math.Round(billSum / 100 * CashPrcnt, 2);
                         subu.Focus();
                         subu.Text = so.ToString();
                         calcMain();
@@ -667,10 +667,10 @@ namespace Sales_Stocks
                 return ok;
             }
 
-            double pooo = double.Parse(bill_sum.Text.ToString());
+            double billSum = double.Parse(bill_sum.Text.ToString());
             if (GeneralSetting.Settings.CashierFixedDiscountPrcnt)
             {
-                if (pooo >= GeneralSetting.Settings.FixedDiscountAfterTotal)
+                if (billSum >= GeneralSetting.Settings.FixedDiscountAfterTotal)
                 {
                     double CashPrcnt = GeneralSetting.Settings.CashierFixedDiscountPrcntVal;
                     double reslt = double.Parse(subep.Text.ToString());
@@ -678,7 +678,7 @@ namespace Sales_Stocks
                     {
                         subep.Focus();
                         subep.Text = "0";
-                        double so = Math.Round(pooo / 100 * CashPrcnt, 2);
+                        double so = Math.Round(billSum / 100 * CashPrcnt, 2);
                         subu.Focus();
                         subu.Text = so.ToString();
                         calcMain();
@@ -932,17 +932,17 @@ namespace Sales_Stocks
             {
                 order Ordr = new order();
                 Ordr.OrderType = 1;
-                double ttt = 0;
-                double.TryParse(Total_VAT.Text.ToString(), out ttt);
-                Ordr.Total_VAT = ttt;
+                double totalVat = 0;
+                double.TryParse(Total_VAT.Text.ToString(), out totalVat);
+                Ordr.Total_VAT = totalVat;
                 Ordr.added  = double.Parse(addu.Text.ToString());
                 Ordr.substracted = double.Parse(subu.Text.ToString());
                 if (mndob.Visible)
                 {
                     int.TryParse(mndobid.Text, out Ordr.MndobID);
                 }
-                double ssssss = double.Parse(Total_Label.Text.ToString());
-                Ordr.billsum = ssssss;
+                double orderTotal = double.Parse(Total_Label.Text.ToString());
+                Ordr.billsum = orderTotal;
                 CashierPaymentFrm cpf = new CashierPaymentFrm(Ordr);
                 cpf.ShowDialog();
                 // paid_units of -1 means the payment dialog was left without paying, and the order

@@ -210,8 +210,8 @@ namespace Sales_Stocks
             stocks s = new stocks();
             stock_label.Text = s.Getstock(Stationdata.DStokID).stockname;
             stockname = stock_label.Text;
-            Sales ssssss = new Sales();
-            billno_txt.Text = ssssss.NewBillNO().ToString();
+            Sales sales = new Sales();
+            billno_txt.Text = sales.NewBillNO().ToString();
             customers custs = new customers();
             DataSet ds = custs.GetAllcustomers();
             custname.DataSource = ds.Tables[0];
@@ -1869,17 +1869,17 @@ namespace Sales_Stocks
                 sbank.Focus();
                 return;
             }
-            Sales ssssss = new Sales();
+            Sales sales = new Sales();
             // On an edit of a bill that already has returns, the customer cannot change. A
             // customer bill needs the stored customer id, and a cash bill needs the stored
             // customer to be 0.
-            if (Edit && ssssss.retrunedfrom_billno(BillNo)
-                && (!(cashsale || custid == ssssss.getCustidbybillno(BillNo))
-                    || (cashsale && "0" != ssssss.getCustidbybillno(BillNo).ToString())))
+            if (Edit && sales.retrunedfrom_billno(BillNo)
+                && (!(cashsale || custid == sales.getCustidbybillno(BillNo))
+                    || (cashsale && "0" != sales.getCustidbybillno(BillNo).ToString())))
             {
                 customers custs = new customers();
                 MessageBox.Show("لا يمكن تعديل العميل لهذه الفاتورة\nلقد تم ارتجاع من هذه الفاتورة سابقا للعميل \n"
-                    + custs.GetcustomerName(ssssss.getCustidbybillno(BillNo)));
+                    + custs.GetcustomerName(sales.getCustidbybillno(BillNo)));
                 return;
             }
             if (!Sets_prcnt())
@@ -1939,7 +1939,7 @@ namespace Sales_Stocks
             if (checkDemo())
             {
                 cp.Processno = BillNo;
-                ssssss.Send_bill(cp, ps(), 4);
+                sales.Send_bill(cp, ps(), 4);
                 if (pay_method.SelectedIndex == 2)
                 {
                     CustCash cc = new CustCash(cp.Custid, true);
@@ -1974,8 +1974,8 @@ namespace Sales_Stocks
                 pay_method.SelectedIndex = 0;
             clear_accs();
             woth_date.Value = DateTime.Now.Date;
-            Sales ssssss = new Sales();
-            billno_txt.Text = ssssss.NewBillNO().ToString();
+            Sales sales = new Sales();
+            billno_txt.Text = sales.NewBillNO().ToString();
             BillNo = 0;
 
         }
@@ -2080,8 +2080,8 @@ namespace Sales_Stocks
             else
             {
                 bool done = true;
-                Sales ssssss = new Sales();
-                if (ssssss.movesCount() >= 50)
+                Sales sales = new Sales();
+                if (sales.movesCount() >= 50)
                 {
                     done = false;
                     MessageBox.Show("لقد اكتمل عدد العمليات  إلى الحد الاقصى فى هذا الاصدار\nيرجى الاتصال بخدمة العملاء للحصول على النسخة الكاملة");
@@ -2135,11 +2135,11 @@ namespace Sales_Stocks
             if (Edit == false) return true;
             else
             {
-                Sales ssssss = new Sales();
-                if (ssssss.retrunedfrom_billno(BillNo) == false) return true;
+                Sales sales = new Sales();
+                if (sales.retrunedfrom_billno(BillNo) == false) return true;
                 else
                 {
-                    SaleBill_Item[] mustsaled = ssssss.GetMustSaled(BillNo);
+                    SaleBill_Item[] mustsaled = sales.GetMustSaled(BillNo);
                     items ii = new items();
                     // The missing codes are: 0 when no row has the item, 2 when a row has it but
                     // the expiry date differs, 3 when the rows together hold less than was
@@ -2164,16 +2164,16 @@ namespace Sales_Stocks
                                     else
                                     {
                                         missing = 3;
-                                        unit uuu = us.getunit(ssbi.unitid);
+                                        unit itemUnit = us.getunit(ssbi.unitid);
                                         // The test is strictly greater, so an equal quantity gives
                                         // 4 and passes. For example, with 10 base units returned,
                                         // a row of 2 units of 6 holds 12 and passes. A row of 1
                                         // unit of 6 leaves 4 outstanding and gives 3.
-                                        if (mustsaled[i].quantity > ssbi.quantity * uuu.quantity)
+                                        if (mustsaled[i].quantity > ssbi.quantity * itemUnit.quantity)
                                         {
                                             // The outstanding returned quantity is reduced row by
                                             // row, so several rows of the same item add up.
-                                            mustsaled[i].quantity -= ssbi.quantity * uuu.quantity;
+                                            mustsaled[i].quantity -= ssbi.quantity * itemUnit.quantity;
                                         }
                                         else
                                         {
@@ -2186,10 +2186,10 @@ namespace Sales_Stocks
                                 else
                                 {
                                     missing = 3;
-                                    unit uuu = us.getunit(ssbi.unitid);
-                                    if (mustsaled[i].quantity > ssbi.quantity * uuu.quantity)
+                                    unit itemUnit = us.getunit(ssbi.unitid);
+                                    if (mustsaled[i].quantity > ssbi.quantity * itemUnit.quantity)
                                     {
-                                        mustsaled[i].quantity -= ssbi.quantity * uuu.quantity;
+                                        mustsaled[i].quantity -= ssbi.quantity * itemUnit.quantity;
                                     }
                                     else
                                     {
@@ -2201,32 +2201,32 @@ namespace Sales_Stocks
                         }
                         if (missing == 0)
                         {
-                            item zzzz = ii.GetItem(mustsaled[i].compoundid);
-                            unit uuu = us.getunit(zzzz.dunitid);
+                            item returnedItem = ii.GetItem(mustsaled[i].compoundid);
+                            unit itemUnit = us.getunit(returnedItem.dunitid);
                             MessageBox.Show("لقد تم ارتجاع هذه الكمية من الصنف من هذه الفاتورة \n"
-                                + uuu.unitname + "\t"
-                                + (mustsaled[i].quantity / uuu.quantity).ToString() + "\t"
-                            + zzzz.itemname + "\nوهذا الصنف غير موجود بهذه الفاتورة الان");
+                                + itemUnit.unitname + "\t"
+                                + (mustsaled[i].quantity / itemUnit.quantity).ToString() + "\t"
+                            + returnedItem.itemname + "\nوهذا الصنف غير موجود بهذه الفاتورة الان");
                             return false;
                         }
                         if (missing == 2)
                         {
-                            item zzzz = ii.GetItem(mustsaled[i].compoundid);
+                            item returnedItem = ii.GetItem(mustsaled[i].compoundid);
                             MessageBox.Show("تم ارتجاع هذا الصنف ب" + Sale_Stock.Control_string
                                 + " اخر بفاتورة الارتجاع\n\t"
-                                + zzzz.itemname + "\t"
+                                + returnedItem.itemname + "\t"
                                 + expiredatemodified);
                             return false;
                         }
                         if (missing == 3)
                         {
-                            item zzzz = ii.GetItem(mustsaled[i].compoundid);
-                            unit uuu = us.getunit(zzzz.dunitid);
+                            item returnedItem = ii.GetItem(mustsaled[i].compoundid);
+                            unit itemUnit = us.getunit(returnedItem.dunitid);
                             MessageBox.Show("لقد تم ارتجاع هذا الصنف من هذه الفاتورة \n"
-                                + zzzz.itemname + "\n"
+                                + returnedItem.itemname + "\n"
                                 + " الكمية الموجودة فى الفاتورة اقل من الكمية المرتجعة بـ\n"
-                                + uuu.unitname + "\t"
-                                + (mustsaled[i].quantity / uuu.quantity).ToString());
+                                + itemUnit.unitname + "\t"
+                                + (mustsaled[i].quantity / itemUnit.quantity).ToString());
                             return false;
                         }
                     }
@@ -2336,8 +2336,8 @@ namespace Sales_Stocks
         /// </summary>
         private bool checkstockedit()
         {
-            Sales ssssss = new Sales();
-            SaleBill_Item[] sbs = ssssss.Sumedbill(BillNo);
+            Sales sales = new Sales();
+            SaleBill_Item[] sbs = sales.Sumedbill(BillNo);
             items ii = new items();
             foreach (SaleBill_Item s in sbs)
             {
@@ -2500,8 +2500,8 @@ namespace Sales_Stocks
             ss = ss.Remove(0, 7);
             int s = int.Parse(ss);
             items its = new items();
-            item rrrr = its.GetItem(s);
-            Selected_item = rrrr;
+            item clickedItem = its.GetItem(s);
+            Selected_item = clickedItem;
             if (Sale_Stock.CostControlSystem == false)
             { Selected_item.compoundid = Selected_item.itemcode; }
             item_units.Controls.Clear();

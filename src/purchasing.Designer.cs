@@ -1491,8 +1491,8 @@ namespace Sales_Stocks
             double.TryParse(adds.Text.ToString(), out addval);
             double endsumvalue = 0;
             double.TryParse(bill_sum.Text.ToString(), out endsumvalue);
-            double discOOsum = subs - addval;
-            double percDisc = Math.Round(1 - (discOOsum / endsumvalue), 4);
+            double netDiscount = subs - addval;
+            double percDisc = Math.Round(1 - (netDiscount / endsumvalue), 4);
 
             int rows = Bill_Items_GV.RowCount;
             double totalVAT = 0;

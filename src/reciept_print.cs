@@ -252,19 +252,19 @@ namespace Sales_Stocks
                 // Units wrap at about 12 characters per 22-high line in a 40-wide box. The row
                 // then advances by the taller of the item and unit boxes, so neither overlaps the
                 // next row.
-                double xxx = Math.Round(itemsForPrinting[d].unit.Length / 12.0, 0);
-                if (xxx < 1)
-                    xxx = 1;
-                xxx *= 22;
-                RectangleF ReCT = new RectangleF(68, x, 40, (int)xxx);
+                double unitHeight = Math.Round(itemsForPrinting[d].unit.Length / 12.0, 0);
+                if (unitHeight < 1)
+                    unitHeight = 1;
+                unitHeight *= 22;
+                RectangleF ReCT = new RectangleF(68, x, 40, (int)unitHeight);
 
                 e.Graphics.DrawString(itemsForPrinting[d].unit.ToString(), siz8, Brushes.Black, ReCT, format);
                 e.Graphics.DrawString(Math.Round(itemsForPrinting[d].price, 2).ToString(), siz8, Brushes.Black, 70, x, format);
                 e.Graphics.DrawString(Math.Round(itemsForPrinting[d].quantity * itemsForPrinting[d].price, 2).ToString(), siz8, Brushes.Black, 3, x, format1);
-                if (xx > xxx)
+                if (xx > unitHeight)
                     x += (int)xx;
                 else
-                    x += (int)xxx;
+                    x += (int)unitHeight;
                 e.Graphics.DrawLine(penz, 1, x+1, 283, x+1);
                 x+=1;
 
@@ -562,19 +562,19 @@ namespace Sales_Stocks
                 e.Graphics.DrawString(ditems[d, 0].ToString(), folio9, Brushes.Black, ReCs, format);
                 e.Graphics.DrawString(ditems[d, 1].ToString(), folio9, Brushes.Black, 115, x, format);
                
-                double xxx = Math.Round(((double)ditems[d, 2].ToString().Length / 8), 0);
-                if (xxx < 1)
-                    xxx = 1;
-                xxx *= 22;
-                RectangleF ReCT = new RectangleF(0, x, 60, (int)xxx);
+                double unitHeight = Math.Round(((double)ditems[d, 2].ToString().Length / 8), 0);
+                if (unitHeight < 1)
+                    unitHeight = 1;
+                unitHeight *= 22;
+                RectangleF ReCT = new RectangleF(0, x, 60, (int)unitHeight);
 
                 e.Graphics.DrawString(ditems[d, 2].ToString(), folio9, Brushes.Black, ReCT, format);
 
 
-                if (xx > xxx)
+                if (xx > unitHeight)
                     x += (int)xx;
                 else 
-                    x += (int)xxx;
+                    x += (int)unitHeight;
                 // The expiry date gets its own line below the row, only when one is present, and
                 // adds 18 to the height.
                 if (ditems[d, 3] != null && ditems[d, 3] != "")

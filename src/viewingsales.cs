@@ -164,7 +164,7 @@ namespace Sales_Stocks
         private int od_showed_sequeceID = 0;
         private int currentShiftID = 0;
 
-        private string sss = "";
+        private string unusedText = "";
 
         private IContainer components = null;
 

@@ -310,10 +310,10 @@ namespace Sales_Stocks.CallCenter
                 tables_name.Items.Clear();
                 sectionid.Items.Clear();
                 sectionname.Items.Clear();
-                foreach (section sss in secs)
+                foreach (section branchSection in secs)
                 {
-                    sectionname.Items.Add(sss.sectionname);
-                    sectionid.Items.Add(sss.sectionid);
+                    sectionname.Items.Add(branchSection.sectionname);
+                    sectionid.Items.Add(branchSection.sectionid);
                 }
             }
             else
@@ -1103,9 +1103,9 @@ namespace Sales_Stocks.CallCenter
             // current order is not overwritten.
             if (custid != 0)
             {
-                CallCenterScreen ccsdd = new CallCenterScreen(false, new string[] { callerid });  
+                CallCenterScreen newScreen = new CallCenterScreen(false, new string[] { callerid });  
                 last_calls_log(callerid, "");
-                MainForm.ShowEditForm(ccsdd);
+                MainForm.ShowEditForm(newScreen);
             }
             else
             {
