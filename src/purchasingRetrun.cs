@@ -1586,10 +1586,12 @@ namespace Sales_Stocks
             BillItem[] edit_item = sum_retrun();
             foreach (BillItem item in edit_item)
             {
-                // Any item code found in the saved return is skipped here, whatever its store,
-                // unit or expiry, because the loop above already covered it.
-                if (sell_items.Where(o => o.itemcode == item.itemcode).Count() > 0) continue;
+                // Lines of the saved return (same item, store, unit and expiry) were checked in
+                // the loop above. Only new lines are checked against plain stock here.
                 int expirecode = Items.GetExpireCode(item.itemcode, item.expiredate);
+                if (sell_items.Where(o => o.itemcode == item.itemcode && o.stockid == item.stockid
+                    && (Versions.ProgramVersion.units_separated == false || o.unitid == item.unitid)
+                    && o.expirecode == expirecode).Count() > 0) continue;
                 double itemStockQ = 0;
                 if (Versions.ProgramVersion.units_separated == false)
                     itemStockQ = Items.GetItem_Stock_Expires_onestock(item.itemcode, item.stockid, expirecode);

@@ -986,6 +986,27 @@ namespace Sales_Stocks
 
                 }
             }
+            // Lines in the grid that the saved order did not have are checked as on a new bill.
+            foreach (SaleBill_Item N in sum_bill())
+            {
+                bool stored = false;
+                foreach (SaleBill_Item B in bill)
+                    if (B.compoundid == N.compoundid && B.stockid == N.stockid
+                        && (!Versions.ProgramVersion.units_separated || B.unitid == N.unitid)
+                        && (B.expirecode == 0 && !N.expiring || B.expiredate == N.expiredate))
+                        stored = true;
+                if (stored || (Versions.ProgramVersion.Saudia_Allaria_units_compoundsBill && it.GetItem(N.compoundid).compound)) continue;
+                int expirecode = it.GetExpireCode(N.compoundid, N.expiredate);
+                double itemq = 0;
+                if (!Versions.ProgramVersion.units_separated)
+                    itemq = it.GetItem_Stock_Expires_onestock(N.compoundid, N.stockid, expirecode);
+                else itemq = it.GetItem_Stock_Expires_onestocks_separtedUnits(N.compoundid, N.stockid, expirecode, N.unitid);
+                if (itemq < N.quantity)
+                {
+                    MessageBox.Show("إن رصيد الصنف الحالى لا يسمح بــبيع تلك الكمية من الصنف \n" + N.item + "\nحيث يسبب ذلك فى تحويل رصيد الصنف بالسالب");
+                    return false;
+                }
+            }
             return true;
 
         }
