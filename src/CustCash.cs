@@ -451,6 +451,8 @@ namespace Sales_Stocks
 
             custcashes cashcust = new custcashes();
             CustProcess data = cashcust.GetCheck(CheckNo);
+            // The old amount is reversed only against the box it was saved in.
+            if (data.bankid != int.Parse(bankid.Text.ToString())) data.billsum = 0;
             if (pid == data.processid)
             {
                 if (pid == 14)
