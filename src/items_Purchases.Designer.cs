@@ -484,7 +484,7 @@ namespace Sales_Stocks {
             this.label7.Size = new System.Drawing.Size(47, 13);
             this.label7.TabIndex = 172;
             this.label7.Text = "الـفـــرع";
-            this.label7.Visible = false;
+            this.label7.Visible = true;
             // 
             // branchid
             // 
@@ -509,7 +509,7 @@ namespace Sales_Stocks {
             this.branch.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.branch.Size = new System.Drawing.Size(171, 21);
             this.branch.TabIndex = 170;
-            this.branch.Visible = false;
+            this.branch.Visible = true;
             this.branch.SelectedIndexChanged += new System.EventHandler(this.branch_SelectedIndexChanged);
             // 
             // all_stocks
