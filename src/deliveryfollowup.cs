@@ -283,6 +283,7 @@ namespace Sales_Stocks
             if (inprogress & ready) strsql2 += " or ";
                 
             if (inprogress)strsql2 +=   " orderstatus =" + (int)OrderStatus.In_Progress;
+            if (!inprogress && !ready) strsql2 += " 1=0";
             strsql2 += ") ORDER BY billno ";
             cn.cmd1.CommandText = strsql2;
             cn.da.SelectCommand = cn.cmd1;
