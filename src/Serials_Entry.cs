@@ -258,6 +258,16 @@ namespace Sales_Stocks
             countItems();
         }
         /// <summary>
+        /// True when the serial is already in the chosen list.
+        /// </summary>
+        bool isChosen(string serial)
+        {
+            for (int i = 0; i < SerialDs.Rows.Count; i++)
+                if (serial == SerialDs.Rows[i].Cells[Serial_col.Name].Value.ToString())
+                    return true;
+            return false;
+        }
+        /// <summary>
         /// Refreshes both counts. Call it after every change to either grid.
         /// </summary>
         void countItems()
@@ -292,13 +302,7 @@ namespace Sales_Stocks
             {
                 int rows = SerialDs.Rows.Count;
                 string offered = Sales_Serials.Rows[e.RowIndex].Cells[Sales_Serial_col.Name].Value.ToString();
-                bool exists = false;
-                for (int i = 0; i < rows; i++)
-                {
-                    if (offered == SerialDs.Rows[i].Cells[Serial_col.Name].Value.ToString())
-                        exists = true;
-                }
-                if (!exists)
+                if (!isChosen(offered))
                 {
                     SerialDs.Rows.Add();
                     SerialDs.Rows[rows].Cells[Serial_col.Name].Value = offered;
@@ -319,13 +323,7 @@ namespace Sales_Stocks
               
                 int rows = SerialDs.Rows.Count;
                 string offered = Sales_Serials.Rows[ii].Cells[Sales_Serial_col.Name].Value.ToString();
-                bool exists = false;
-                for (int i = 0; i < rows; i++)
-                {
-                    if (offered == SerialDs.Rows[i].Cells[Serial_col.Name].Value.ToString())
-                        exists = true;
-                }
-                if (exists)
+                if (isChosen(offered))
                     continue;
                 SerialDs.Rows.Add();
                 SerialDs.Rows[rows].Cells[Serial_col.Name].Value = offered;
