@@ -40,20 +40,6 @@ namespace Sales_Stocks
 			result++;
 			return result;
 		}
-		private int MAxProcesskNo()
-		{
-			cn.cmd1.Parameters.Clear();
-			string str = "select max(processno) from incoming where stationid=@stationid";
-			cn.cmd1.CommandText = str;
-			cn.pa_int();
-			cn.pa.ParameterName = "@stationid";
-			cn.pa.Value = Stationdata.StationID;
-			cn.cmd1.Parameters.Add(cn.pa);
-			string s = cn.cmd1.ExecuteScalar().ToString();
-			int result = 0;
-			int.TryParse(s, out result);
-			return result;
-		}
 		public void Send_Incoming(IncomingProcess x, string tit)
 		{
 			// A processno of zero marks an entry that has not been saved yet; any other value is

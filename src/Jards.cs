@@ -37,24 +37,6 @@ namespace Sales_Stocks
             return x;
         }
 
-        public int MaxProcessNo()
-        {
-            cn.cmd1.Parameters.Clear();
-
-            var query = "select max(Processno) from  jards where stationid=@stationid";
-            cn.cmd1.CommandText = query;
-
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-
-            query = cn.cmd1.ExecuteScalar().ToString();
-            var x = 0;
-            int.TryParse(query, out x);
-            return x;
-        }
-
         /// <summary>
         /// This is the highest number over all stations plus one, so it can differ from the number
         /// the insert later receives.

@@ -56,24 +56,6 @@ namespace Sales_Stocks
         }
 
         /// <summary>
-        /// ترجيع رقم الفاتورة المكة الاخيرة
-        /// </summary>
-        public int  MaxOrderkNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            string q     = "select max(orderid) from orders where stationid=@stationid";
-            cn.cmd1.CommandText = q;
-             cn.pa_int(); cn.pa.ParameterName = "@stationid"; cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-
-            q    = cn.cmd1.ExecuteScalar().ToString();
-
-            int ret  = 0;
-            int.TryParse(q, out ret);
-            return ret;
-        }
-
-        /// <summary>
         /// ترجيع الفاتورة وطباعتها
         /// </summary>
         public int Send_bill(Maintan_Process bill, SaleBill_Item[] billitems, int printMode)

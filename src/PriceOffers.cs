@@ -47,24 +47,6 @@ namespace Sales_Stocks
             return i;
         }
         /// <summary>
-        /// Highest orderid created on this workstation, or 0 if it has none (NULL parses to 0).
-        /// </summary>
-        public int MaxOrderkNo()
-        {
-
-            cn.cmd1.Parameters.Clear();
-            string qu = "select max(orderid) from offers  where stationid=@stationid ";
-            cn.cmd1.CommandText = qu;
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-            qu = cn.cmd1.ExecuteScalar().ToString();
-            int i = 0;
-            int.TryParse(qu, out i);
-            return i;
-        }
-        /// <summary>
         /// orderid 0 marks a quotation not yet saved: it is inserted and gets its id from the
         /// database; any other value updates that row. Returns the offer's orderid.
         /// </summary>

@@ -68,27 +68,6 @@ namespace Sales_Stocks
         }
 
         /// <summary>
-        /// Highest orderid written by this station, excluding CashierBill rows.
-        /// </summary>
-        public int MaxOrderkNo()
-        {
-            cn.cmd1.Parameters.Clear();
-
-            string sql = "select max(orderid) from orders  where stationid=@stationid and processid <>" + ((int)processes.CashierBill).ToString();
-            cn.cmd1.CommandText = sql;
-
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-
-            sql = cn.cmd1.ExecuteScalar().ToString();
-            int OrderNO = 0;
-            int.TryParse(sql, out OrderNO);
-
-            return OrderNO;
-        }
-        /// <summary>
         /// Makes sure billno is not used by any other order, where other means a different orderid
         /// and a process other than CashierBill. On a clash the order is given a fresh
         /// NewBillNO and the check runs again, until a free number is found. Returns the number the

@@ -27,24 +27,6 @@ namespace Sales_Stocks
             num++;
             return num;
         }
-        /// <summary>
-        /// Largest order id for this station.
-        /// </summary>
-        int MaxOrderkNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            String LSQL;
-            LSQL = "select max(orderid) from orders where stationid=@stationid";
-            cn.cmd1.CommandText = LSQL;
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-            LSQL = cn.cmd1.ExecuteScalar().ToString();
-            int num = 0;
-            int.TryParse(LSQL, out num);
-            return num;
-        }
 
         /// <summary>
         /// Makes sure the return number given to orderid is not used by any other order. On a clash

@@ -26,20 +26,6 @@ namespace Sales_Stocks
             cn.rd.Close();
             return id;
         }
-        public int MaxProcessNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            string st = "select max(Processno) from  taswya where stationid=@stationid";
-            cn.cmd1.CommandText = st;
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-            st = cn.cmd1.ExecuteScalar().ToString();
-            int id = 0;
-            int.TryParse(st, out id);
-            return id;
-        }
         public int NewProcessNo()
         {
             cn.cmd1.Parameters.Clear();

@@ -35,22 +35,6 @@ namespace Sales_Stocks
             return result;
         }
 
-        public int MaxProcessNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            string sql = "select max(Processno) from  transfer where stationid=@stationid";
-            cn.cmd1.CommandText = sql;
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-            // MAX over no rows gives DBNull, which turns into an empty string here and parses as
-            // 0.
-            sql = cn.cmd1.ExecuteScalar().ToString();
-            int result = 0;
-            int.TryParse(sql, out result);
-            return result;
-        }
         public int NewProcessNo()
         {
             cn.cmd1.Parameters.Clear();

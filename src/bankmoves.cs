@@ -41,20 +41,6 @@ namespace Sales_Stocks
         }
 
         /// <summary>
-        /// يستخرج رقم الامر الجديد  فى حالة عدم تعدد الامر للمحطة
-        /// </summary>
-        private int MAxProcesskNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            string str = "select max(processno) from banksmoves where stationid=@stationid";
-            cn.cmd1.CommandText = str;
-            cn.pa_int(); cn.pa.ParameterName = "@stationid"; cn.pa.Value = Stationdata.StationID; cn.cmd1.Parameters.Add(cn.pa);
-            str = cn.cmd1.ExecuteScalar().ToString();
-            int r = 0;
-            int.TryParse(str, out r);
-            return r;
-        }
-        /// <summary>
         /// A processno of 0 marks a new move; any other value edits the stored row with that
         /// number. The move is printed in both cases, after the save has set processno on the local
         /// copy.

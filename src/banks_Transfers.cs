@@ -31,20 +31,6 @@ namespace Sales_Stocks
             return x;
         }
         /// <summary>
-        /// Returns 0 when this station has no transfers, because TryParse fails on the empty text
-        /// from a NULL max.
-        /// </summary>
-        int MAxProcesskNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            string ss = "select max(processno) from bankstransfers where stationid=@stationid";
-            cn.cmd1.CommandText = ss;
-            cn.pa_int(); cn.pa.ParameterName = "@stationid"; cn.pa.Value = Stationdata.StationID;  cn.cmd1.Parameters.Add(cn.pa);
-            ss = cn.cmd1.ExecuteScalar().ToString(); int x = 0;
-            Int32.TryParse(ss, out x);
-            return x;
-        }
-        /// <summary>
         /// Saves the transfer, then always opens the printed report for it. title is passed through
         /// to the report heading.
         /// </summary>

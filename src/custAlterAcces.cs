@@ -68,23 +68,6 @@ namespace Sales_Stocks
             }
             
         }
-        /// <summary>
-        /// Highest orderid written from this workstation, or 0 when it has none.
-        /// </summary>
-        int MaxOrderkNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            string insorder = "select max(orderid) from orders where stationid=@stationid";
-            cn.cmd1.CommandText = insorder;
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-            insorder = cn.cmd1.ExecuteScalar().ToString();
-            int i = 0;
-            int.TryParse(insorder, out i);
-            return i;
-        }
 
         void AddAlter(ref CustProcess Alter)
         {

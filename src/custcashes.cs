@@ -30,25 +30,6 @@ namespace Sales_Stocks
         }
 
         /// <summary>
-        /// Returns the highest order id for the current station, or 0 when that station has no
-        /// orders.
-        /// </summary>
-        private int MaxOrderkNo()
-        {
-            this.cn.cmd1.Parameters.Clear();
-            string cmdText = "select max(orderid) from orders where stationid=@stationid";
-            this.cn.cmd1.CommandText = cmdText;
-            this.cn.pa_int();
-            this.cn.pa.ParameterName = "@stationid";
-            this.cn.pa.Value = Stationdata.StationID;
-            this.cn.cmd1.Parameters.Add(this.cn.pa);
-            cmdText = this.cn.cmd1.ExecuteScalar().ToString();
-            int num = 0;
-            int.TryParse(cmdText, out num);
-            return num;
-        }
-
-        /// <summary>
         /// Makes sure no other order already holds this check number. On a clash it gives this
         /// order the next number after the current maximum and checks again, repeating until the
         /// number is unique. It returns the number actually stored, which may differ from the one

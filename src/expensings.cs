@@ -44,23 +44,6 @@ namespace Sales_Stocks
             return res;
         }
         /// <summary>
-        /// Returns 0 when this station has no entries yet.
-        /// </summary>
-        private int MAxProcesskNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            string s = "select max(processno) from expensing where stationid=@stationid";
-            cn.cmd1.CommandText = s;
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-            s = cn.cmd1.ExecuteScalar().ToString();
-            int res = 0;
-            int.TryParse(s, out res);
-            return res;
-        }
-        /// <summary>
         /// processno 0 marks a new entry. AddExpense fills x.processno so the print below uses the
         /// stored number.
         /// </summary>

@@ -156,21 +156,6 @@ namespace Sales_Stocks
             DataSet ds = new DataSet(); cn.da.Fill(ds);
             return ds;
         }
-        /// <summary>
-        /// Highest run number for this station only.
-        /// </summary>
-        public int MaxProcessNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            string sql = "select max(Processno) from  taswya where stationid=@stationid";
-            cn.cmd1.CommandText = sql;
-            cn.pa_int(); cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID; cn.cmd1.Parameters.Add(cn.pa);
-            sql = cn.cmd1.ExecuteScalar().ToString();
-            int s = 0;
-            int.TryParse(sql, out s);
-            return s;
-        }
 
         /// <summary>
         /// Next number across all stations. An empty table gives 1.

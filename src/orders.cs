@@ -225,30 +225,6 @@ namespace Sales_Stocks
             }
         }
         /// <summary>
-        /// Returns the newest sale order id written by this station. Returns 0 if the station has no
-        /// sale orders.
-        /// </summary>
-        public int MaxOrderkNo()
-        {
-            //processid=5 فى حالة عمل فواتير مع تلك العمود وجود سيكون العداد لفواتير البيع فقط
-
-
-            cn.cmd1.Parameters.Clear();
-            string s = "select max(orderid) from orders where stationid=@stationid and processid=" + ((int)processes.CashierBill).ToString();
-            cn.cmd1.CommandText = s;
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-
-
-            s = cn.cmd1.ExecuteScalar().ToString();
-            int orderno = 0;
-            int.TryParse(s, out orderno);
-            return orderno;
-
-        }
-        /// <summary>
         /// Keeps reassigning the order's bill number until no other sale order in the same branch
         /// (and same run, type and shift, if enabled) shares it. It recurses with each new number
         /// and returns the number finally stored.

@@ -50,25 +50,6 @@ namespace Sales_Stocks
         }
 
         /// <summary>
-        /// ايجاد اكبر رقم طلب مشتريات
-        /// </summary>
-        /// <returns>رقم الطلب</returns>
-        public int MaxOrderkNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            string CM = "select max(orderid) from suppliersaccounts where stationid=@stationid";
-            cn.cmd1.CommandText = CM;
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid"; cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-            CM = cn.cmd1.ExecuteScalar().ToString();
-            int value = 0;
-            int.TryParse(CM, out value);
-            return value;
-
-        }
-
-        /// <summary>
         /// التحقق من رقم الفاتورة
         /// </summary>
         /// <param name="orderid">رقم الطلب</param>

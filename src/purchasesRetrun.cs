@@ -26,23 +26,6 @@ namespace Sales_Stocks
 			return result;
 		}
 		/// <summary>
-		/// Highest orderid written by this station. A zero result means no row was found.
-		/// </summary>
-		public int MaxOrderkNo()
-		{
-			cn.cmd1.Parameters.Clear();
-			string text = "select max(orderid) from suppliersaccounts where stationid=@stationid";
-			cn.cmd1.CommandText = text;
-			cn.pa_int();
-			cn.pa.ParameterName = "@stationid";
-			cn.pa.Value = Stationdata.StationID;
-			cn.cmd1.Parameters.Add(cn.pa);
-			text = cn.cmd1.ExecuteScalar().ToString();
-			int result = 0;
-			int.TryParse(text, out result);
-			return result;
-		}
-		/// <summary>
 		/// Keeps the return number unique. If another order already uses ReverseNo, this row takes
 		/// a fresh maximum plus 1 and checks again. It recurses until no other order shares the
 		/// number, and returns the number actually stored.

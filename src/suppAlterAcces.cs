@@ -27,24 +27,6 @@ namespace Sales_Stocks
             return no;
         }
         /// <summary>
-        /// Returns the highest orderid written by this station; returns 0 if the station has no
-        /// rows.
-        /// </summary>
-        public int MaxOrderkNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            string _query = "select max(orderid) from suppliersaccounts where stationid=@stationid";
-            cn.cmd1.CommandText = _query;
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-            _query = cn.cmd1.ExecuteScalar().ToString();
-            int no = 0;
-            int.TryParse(_query, out no);
-            return no;
-        }
-        /// <summary>
         /// Retry counter for orderno; it is never reset, so across the life of this object at most
         /// two retries happen in total.
         /// </summary>

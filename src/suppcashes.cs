@@ -23,20 +23,6 @@ namespace Sales_Stocks
             no++;
             return no;
         }
-        public int MaxOrderkNo()
-        {
-            cn.cmd1.Parameters.Clear();
-            string _query = "select max(orderid) from suppliersaccounts where stationid=@stationid";
-            cn.cmd1.CommandText = _query;
-            cn.pa_int();
-            cn.pa.ParameterName = "@stationid";
-            cn.pa.Value = Stationdata.StationID;
-            cn.cmd1.Parameters.Add(cn.pa);
-            _query = cn.cmd1.ExecuteScalar().ToString();
-            int no = 0;
-            int.TryParse(_query, out no);
-            return no;
-        }
 
         /// <summary>
         /// Makes sure checkno belongs only to this orderid. If another row already has it, this row
