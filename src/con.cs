@@ -98,8 +98,8 @@ namespace Sales_Stocks
     }
     public class con
     {
-        private static string userID = "<SQL_USER>";
-        private static string Password = "<SQL_PASSWORD>";
+        private static string userID = new ConfigSetGet().ReadSetting("SqlUser");
+        private static string Password = new ConfigSetGet().ReadSetting("SqlPassword");
         private static string constr = GetConectionString();
         public static int connections = 0;
         static SqlConnection cnS = new SqlConnection();

@@ -78,7 +78,8 @@ namespace Sales_Stocks.Tests
 
         /// <summary>
         /// Sets what the startup (Program.Main, MainForm_Load and ConnectionForm) would have set for
-        /// the database: the server and database names, ContinueApp, the saved settings, and con's
+        /// the database: the server and database names, ContinueApp, the saved settings (with the
+        /// SQL login of App.config), and con's
         /// cached connection string, and closes con's shared connection so it reopens there.
         /// The edition (Versions.ProgramVersion, demo = false for a SQL login) is set apart.
         /// </summary>
@@ -101,6 +102,8 @@ namespace Sales_Stocks.Tests
                 add.Invoke(c, new object[] { "ServerName", serverName });
                 add.Invoke(c, new object[] { "UseDefinedDatabase", true.ToString() });
                 add.Invoke(c, new object[] { "DefinedDatabase", database });
+                add.Invoke(c, new object[] { "SqlUser", "<SQL_USER>" });
+                add.Invoke(c, new object[] { "SqlPassword", "<SQL_PASSWORD>" });
             }
 
             // con caches its connection string in a static field at first use: clear it and let con
