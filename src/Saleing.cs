@@ -662,7 +662,7 @@ namespace Sales_Stocks
                 items itm = new items();
 
                 //اخر سعر بيع
-                lastprice = new SaleBill_Item();
+                lastprice = custid != 0 ? itm.GetLastBillIPrice(custid, idlist) : new SaleBill_Item();
                 lq.Text = lastprice.quantity.ToString();
                 // A unit id of 0 means no unit is set, shown as a dash.
                 if (lastprice.unitid != 0)

@@ -9,8 +9,11 @@ namespace Sales_Stocks.Tests
 {
     public class SaleingScreenTests : IClassFixture<StandIn>
     {
+        readonly StandIn db;
+
         public SaleingScreenTests(StandIn db)
         {
+            this.db = db;
             Session.SignIn();
             // What MainForm.Edition sets before any bill screen opens (the edition has a cashier printer).
             Sale_Stock.print_papers = new string[] { "بدون طباعة", "ورقة A4", "ورقة A5", "A4 أصل وصورة", "ريسيت" };
@@ -57,6 +60,27 @@ namespace Sales_Stocks.Tests
                 Assert.Equal("1", Get<Label>(f, "items_count").Text);
                 // The entry row is cleared for the next item.
                 Assert.Equal("", quantity.Text);
+            }
+        }
+
+        // A customer's earlier bill sold 4 at 9 (list price 12): picking the item on the customer's next
+        // bill shows that sale in the last-price panel, and with "price as last bill" the price follows it.
+        [Fact]
+        public void CustomerBill_PickingAnItem_ShowsTheCustomersLastSaleOfIt()
+        {
+            item x = db.NewItem("دفتر سلك", 12);
+            int cust = new customers().Sendcustomer(new customer { Custname = "عميل آخر سعر", tel = "", mobile = "", fax = "", address = "", email = "", notes = "" });
+            new Sales().Send_bill(new CustProcess { Custid = cust, processid = (int)processes.SaleBill, edate = System.DateTime.Today, worth_date = System.DateTime.Today, billsum = 36, notes = "" },
+                new[] { new SaleBill_Item { compoundid = x.itemcode, unitid = x.dunitid, stockid = 1, quantity = 4, price = 9, netprice = 9, unitnetprice = 9 } }, (int)Print_Papers.none);
+
+            using (Saleing f = Show(new Saleing(false) { Name = "CustSaleBill" }))
+            {
+                Get<CheckBox>(f, "priceAsLastBill").Checked = true;
+                Get<ComboBox>(f, "custname").SelectedValue = cust;
+                Get<ComboBox>(f, "itemslist").SelectedValue = x.itemcode;
+                Assert.Equal("4", Text(f, "lq"));
+                Assert.Equal("9", Text(f, "lnet"));
+                Assert.Equal("9", Text(f, "price"));
             }
         }
     }
