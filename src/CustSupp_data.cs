@@ -173,11 +173,11 @@ namespace Sales_Stocks
 
         private void CustSupp_KeyDown(object sender, KeyEventArgs e)
         {
-            // KeyPreview lets the form see keys first: Escape closes, and Enter moves focus to the
-            // next field.
+            // KeyPreview lets the form see keys first: Escape leaves as the close button does, and
+            // Enter moves focus to the next field.
             if (e.KeyData.ToString() == Keys.Escape.ToString())
             {
-                this.Close();
+                clos_Click(sender, e);
             }
             else if (e.KeyData.ToString() == Keys.Return.ToString())
             {

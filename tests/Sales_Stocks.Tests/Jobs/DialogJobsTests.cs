@@ -107,6 +107,22 @@ namespace Sales_Stocks.Tests
             }
         }
 
+        // opened again as the bill's add-customer button opens it and left with Escape: the caller
+        // reads code 0 (nothing saved), not the customer saved the time before
+        [Fact]
+        public void CustSuppData_LeftWithEscapeAfterAnEarlierSaveHandsBackNoCustomer()
+        {
+            using (CustSupp_data f = Show(new CustSupp_data(0, false)))
+            {
+                Set(f, "name", "عميل سابق د8");
+                Press(f, "button1_Click");
+            }
+            Assert.NotEqual(0, CustSupp_data.SuppCustCode);
+            Answer(() => new CustSupp_data(0, false).ShowDialog(), m => Press(m, "CustSupp_KeyDown", new KeyEventArgs(Keys.Escape)));
+            Assert.Equal(0, CustSupp_data.SuppCustCode);
+            Assert.Equal("", CustSupp_data.SuppCustname);
+        }
+
         [Fact]
         public void SerialsEntry_OfAPurchaseRefusesRepeatedAndStoredSerials()
         {
