@@ -84,9 +84,8 @@ namespace Sales_Stocks
             CustProcess c = new CustProcess();
             try
             {
-            // The return value of Read is not checked. With no matching order, the first field
-            // access throws instead of returning an empty result.
-            cn.rd.Read();
+            // With no matching order (deleted since the list was shown) an empty result is returned.
+            if (!cn.rd.Read()) return c;
 
 
             c.orderid = int.Parse(cn.rd["orderid"].ToString());

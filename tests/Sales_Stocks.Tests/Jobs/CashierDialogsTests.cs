@@ -362,5 +362,28 @@ namespace Sales_Stocks.Tests
             Assert.Equal("كرسى د6", r["itemname"]);
             f.Dispose();
         }
+
+        // an offer opened for editing from the log and deleted there, then clicked in the log's list
+        // still showing it: the log shows it with no lines instead of failing
+        [Fact]
+        public void PriceOffersLog_OfferDeletedInTheOfferScreen_ClickedInTheListShowsNoLines()
+        {
+            item lamp = NewItem("مصباح د6", 40);
+            int cust = Insert("customers", "custname, i", "custid", "عميل محذوف د6", 0);
+            CustProcess bill = new CustProcess { Custid = cust, edate = DateTime.Today, billsum = 40, notes = "", cash_sale_or_retrun = true };
+            new PriceOffers().Send_bill(bill, new[] { new SaleBill_Item { compoundid = lamp.compoundid, unitid = Piece(), quantity = 1, price = 40, netprice = 40 } }, 0);
+            int id = db.Int("select max(orderid) from offers");
+
+            PriceOffersFrm f = Show(new PriceOffersFrm());
+            Get<ComboBox>(f, "custname").SelectedValue = cust;
+            Press(f, "show_Click");
+            PriceOfferFrm edit = Show(new PriceOfferFrm(id));
+            AnswerYes(() => Press(edit, "delete_btn_Click"));
+            Assert.Equal(0, db.Int("select count(*) from offers where orderid=@p0", id));
+            Press(f, "offers_GV_CellClick", new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal(0, Get<DataGridView>(f, "items_GV").Rows.Count);
+            edit.Dispose();
+            f.Dispose();
+        }
     }
 }
