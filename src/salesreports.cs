@@ -202,7 +202,7 @@ namespace Sales_Stocks
         {
             if (inaperoid.Checked)
             {
-                sbranch.Enabled = true;
+                sbranch.Enabled = users.getGrant("cashier_shifts_allBranchs_reports");
                 d1.Enabled = true;
                 d2.Enabled = true;
                 complete_report.Enabled = true;

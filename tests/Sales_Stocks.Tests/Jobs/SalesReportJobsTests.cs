@@ -48,6 +48,25 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
+        public void SalesReportsScreenKeepsTheBranchFixedForAUserWithoutTheAllBranchesGrantAfterAShiftReport()
+        {
+            // a cashier without the grant signs in; going to a shift and back to a period keeps the station's branch
+            int cashier = Employee("كاشير الفرع");
+            db.Exec("insert into users (empid, loginname, loginpass) values (@p0, 'branchcashier', '1')", cashier);
+            Assert.True(new users().checkuser("branchcashier", "1"));
+            new users().Permissions(cashier);
+
+            using (salesreports f = Show(new salesreports()))
+            {
+                Assert.False(Get<ComboBox>(f, "sbranch").Enabled);
+                Get<RadioButton>(f, "inashift").Checked = true;
+                Get<RadioButton>(f, "inaperoid").Checked = true;
+                Assert.False(Get<ComboBox>(f, "sbranch").Enabled);
+                Assert.True(Get<DateTimePicker>(f, "d1").Enabled);
+            }
+        }
+
+        [Fact]
         public void SuppliersCreditsScreenListsWhatIsOwedToOneSupplier()
         {
             int s = Supplier("مورد الائتمان", 250);
