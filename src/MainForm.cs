@@ -782,8 +782,11 @@ namespace Sales_Stocks
                     Application.Exit();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Visible = false;
+                MessageBox.Show(ex.Message);
+                Application.Exit();
             }
         }
         /// <summary>

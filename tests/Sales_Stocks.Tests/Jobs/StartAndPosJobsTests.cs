@@ -162,6 +162,32 @@ namespace Sales_Stocks.Tests
         }
 
         [Fact]
+        public void Relogin_AsAUserWhoseEmployeeIsGone_ShowsTheErrorAndLeavesTheMainWindowHidden()
+        {
+            // the login takes the typed user, then reading its employee fails: the window must not come back with menus not granted to it
+            db.Exec("insert into users (empid, loginname, loginpass) values (9999, 'ghost', '1')");
+            string said = null;
+            InMainForm(m =>
+            {
+                m.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "MainForm_Load");   // past its start-up already
+                Show(m);
+                using (Timer t = new Timer { Interval = 100 })
+                {
+                    t.Tick += delegate
+                    {
+                        foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToArray())
+                            if (d is login) { Set(d, "loginname", "ghost"); Set(d, "pass", "1"); Press(d, "enter_Click"); }
+                            else { if (d.Text != "تسجيل الخروج") said = (string)d.GetType().GetField("msgbox_text", Any).GetValue(d); d.DialogResult = DialogResult.Yes; }
+                    };
+                    t.Start();
+                    Press(m, "Relogin_Click");
+                }
+                Assert.False(m.Visible);
+            });
+            Assert.False(string.IsNullOrEmpty(said));
+        }
+
+        [Fact]
         public void TableMove_MovesTheOrderToTheChosenTableAndLogsTheOldOne()
         {
             int sec = Section();
