@@ -177,10 +177,12 @@ namespace Sales_Stocks
                 byte[] pht = GeneralSetting.logo(BranchID);
                 if (pht != null && pht.Length>0)
                 {
-                    // The stream wraps the stored bytes. GDI+ needs the stream an Image was read
+                    // The stream wraps the stored bytes; after the write it is set back to its start,
+                    // where FromStream begins reading. GDI+ needs the stream an Image was read
                     // from to stay open for the image's lifetime, so it is not disposed here.
                     System.IO.MemoryStream attachment = new System.IO.MemoryStream(pht, true);
                     attachment.Write(pht, 0, pht.Length);
+                    attachment.Position = 0;
                     System.Drawing.Image attach = System.Drawing.Image.FromStream(attachment, true);
                     PictureBox1.Image = attach;
                     PictureBox1.Refresh();
