@@ -598,8 +598,12 @@ namespace Sales_Stocks
 
 
 
-            string cmd = "select   custname, tot, cc from ( select custname,  round(sum(debit),2)  as tot,count(*) as cc from orders inner join delivery_customers on orders.custid=delivery_customers.custid " + c +
-                    " group by custname )xx order by custname";
+            string cmd = "select " + Cust_ordering[ordering, 0] + " custname, tot, cc from ( select custname,  round(sum(debit),2)  as tot,count(*) as cc from orders inner join delivery_customers on orders.custid=delivery_customers.custid " + c +
+                    " group by custname )xx order by " + Cust_ordering[ordering, 1];
+            // As in GetCustSaleStatic, ordering 6 and 7 rank single orders: tot is the order's own
+            // debit, cc is null and zero-value orders are dropped.
+            if (ordering == 6 || ordering == 7) cmd = "select " + Cust_ordering[ordering, 0] + " custname, tot, cc from ( select custname, round(debit,2)  as tot,null as cc from orders inner join delivery_customers on orders.custid=delivery_customers.custid " + c +
+                    " )xx where tot <> 0 order by " + Cust_ordering[ordering, 1];
 
 
             cn.cmd1.CommandText = cmd;

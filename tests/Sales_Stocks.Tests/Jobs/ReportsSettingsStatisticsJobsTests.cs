@@ -73,10 +73,30 @@ namespace Sales_Stocks.Tests
             {
                 Get<ToolStripMenuItem>(m, "performance_times").PerformClick();
                 executing_statics f = m.MdiChildren.OfType<executing_statics>().Single();
+                // the main form is not shown here, so the child's Load (which picks the first ranking) is run by hand
+                Press(f, "items_statics_Load");
                 Press(f, "showaccs_Click");
                 DataRow r = ((DataTable)Grid(f, "Purchasing_Qs_GV").DataSource).Rows.Cast<DataRow>().Single(x => x["custname"].Equals("عميل التوقيت"));
                 Assert.Equal(45, Convert.ToDouble(r["tot"]));
             });
+        }
+
+        [Fact]
+        public void ExecutingTimesRankedByOrderCountListTheCustomerWithMoreOrdersFirst()
+        {
+            Order(2, DeliveryCustomer("أحمد"), 100, new DateTime(2023, 3, 5));
+            int b = DeliveryCustomer("بكر");
+            foreach (int day in new[] { 6, 7, 8 })
+                Order(2, b, 10, new DateTime(2023, 3, day));
+            using (executing_statics f = Show(new executing_statics()))
+            {
+                Get<CheckBox>(f, "inperoid").Checked = true;
+                Get<DateTimePicker>(f, "strt_date").Value = new DateTime(2023, 3, 1);
+                Get<DateTimePicker>(f, "end_date").Value = new DateTime(2023, 3, 31);
+                Get<ComboBox>(f, "comboBox2").SelectedIndex = 1;  // all customers by number of orders
+                Press(f, "showaccs_Click");
+                Assert.Equal(new[] { "بكر", "أحمد" }, ((DataTable)Grid(f, "Purchasing_Qs_GV").DataSource).Rows.Cast<DataRow>().Select(r => r["custname"].ToString()));
+            }
         }
 
         [Fact]
