@@ -217,9 +217,9 @@ namespace Sales_Stocks
             DeliveryArea[] np = new DeliveryArea[0];
             cn.cmd1.Parameters.Clear();
             string s = "select areas.*,branchs.branchname from areas left join branchs on branchs.branchid=areas.branchid ";
-            // Only a call with at least two values filters out hidden areas, and only when the
-            // first of them is true; zero or one value returns every area.
-            if (show_hidden.Length > 1 && show_hidden[0])
+            // As in GetSearchAreas, a false flag leaves hidden areas out; a call without a value
+            // returns every area.
+            if (show_hidden.Length > 0 && !show_hidden[0])
             {
                 s += " where areas.i=0 ";
             }

@@ -1,7 +1,7 @@
 // Faults mended in the call centre and delivery screens and their data classes, each on a fresh
 // database: a delivery customer added with F2 after browsing another, a lookup of a missing delivery
-// area or dealer's number, a service provider confirmed as preselected, and the deletion of a
-// survey's main channel.
+// area or dealer's number, a list of areas asked without the hidden ones, a service provider
+// confirmed as preselected, and the deletion of a survey's main channel.
 using System;
 using System.Windows.Forms;
 using Xunit;
@@ -62,6 +62,17 @@ namespace Sales_Stocks.Tests
 
             Assert.ThrowsAny<Exception>(() => new DealersTels().GetDealersTel(999999));
             Assert.Equal("حى النخيل", new deliveryareas().GetArea(area).areaname);
+        }
+
+        [Fact]
+        public void AreaList_AskedWithoutHiddenAreas_LeavesAHiddenAreaOut()
+        {
+            deliveryareas areas = new deliveryareas();
+            areas.SendArea(new DeliveryArea { areaname = "حى مخفى", deliveryCost = 5, branchid = Stationdata.BranchID });
+            areas.HideArea(db.Int("select areacode from areas where areaname=@p0", "حى مخفى"));
+
+            Assert.DoesNotContain(areas.GetAllAreas(false), x => x.areaname == "حى مخفى");
+            Assert.Contains(areas.GetAllAreas(true), x => x.areaname == "حى مخفى");
         }
 
         [Fact]
