@@ -243,6 +243,7 @@ namespace Sales_Stocks
                 {
                     System.IO.MemoryStream m = new System.IO.MemoryStream(im, true);
                     m.Write(im, 0, im.Length);
+                    m.Position = 0;
                     Image logo_at_resturant = Image.FromStream(m, true);
                     this.BackgroundImage = logo_at_resturant;
                     e.Graphics.DrawImage(logo_at_resturant, 60, prntYPos, 165, 120);

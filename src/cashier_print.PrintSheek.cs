@@ -89,6 +89,7 @@ namespace Sales_Stocks
                 // decoded image is also assigned to the form's BackgroundImage.
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(imagebytes, true);
                 ms.Write(imagebytes, 0, imagebytes.Length);
+                ms.Position = 0;
                 System.Drawing.Image logo_image = System.Drawing.Image.FromStream(ms, true);
                 this.BackgroundImage = logo_image;
 

@@ -81,9 +81,10 @@ namespace Sales_Stocks
             {
                 // The stream is built over the logo bytes and then the same bytes are written into
                 // it. The write starts at position 0 and has the same length, so the content stays
-                // the same and the position ends at the end of the buffer.
+                // the same; the position, left at the end of the buffer, is set back to its start for FromStream.
                 System.IO.MemoryStream m = new System.IO.MemoryStream(logoimage, true);
                 m.Write(logoimage, 0, logoimage.Length);
+                m.Position = 0;
                 Image img = Image.FromStream(m, true);
                 // Also sets the image as the form background. That keeps a reference to the image,
                 // which is never disposed here.

@@ -90,6 +90,7 @@ namespace Sales_Stocks
                 //LogoMemoryStream
                 System.IO.MemoryStream LogoMemoryStream = new System.IO.MemoryStream(LOGOBUFF, true);
                 LogoMemoryStream.Write(LOGOBUFF, 0, LOGOBUFF.Length);
+                LogoMemoryStream.Position = 0;
                 System.Drawing.Image returnImage = System.Drawing.Image.FromStream(LogoMemoryStream, true);
                 // The decoded logo also becomes the form's BackgroundImage as a side effect of
                 // printing.

@@ -89,6 +89,7 @@ namespace Sales_Stocks
             {
                 System.IO.MemoryStream stream = new System.IO.MemoryStream(bytes, true);
                 stream.Write(bytes, 0, bytes.Length);
+                stream.Position = 0;
                 Image image = Image.FromStream(stream, true);
                 this.BackgroundImage = image;
                 e.Graphics.DrawImage(image, 60, Y, 165, 120);

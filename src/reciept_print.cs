@@ -121,6 +121,7 @@ namespace Sales_Stocks
                 // clears it.
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(imageBytea, true);
                 ms.Write(imageBytea, 0, imageBytea.Length);
+                ms.Position = 0;
                 System.Drawing.Image image = System.Drawing.Image.FromStream(ms, true);
                 this.BackgroundImage = image;
                 e.Graphics.DrawImage(image, 60, 5, 165, 120);
@@ -640,6 +641,7 @@ namespace Sales_Stocks
             {
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(imageBytea, true);
                 ms.Write(imageBytea, 0, imageBytea.Length);
+                ms.Position = 0;
                 System.Drawing.Image image = System.Drawing.Image.FromStream(ms, true);
                 this.BackgroundImage = image;
                 e.Graphics.DrawImage(image, 60, 5, 165, 120);

@@ -31,6 +31,7 @@ namespace Sales_Stocks
                 /// از الجودول 
                 System.IO.MemoryStream stream = new System.IO.MemoryStream(b, true);
                 stream.Write(b, 0, b.Length);
+                stream.Position = 0;
                 System.Drawing.Image img = System.Drawing.Image.FromStream(stream, true);
                 BackgroundImage = img;
                 e.Graphics.DrawImage(img, 60, 5, 165, 120);
@@ -398,6 +399,7 @@ namespace Sales_Stocks
                 /// از الجودول 
                 System.IO.MemoryStream stream = new System.IO.MemoryStream(b, true);
                 stream.Write(b, 0, b.Length);
+                stream.Position = 0;
                 System.Drawing.Image img = System.Drawing.Image.FromStream(stream, true);
                 BackgroundImage = img;
 
